@@ -1,0 +1,1009 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Xml;
+using System.Windows.Forms;
+using Common;
+using BrilaTor.Dictionary;
+using Data.DataModel;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using SystemKernel.Authorization.Member;
+namespace Symptom.Reports
+{
+    public class SANSReport : ReportBase
+    {
+        public SANSReport()
+        {
+            InitializeComponent();
+            DisplayName = "阴性症状量表(SANS)";
+        }
+
+        /// <summary>
+        /// Fills the header band from the assessment and the test. The test Id appears as the test
+        /// number.
+        /// </summary>
+        protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment)
+        {
+            labelAgency.Text = assessment.Agency;
+            labelTitle.Text = assessment.Title;
+            labelMake.Text=lordato.getmake();
+            labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
+            labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
+            // xrLabel4 is set only for inpatients. Otherwise it keeps its designer text, which is
+            // empty.
+            if (Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
+            {
+                xrLabel4.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);
+            }
+        }
+
+        /// <summary>
+        /// Each coded field is shown through its dictionary's ValueAsString for the stored key.
+        /// </summary>
+        protected override void OnSetPatientInfo(TestOfPatient data)
+        {
+            cellPatientName.Text = data.PatientEntity.PatientName;
+            cellSex.Text = DictionarySex.Instance.FindByKey(data.PatientEntity.Sex).ValueAsString;
+            cellPeople.Text = Dictionary.PeopleKeys.Instance.FindByKey(data.PatientEntity.People).ValueAsString;
+            cellMarital.Text = Dictionary.MaritalKeys.Instance.FindByKey(data.PatientEntity.Marital).ValueAsString;
+            cellEducation.Text = Dictionary.EducationKeys.Instance.FindByKey(data.PatientEntity.Education).ValueAsString;
+            cellAge.Text = data.PatientEntity.Address + "岁";
+            cellProfession.Text = Dictionary.ProfessionKeys.Instance.FindByKey(data.PatientEntity.Profession).ValueAsString;
+            cellRegion.Text = data.PatientEntity.Region;
+            cellTestDate.Text = data.Modified.ToString("D");
+        }
+
+        /// <summary>
+        /// Fills the score table and result text, then exports, uploads and records the PDF.
+        /// Exceptions after the configuration read are caught and shown as a message box, so the
+        /// report still renders.
+        /// </summary>
+        protected override void OnSetReportBody(TestOfPatient data, AssessmentInfo assessment)
+        {
+            // Scores are ordered by Name, and position i goes to column i+1, after the label
+            // column. The column a factor lands in therefore depends only on name order, and the
+            // designer titles are overwritten by each score's Title. The row has eight cells, so
+            // an eighth score would index past the end.
+            var scores = assessment.Scores.OrderBy(p => p.Name).ToArray();
+
+            for (int i = 0; i < scores.Length; i++)
+            {
+
+                tableScore.Rows[0].Cells[i + 1].Text = scores[i].Title;
+                tableScore.Rows[1].Cells[i + 1].Text = scores[i].GetScore().ToString("N0");
+            }
+            string result1="";
+            string result2="";
+            string result3="";
+            string result4="";
+            string result5="";
+            string resultDes = "";
+            // This parses the text the loop just wrote, so the loop must run first. The "N0"
+            // format adds no group separator below 1000, so int.Parse reads it. A cell left at its
+            // designer "--" text makes int.Parse throw. The rules read cells 1, 3, 4, 5, 6 and 7,
+            // so the assessment must supply at least seven scores.
+            int temp1 = int.Parse(cellScore1.Text);
+            // Severity bands on the first column: 0–30 gives no description, 31–40 mild, 41–50
+            // moderate, 51 and up severe. A negative value matches no band and also leaves the
+            // description empty.
+            if (temp1 >= 0 && temp1 <= 30)
+            {
+                resultDes = "";
+            }
+            if (temp1 >= 31 && temp1 <= 40)
+            {
+                resultDes = "主动与别人接触交谈减少，被动的接触交谈可以。交友的兴趣下降，常喜个人独处一旁，活动范围和次数也逐步减少，对新的事物缺乏学习兴趣，工作能力逐步下降，生活有些疏懒，不大注意个人卫生，面部表情趋于平淡，语言交谈也减少，情感反应和内心体验也缺少，测试时尚能集中注意。";
+            }
+            if (temp1 >= 41 && temp1 <= 50)
+            {
+                resultDes = "主动与别人接触几乎没有，被动接触勉强能交谈，语言明显减少，交谈内容也很简单，无交友的兴趣，活动范围和次数明显减少，对新的事物毫无兴趣，工作能力明显下降，表现平淡或淡漠，生活变得疏懒，个人卫生不注意，洗脸、刷牙等个人卫生习惯也逐步减退或需人督促，生活自理能力下降，测试时，注意集中有明显困难。";
+            }
+            if (temp1 >= 51)
+            {
+                resultDes = "主动与别人接触交谈没有，被动的接触交谈也很差。语言非常简单，内容极其贫乏，有时会发生语言中断，再三提醒也茫然不知，面部表情缺乏，动作明显减少，甚至整日独处一旁，或蜷缩一隅，情感反应非常平淡，生活自理能力明显下降，日常生活需有人督促、照顾，测试时注意力无法集中。";
+            }
+            // A factor counts as a prominent group when its score is 3 or more. Columns 3 to 7 map
+            // to the five groups in order.
+            if (int.Parse(cellScore3.Text) >= 3)
+            {
+                result1 = "情感平淡";
+            }
+            else
+            {
+                result1 = string.Empty;
+            }
+            if (int.Parse(cellScore4.Text) >= 3)
+            {
+                result2 = "言语障碍";
+            }
+            else
+            {
+                result2 = string.Empty;
+            }
+            if (int.Parse(xrTableCell22.Text) >= 3)
+            {
+                result3 = "意志缺乏";
+            }
+            else
+            {
+                result3 = string.Empty ;
+            }
+            if (int.Parse(cellScore6.Text) >= 3)
+            {
+                result4 = "兴趣/社交缺乏";
+            }
+            else
+            {
+                result4 = string.Empty ;
+            }
+            if (int.Parse(xrTableCell17.Text) >= 3)
+            {
+                result5 = "注意障碍";
+            }
+            else
+            {
+                result5 = string.Empty;
+            }
+            string formats = "{0},{1},{2},{3},{4}";
+            string realResult = string.Format(formats, result1, result2, result3, result4, result5);
+            // With all five groups set, the text stays "情感平淡,言语障碍,意志缺乏,兴趣/社交缺乏,注意障碍". With none
+            // set, ",,,," becomes an empty string.
+            realResult = realResult.Replace(",,,,", string.Empty).Replace(",,,", string.Empty).Replace(",,", string.Empty);
+            // scores[0] is the first score by Name, the same value shown in column 1.
+            labelTotalScore.Html = string.Format("总分：<u> {0} </u> 分", scores[0].GetScore().ToString("N0"));
+            // An empty description hides the whole result line, including any prominent groups. So
+            // a first-column score of 0–30 never shows groups.
+            if (resultDes.Equals("无")|| resultDes.Equals("") || resultDes.Equals(null) || resultDes.Equals(string.Empty))
+            {
+                labelResult.Html=("</br>");
+            }
+            else 
+            {
+                labelResult.Html = string.Format("评定结果：突出症状群（阴型）<u> {0} </u></br></br><u>结果解析:</u></br><u> {1} </u>",realResult, resultDes);
+            }
+            labelTotalScore.Font = new Font("宋体", 12);
+            labelResult.Font = new Font("宋体", 12);     
+            // The footer is filled here so the signature and print date are in place before the
+            // PDF is exported below.
+            OnSetReportFooter();
+
+            // These are this report's own export options, so they take effect in the ExportToPdf
+            // call. PageRange limits which pages go into the file.
+            PdfExportOptions ex = ExportOptions.Pdf;
+            ex.Compressed = true;
+            ex.ImageQuality = PdfJpegImageQuality.Low;
+            ex.NeverEmbeddedFonts = "Tahoma;Courier New";
+            ex.DocumentOptions.Application = "Test Application";
+            ex.DocumentOptions.Author = "DX Documentation Team";
+            ex.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
+            ex.DocumentOptions.Subject = "Test Subject";
+            ex.DocumentOptions.Title = "Test Title";
+            ex.PageRange = "1, 3-5";
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            // This read happens outside the try block. A missing file or node throws to the caller
+            // instead of showing a message box.
+            doc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
+            XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
+            string ip = node.Attributes["conn"].Value;
+            try
+            {
+                Torvivan.ixteza ss2 = new Torvivan.ixteza();
+                // Colons are replaced because they are not allowed in Windows file names. Date and
+                // time are joined with no separator.
+                string pdfName = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
+                // The file must exist locally before uploadFileByHttp, which checks for it.
+                this.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + pdfName);
+                // Both lookups require the patient row to exist. Otherwise Rows[0] throws, the
+                // outer catch shows the message, and no record is written.
+                string jiuzhenkahao = ss2.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                string ks_num = ss2.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+                // The return value is not checked, so the link at the next line is recorded even
+                // when the upload fails.
+                this.uploadFileByHttp("http://"+ip+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfName);
+                string url = "http://"+ip+"/webdata/" + pdfName;
+                try
+                {
+                    // Looks up an existing record by scale name, patient number and test date.
+                    // When no row exists, Rows[0] throws and the catch inserts a new record. The
+                    // result is one record per scale, patient and day, and re-printing only
+                    // replaces its link.
+                    int pid = Convert.ToInt32(ss2.tcdataTable("select * from [pdf_lists] where names ='"+"阴性症状量表(SANS)"+"' and user_id ='" +EscapeSql(data.PatientEntity.PatientNumber)+ "' and times='"+DateTime.Parse(cellTestDate.Text).ToShortDateString()+"'").Rows[0]["pid"].ToString());
+                    ss2.Update("update [pdf_lists] set urls = '" + EscapeSql(url) + "' where pid = " + pid + "");
+                }
+                catch (Exception err)
+                {
+                    ss2.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('"+"阴性症状量表(SANS)"+"','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" +EscapeSql(LoginUserInfo.LoginUser.UserId)+ "','" +EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
+                }
+
+            }
+            catch(Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
+        }
+
+        private static string EscapeSql(string value)
+        {
+            // Doubles single quotes so values stay inside SQL string literals. A null value
+            // becomes an empty string.
+            return value == null ? string.Empty : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Returns false when the file is missing, after showing a message. Also returns false,
+        /// silently, on any exception from the upload. Returns true only after UploadFile
+        /// completes.
+        /// </summary>
+        public bool uploadFileByHttp(string webUrl, string localFileName)
+        {
+
+            string path = localFileName;
+            if (!System.IO.File.Exists(path)) // check file exist
+            {
+                MessageBox.Show(string.Format("{0} does not exist!", path));
+                return false;
+            }
+            else
+            {
+                try
+                {
+                    System.Net.WebClient DotNetClient = new System.Net.WebClient();
+                    DotNetClient.UploadFile(webUrl, "POST", localFileName);
+                }
+                catch
+                {
+                    return false;
+                }
+                return true;
+            }
+
+        }
+        /// <summary>
+        /// Uses today's date, not the test date, for the print date.
+        /// </summary>
+        protected override void OnSetReportFooter()
+        {
+            labelMan.Text = string.Format("签名:{0}", LoginUserInfo.LoginUser.FullName);
+            printDate.Text = DateTime.Today.ToLongDateString();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SANSReport));
+            this.labelAgency = new DevExpress.XtraReports.UI.XRLabel();
+            this.ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.labelResultDescription = new DevExpress.XtraReports.UI.XRRichText();
+            this.labelResult = new DevExpress.XtraReports.UI.XRRichText();
+            this.labelTotalScore = new DevExpress.XtraReports.UI.XRRichText();
+            this.labelPatientNumber = new DevExpress.XtraReports.UI.XRLabel();
+            this.labelHeardTest = new DevExpress.XtraReports.UI.XRLabel();
+            this.labelMake = new DevExpress.XtraReports.UI.XRLabel();
+            this.labelTitle = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tableScore = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.titleScore6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow5 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellScore1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellScore2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellScore3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellScore4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellScore6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell17 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.labelMan = new DevExpress.XtraReports.UI.XRLabel();
+            this.printDate = new DevExpress.XtraReports.UI.XRLabel();
+            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellPatientName = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellSex = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell13 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellAge = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellPeople = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellEducation = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellProfession = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell14 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellMarital = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellRegion = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell15 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellTestDate = new DevExpress.XtraReports.UI.XRTableCell();
+            ((System.ComponentModel.ISupportInitialize)(this.labelResultDescription)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.labelResult)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.labelTotalScore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableScore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // PageInfo
+            // 
+            this.PageInfo.Font = new System.Drawing.Font("宋体", 10.5F);
+            this.PageInfo.SizeF = new System.Drawing.SizeF(696.0001F, 23F);
+            this.PageInfo.StylePriority.UseFont = false;
+            this.PageInfo.StylePriority.UseTextAlignment = false;
+            // 
+            // Detail
+            // 
+            this.Detail.HeightF = 55.20833F;
+            // 
+            // BottomMargin
+            // 
+            this.BottomMargin.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel2});
+            this.BottomMargin.StylePriority.UseFont = false;
+            this.BottomMargin.Controls.SetChildIndex(this.xrLabel2, 0);
+            this.BottomMargin.Controls.SetChildIndex(this.PageInfo, 0);
+            // 
+            // labelAgency
+            // 
+            this.labelAgency.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labelAgency.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.labelAgency.Name = "labelAgency";
+            this.labelAgency.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelAgency.SizeF = new System.Drawing.SizeF(696.0001F, 32.375F);
+            this.labelAgency.StylePriority.UseFont = false;
+            this.labelAgency.StylePriority.UseTextAlignment = false;
+            this.labelAgency.Text = "示例诊疗中心";
+            this.labelAgency.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // ReportHeader
+            // 
+            this.ReportHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrTable1,
+            this.xrLabel4,
+            this.labelResultDescription,
+            this.labelResult,
+            this.labelTotalScore,
+            this.labelPatientNumber,
+            this.labelHeardTest,
+            this.labelMake,
+            this.labelTitle,
+            this.labelAgency,
+            this.xrLine2,
+            this.xrLine1,
+            this.xrLabel1,
+            this.tableScore});
+            this.ReportHeader.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReportHeader.HeightF = 657.3105F;
+            this.ReportHeader.Name = "ReportHeader";
+            this.ReportHeader.StylePriority.UseFont = false;
+            // 
+            // xrLabel4
+            // 
+            this.xrLabel4.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(482.1667F, 157.3055F);
+            this.xrLabel4.Name = "xrLabel4";
+            this.xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel4.SizeF = new System.Drawing.SizeF(210.8333F, 23F);
+            this.xrLabel4.StylePriority.UseFont = false;
+            this.xrLabel4.StylePriority.UseTextAlignment = false;
+            this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // labelResultDescription
+            // 
+            this.labelResultDescription.Font = new System.Drawing.Font("宋体", 11F);
+            this.labelResultDescription.LocationFloat = new DevExpress.Utils.PointFloat(12.5F, 480.0356F);
+            this.labelResultDescription.Name = "labelResultDescription";
+            this.labelResultDescription.SerializableRtfString = resources.GetString("labelResultDescription.SerializableRtfString");
+            this.labelResultDescription.SizeF = new System.Drawing.SizeF(677F, 148.1082F);
+            this.labelResultDescription.StylePriority.UseFont = false;
+            // 
+            // labelResult
+            // 
+            this.labelResult.Font = new System.Drawing.Font("宋体", 11F);
+            this.labelResult.LocationFloat = new DevExpress.Utils.PointFloat(12.5F, 457.0356F);
+            this.labelResult.Name = "labelResult";
+            this.labelResult.SerializableRtfString = resources.GetString("labelResult.SerializableRtfString");
+            this.labelResult.SizeF = new System.Drawing.SizeF(677F, 23F);
+            this.labelResult.StylePriority.UseFont = false;
+            // 
+            // labelTotalScore
+            // 
+            this.labelTotalScore.Font = new System.Drawing.Font("宋体", 11F);
+            this.labelTotalScore.LocationFloat = new DevExpress.Utils.PointFloat(10.00001F, 434.0356F);
+            this.labelTotalScore.Name = "labelTotalScore";
+            this.labelTotalScore.SerializableRtfString = resources.GetString("labelTotalScore.SerializableRtfString");
+            this.labelTotalScore.SizeF = new System.Drawing.SizeF(677F, 23F);
+            this.labelTotalScore.StylePriority.UseFont = false;
+            // 
+            // labelPatientNumber
+            // 
+            this.labelPatientNumber.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPatientNumber.LocationFloat = new DevExpress.Utils.PointFloat(482.1667F, 134.3055F);
+            this.labelPatientNumber.Name = "labelPatientNumber";
+            this.labelPatientNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelPatientNumber.SizeF = new System.Drawing.SizeF(210.8333F, 23F);
+            this.labelPatientNumber.StylePriority.UseFont = false;
+            this.labelPatientNumber.StylePriority.UseTextAlignment = false;
+            this.labelPatientNumber.Text = "labelMake";
+            this.labelPatientNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // labelHeardTest
+            // 
+            this.labelHeardTest.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelHeardTest.LocationFloat = new DevExpress.Utils.PointFloat(482.1667F, 106.5416F);
+            this.labelHeardTest.Name = "labelHeardTest";
+            this.labelHeardTest.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelHeardTest.SizeF = new System.Drawing.SizeF(210.8333F, 23F);
+            this.labelHeardTest.StylePriority.UseFont = false;
+            this.labelHeardTest.StylePriority.UseTextAlignment = false;
+            this.labelHeardTest.Text = "labelMake";
+            this.labelHeardTest.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // labelMake
+            // 
+            this.labelMake.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelMake.LocationFloat = new DevExpress.Utils.PointFloat(0F, 77.54163F);
+            this.labelMake.Name = "labelMake";
+            this.labelMake.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelMake.SizeF = new System.Drawing.SizeF(696.0001F, 22.99999F);
+            this.labelMake.StylePriority.UseFont = false;
+            this.labelMake.StylePriority.UseTextAlignment = false;
+            this.labelMake.Text = "示例学院";
+            this.labelMake.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // labelTitle
+            // 
+            this.labelTitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labelTitle.LocationFloat = new DevExpress.Utils.PointFloat(0F, 32.37498F);
+            this.labelTitle.Name = "labelTitle";
+            this.labelTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelTitle.SizeF = new System.Drawing.SizeF(696.0001F, 45.16665F);
+            this.labelTitle.StylePriority.UseFont = false;
+            this.labelTitle.StylePriority.UseTextAlignment = false;
+            this.labelTitle.Text = "阴性症状量表(SANS)测试";
+            this.labelTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xrLine2
+            // 
+            this.xrLine2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 305.1251F);
+            this.xrLine2.Name = "xrLine2";
+            this.xrLine2.SizeF = new System.Drawing.SizeF(697F, 7.375F);
+            // 
+            // xrLine1
+            // 
+            this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 195.8333F);
+            this.xrLine1.Name = "xrLine1";
+            this.xrLine1.SizeF = new System.Drawing.SizeF(696.0002F, 7.375001F);
+            // 
+            // xrLabel1
+            // 
+            this.xrLabel1.Font = new System.Drawing.Font("宋体", 14F);
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 327.5917F);
+            this.xrLabel1.Name = "xrLabel1";
+            this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel1.SizeF = new System.Drawing.SizeF(696.0002F, 22.99998F);
+            this.xrLabel1.StylePriority.UseFont = false;
+            this.xrLabel1.StylePriority.UseTextAlignment = false;
+            this.xrLabel1.Text = "测   量   结   果";
+            this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // tableScore
+            // 
+            this.tableScore.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.tableScore.LocationFloat = new DevExpress.Utils.PointFloat(0F, 362.1199F);
+            this.tableScore.Name = "tableScore";
+            this.tableScore.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow4,
+            this.xrTableRow5});
+            this.tableScore.SizeF = new System.Drawing.SizeF(696.9999F, 39.69382F);
+            this.tableScore.StylePriority.UseBorders = false;
+            this.tableScore.StylePriority.UseTextAlignment = false;
+            this.tableScore.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xrTableRow4
+            // 
+            this.xrTableRow4.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell2,
+            this.titleScore1,
+            this.titleScore2,
+            this.titleScore3,
+            this.titleScore4,
+            this.titleScore5,
+            this.titleScore6,
+            this.xrTableCell12});
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.StylePriority.UseBorders = false;
+            this.xrTableRow4.Weight = 1D;
+            // 
+            // xrTableCell2
+            // 
+            this.xrTableCell2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTableCell2.Name = "xrTableCell2";
+            this.xrTableCell2.StylePriority.UseBorders = false;
+            this.xrTableCell2.Text = "因子";
+            this.xrTableCell2.Weight = 0.31395353324483233D;
+            // 
+            // titleScore1
+            // 
+            this.titleScore1.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore1.Name = "titleScore1";
+            this.titleScore1.StylePriority.UseBorders = false;
+            this.titleScore1.Text = "总分";
+            this.titleScore1.Weight = 0.3532363380909311D;
+            // 
+            // titleScore2
+            // 
+            this.titleScore2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore2.Name = "titleScore2";
+            this.titleScore2.StylePriority.UseBorders = false;
+            this.titleScore2.Text = "分量表综合评价总分";
+            this.titleScore2.Weight = 0.32756285101606136D;
+            // 
+            // titleScore3
+            // 
+            this.titleScore3.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore3.Name = "titleScore3";
+            this.titleScore3.StylePriority.UseBorders = false;
+            this.titleScore3.Text = "情感平淡";
+            this.titleScore3.Weight = 0.33466772967715147D;
+            // 
+            // titleScore4
+            // 
+            this.titleScore4.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore4.Name = "titleScore4";
+            this.titleScore4.StylePriority.UseBorders = false;
+            this.titleScore4.Text = "言语障碍";
+            this.titleScore4.Weight = 0.41233940191827917D;
+            // 
+            // titleScore5
+            // 
+            this.titleScore5.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore5.Name = "titleScore5";
+            this.titleScore5.StylePriority.UseBorders = false;
+            this.titleScore5.Text = "意志缺乏";
+            this.titleScore5.Weight = 0.337696560883055D;
+            // 
+            // titleScore6
+            // 
+            this.titleScore6.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.titleScore6.Name = "titleScore6";
+            this.titleScore6.StylePriority.UseBorders = false;
+            this.titleScore6.Text = "兴趣/社交缺乏";
+            this.titleScore6.Weight = 0.3977717925848448D;
+            // 
+            // xrTableCell12
+            // 
+            this.xrTableCell12.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTableCell12.Name = "xrTableCell12";
+            this.xrTableCell12.StylePriority.UseBorders = false;
+            this.xrTableCell12.Text = "注意障碍";
+            this.xrTableCell12.Weight = 0.3977717925848448D;
+            // 
+            // xrTableRow5
+            // 
+            this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell11,
+            this.cellScore1,
+            this.cellScore2,
+            this.cellScore3,
+            this.cellScore4,
+            this.xrTableCell22,
+            this.cellScore6,
+            this.xrTableCell17});
+            this.xrTableRow5.Name = "xrTableRow5";
+            this.xrTableRow5.Weight = 1D;
+            // 
+            // xrTableCell11
+            // 
+            this.xrTableCell11.Name = "xrTableCell11";
+            this.xrTableCell11.Text = "得分";
+            this.xrTableCell11.Weight = 0.31395353324483233D;
+            // 
+            // cellScore1
+            // 
+            this.cellScore1.Name = "cellScore1";
+            this.cellScore1.Text = "--";
+            this.cellScore1.Weight = 0.3532363380909311D;
+            // 
+            // cellScore2
+            // 
+            this.cellScore2.Name = "cellScore2";
+            this.cellScore2.Text = "--";
+            this.cellScore2.Weight = 0.32756285101606136D;
+            // 
+            // cellScore3
+            // 
+            this.cellScore3.Name = "cellScore3";
+            this.cellScore3.Text = "--";
+            this.cellScore3.Weight = 0.33466772967715147D;
+            // 
+            // cellScore4
+            // 
+            this.cellScore4.Name = "cellScore4";
+            this.cellScore4.Text = "--";
+            this.cellScore4.Weight = 0.41233940191827917D;
+            // 
+            // xrTableCell22
+            // 
+            this.xrTableCell22.Name = "xrTableCell22";
+            this.xrTableCell22.Text = "--";
+            this.xrTableCell22.Weight = 0.337696560883055D;
+            // 
+            // cellScore6
+            // 
+            this.cellScore6.Name = "cellScore6";
+            this.cellScore6.Text = "--";
+            this.cellScore6.Weight = 0.3977717925848448D;
+            // 
+            // xrTableCell17
+            // 
+            this.xrTableCell17.Name = "xrTableCell17";
+            this.xrTableCell17.Text = "--";
+            this.xrTableCell17.Weight = 0.3977717925848448D;
+            // 
+            // labelMan
+            // 
+            this.labelMan.Font = new System.Drawing.Font("宋体", 12F);
+            this.labelMan.LocationFloat = new DevExpress.Utils.PointFloat(440.6403F, 0F);
+            this.labelMan.Name = "labelMan";
+            this.labelMan.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.labelMan.SizeF = new System.Drawing.SizeF(246.3597F, 23F);
+            this.labelMan.StylePriority.UseFont = false;
+            this.labelMan.StylePriority.UseTextAlignment = false;
+            this.labelMan.Text = "主试人";
+            this.labelMan.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // printDate
+            // 
+            this.printDate.Font = new System.Drawing.Font("宋体", 12F);
+            this.printDate.LocationFloat = new DevExpress.Utils.PointFloat(440.6403F, 23.00008F);
+            this.printDate.Name = "printDate";
+            this.printDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.printDate.SizeF = new System.Drawing.SizeF(246.3597F, 23F);
+            this.printDate.StylePriority.UseFont = false;
+            this.printDate.StylePriority.UseTextAlignment = false;
+            this.printDate.Text = "2015";
+            this.printDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // ReportFooter
+            // 
+            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.labelMan,
+            this.printDate});
+            this.ReportFooter.HeightF = 46.00008F;
+            this.ReportFooter.Name = "ReportFooter";
+            // 
+            // xrLabel2
+            // 
+            this.xrLabel2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrLabel2.Name = "xrLabel2";
+            this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel2.SizeF = new System.Drawing.SizeF(358.5002F, 25.49998F);
+            this.xrLabel2.StylePriority.UseFont = false;
+            this.xrLabel2.StylePriority.UseTextAlignment = false;
+            this.xrLabel2.Text = "此结果反映当前情况，报告内容仅供参考";
+            this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xrTableCell8
+            // 
+            this.xrTableCell8.Name = "xrTableCell8";
+            this.xrTableCell8.Text = "--";
+            this.xrTableCell8.Weight = 0.32756285101606136D;
+            // 
+            // xrTableCell10
+            // 
+            this.xrTableCell10.Name = "xrTableCell10";
+            this.xrTableCell10.Text = "--";
+            this.xrTableCell10.Weight = 0.32756285101606136D;
+            // 
+            // xrTable1
+            // 
+            this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 203.2083F);
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 5, 5, 100F);
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow1,
+            this.xrTableRow3,
+            this.xrTableRow2});
+            this.xrTable1.SizeF = new System.Drawing.SizeF(696.0001F, 99.29169F);
+            this.xrTable1.StylePriority.UseFont = false;
+            this.xrTable1.StylePriority.UsePadding = false;
+            this.xrTable1.StylePriority.UseTextAlignment = false;
+            this.xrTable1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // xrTableRow1
+            // 
+            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell1,
+            this.cellPatientName,
+            this.xrTableCell3,
+            this.cellSex,
+            this.xrTableCell13,
+            this.cellAge,
+            this.xrTableCell5,
+            this.cellPeople});
+            this.xrTableRow1.Name = "xrTableRow1";
+            this.xrTableRow1.Weight = 1D;
+            // 
+            // xrTableCell1
+            // 
+            this.xrTableCell1.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell1.Name = "xrTableCell1";
+            this.xrTableCell1.StylePriority.UseFont = false;
+            this.xrTableCell1.Text = "姓\u3000  名: ";
+            this.xrTableCell1.Weight = 0.40655317736873D;
+            // 
+            // cellPatientName
+            // 
+            this.cellPatientName.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellPatientName.Name = "cellPatientName";
+            this.cellPatientName.StylePriority.UseFont = false;
+            this.cellPatientName.Text = "--";
+            this.cellPatientName.Weight = 0.4267806403708836D;
+            // 
+            // xrTableCell3
+            // 
+            this.xrTableCell3.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell3.Name = "xrTableCell3";
+            this.xrTableCell3.StylePriority.UseFont = false;
+            this.xrTableCell3.Text = "性 别:";
+            this.xrTableCell3.Weight = 0.3142690396374161D;
+            // 
+            // cellSex
+            // 
+            this.cellSex.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellSex.Name = "cellSex";
+            this.cellSex.StylePriority.UseFont = false;
+            this.cellSex.Text = "--";
+            this.cellSex.Weight = 0.5299763081730775D;
+            // 
+            // xrTableCell13
+            // 
+            this.xrTableCell13.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell13.Name = "xrTableCell13";
+            this.xrTableCell13.StylePriority.UseFont = false;
+            this.xrTableCell13.Text = "年\u3000龄: ";
+            this.xrTableCell13.Weight = 0.4133109905779102D;
+            // 
+            // cellAge
+            // 
+            this.cellAge.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellAge.Name = "cellAge";
+            this.cellAge.StylePriority.UseFont = false;
+            this.cellAge.Text = "--";
+            this.cellAge.Weight = 0.4210142493921182D;
+            // 
+            // xrTableCell5
+            // 
+            this.xrTableCell5.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell5.Name = "xrTableCell5";
+            this.xrTableCell5.StylePriority.UseFont = false;
+            this.xrTableCell5.Text = "民  族:";
+            this.xrTableCell5.Weight = 0.3734783578047216D;
+            // 
+            // cellPeople
+            // 
+            this.cellPeople.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellPeople.Name = "cellPeople";
+            this.cellPeople.StylePriority.UseFont = false;
+            this.cellPeople.Text = "--";
+            this.cellPeople.Weight = 0.42662158005563955D;
+            // 
+            // xrTableRow3
+            // 
+            this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell7,
+            this.cellEducation,
+            this.xrTableCell9,
+            this.cellProfession,
+            this.xrTableCell14,
+            this.cellMarital,
+            this.xrTableCell6,
+            this.cellRegion});
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.Weight = 1D;
+            // 
+            // xrTableCell7
+            // 
+            this.xrTableCell7.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell7.Name = "xrTableCell7";
+            this.xrTableCell7.StylePriority.UseFont = false;
+            this.xrTableCell7.Text = "文化程度: ";
+            this.xrTableCell7.Weight = 0.40655317736873D;
+            // 
+            // cellEducation
+            // 
+            this.cellEducation.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellEducation.Name = "cellEducation";
+            this.cellEducation.StylePriority.UseFont = false;
+            this.cellEducation.Text = "--";
+            this.cellEducation.Weight = 0.4267806403708836D;
+            // 
+            // xrTableCell9
+            // 
+            this.xrTableCell9.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell9.Name = "xrTableCell9";
+            this.xrTableCell9.StylePriority.UseFont = false;
+            this.xrTableCell9.Text = "职 业:";
+            this.xrTableCell9.Weight = 0.3142690396374161D;
+            // 
+            // cellProfession
+            // 
+            this.cellProfession.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellProfession.Name = "cellProfession";
+            this.cellProfession.StylePriority.UseFont = false;
+            this.cellProfession.Text = "--";
+            this.cellProfession.Weight = 0.5299763081730775D;
+            // 
+            // xrTableCell14
+            // 
+            this.xrTableCell14.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell14.Name = "xrTableCell14";
+            this.xrTableCell14.StylePriority.UseFont = false;
+            this.xrTableCell14.Text = "婚\u3000姻:";
+            this.xrTableCell14.Weight = 0.4133109905779102D;
+            // 
+            // cellMarital
+            // 
+            this.cellMarital.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellMarital.Name = "cellMarital";
+            this.cellMarital.StylePriority.UseFont = false;
+            this.cellMarital.Text = "--";
+            this.cellMarital.Weight = 0.4210142493921182D;
+            // 
+            // xrTableCell6
+            // 
+            this.xrTableCell6.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.StylePriority.UseFont = false;
+            this.xrTableCell6.Text = "病区号:";
+            this.xrTableCell6.Weight = 0.3734783578047216D;
+            // 
+            // cellRegion
+            // 
+            this.cellRegion.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellRegion.Name = "cellRegion";
+            this.cellRegion.StylePriority.UseFont = false;
+            this.cellRegion.Text = "--";
+            this.cellRegion.Weight = 0.42662158005563955D;
+            // 
+            // xrTableRow2
+            // 
+            this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell15,
+            this.cellTestDate});
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Weight = 1D;
+            // 
+            // xrTableCell15
+            // 
+            this.xrTableCell15.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTableCell15.Name = "xrTableCell15";
+            this.xrTableCell15.StylePriority.UseFont = false;
+            this.xrTableCell15.Text = "测验日期:";
+            this.xrTableCell15.Weight = 0.40655318840325627D;
+            // 
+            // cellTestDate
+            // 
+            this.cellTestDate.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cellTestDate.Name = "cellTestDate";
+            this.cellTestDate.StylePriority.UseFont = false;
+            this.cellTestDate.Text = "--";
+            this.cellTestDate.Weight = 2.905451154977241D;
+            // 
+            // SANSReport
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.ReportHeader,
+            this.Detail,
+            this.TopMargin,
+            this.BottomMargin,
+            this.ReportFooter});
+            this.Margins = new System.Drawing.Printing.Margins(64, 66, 70, 70);
+            this.Version = "11.2";
+            this.Controls.SetChildIndex(this.ReportFooter, 0);
+            this.Controls.SetChildIndex(this.BottomMargin, 0);
+            this.Controls.SetChildIndex(this.TopMargin, 0);
+            this.Controls.SetChildIndex(this.Detail, 0);
+            this.Controls.SetChildIndex(this.ReportHeader, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.labelResultDescription)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.labelResult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.labelTotalScore)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableScore)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraReports.UI.XRLabel labelAgency;
+        private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
+        private DevExpress.XtraReports.UI.XRLabel labelTitle;
+        private DevExpress.XtraReports.UI.XRLabel labelMake;
+        private DevExpress.XtraReports.UI.XRLabel labelPatientNumber;
+        private DevExpress.XtraReports.UI.XRLabel labelHeardTest;
+        private DevExpress.XtraReports.UI.XRLine xrLine2;
+        private DevExpress.XtraReports.UI.XRLine xrLine1;
+        private DevExpress.XtraReports.UI.XRTable tableScore;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow4;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell2;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore1;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore2;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore3;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore4;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore5;
+        private DevExpress.XtraReports.UI.XRTableCell titleScore6;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow5;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell11;
+        private DevExpress.XtraReports.UI.XRTableCell cellScore1;
+        private DevExpress.XtraReports.UI.XRTableCell cellScore2;
+        private DevExpress.XtraReports.UI.XRTableCell cellScore3;
+        private DevExpress.XtraReports.UI.XRTableCell cellScore4;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell22;
+        private DevExpress.XtraReports.UI.XRTableCell cellScore6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
+        private DevExpress.XtraReports.UI.XRLabel labelMan;
+        private DevExpress.XtraReports.UI.XRLabel printDate;
+        private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
+        private DevExpress.XtraReports.UI.XRRichText labelTotalScore;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell12;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell17;
+        private DevExpress.XtraReports.UI.XRRichText labelResult;
+        private DevExpress.XtraReports.UI.XRRichText labelResultDescription;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        private DevExpress.XtraReports.UI.XRTable xrTable1;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
+        private DevExpress.XtraReports.UI.XRTableCell cellPatientName;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell3;
+        private DevExpress.XtraReports.UI.XRTableCell cellSex;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell13;
+        private DevExpress.XtraReports.UI.XRTableCell cellAge;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell5;
+        private DevExpress.XtraReports.UI.XRTableCell cellPeople;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
+        private DevExpress.XtraReports.UI.XRTableCell cellEducation;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell9;
+        private DevExpress.XtraReports.UI.XRTableCell cellProfession;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell14;
+        private DevExpress.XtraReports.UI.XRTableCell cellMarital;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell6;
+        private DevExpress.XtraReports.UI.XRTableCell cellRegion;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell15;
+        private DevExpress.XtraReports.UI.XRTableCell cellTestDate;
+    }
+}

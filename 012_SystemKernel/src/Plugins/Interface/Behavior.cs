@@ -1,0 +1,11 @@
+namespace SystemKernel.Plugins.Interface
+{
+    /// <summary>
+    /// Says whether a plug-in loads automatically or only when requested.
+    /// </summary>
+    public enum Behavior
+    {
+        AutoLoad,
+        ManualLoad
+    }
+}
