@@ -1,0 +1,11 @@
+using DataUtils;
+using Xunit;
+
+namespace Tests.Small
+{
+    public class PredicateUtilTests
+    {
+        [Fact]
+        public void Placeholder() { }
+    }
+}
