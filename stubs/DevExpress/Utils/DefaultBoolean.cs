@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.Utils.DefaultBoolean, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    /// <summary>三态布尔值。</summary>
+    public enum DefaultBoolean
+    {
+        True,
+        False,
+        Default
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.Utils.HorzAlignment, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    /// <summary>文字的水平对齐。</summary>
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraBars.BarOptions, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>工具栏的选项。</summary>
+    public class BarOptions
+    {
+        public bool AllowQuickCustomization { get; set; }
+
+        public bool DrawDragBorder { get; set; }
+
+        public bool UseWholeRow { get; set; }
+
+        public bool MultiLine { get; set; }
+
+        public bool DrawSizeGrip { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraBars.Docking.ControlContainer, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace DevExpress.XtraBars.Docking
+{
+    /// <summary>停靠面板放内容的容器。</summary>
+    public class ControlContainer : Panel
+    {
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbar, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    /// <summary>快速访问工具栏。</summary>
+    public class RibbonQuickAccessToolbar
+    {
+        internal RibbonQuickAccessToolbar()
+        {
+            ItemLinks = new BarItemLinkCollection();
+            ShowCustomizeItem = true;
+        }
+
+        public BarItemLinkCollection ItemLinks { get; private set; }
+
+        public bool ShowCustomizeItem { get; set; }
+    }
+}

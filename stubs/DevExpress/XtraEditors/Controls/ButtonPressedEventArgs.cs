@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraEditors.Controls.ButtonPressedEventArgs, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.ObjectModel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>按下编辑框按钮的事件参数。</summary>
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; private set; }
+    }
+}

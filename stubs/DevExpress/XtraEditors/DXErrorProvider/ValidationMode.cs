@@ -1,0 +1,18 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraEditors.DXErrorProvider.ValidationMode, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    /// <summary>何时校验。</summary>
+    public enum ValidationMode
+    {
+        Default,
+        Auto,
+        Manual
+    }
+}

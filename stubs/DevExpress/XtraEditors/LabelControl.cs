@@ -1,0 +1,49 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraEditors.LabelControl, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>标签；Appearance 的字体、颜色与对齐直接套到 Label 上。</summary>
+    public class LabelControl : Label
+    {
+        private LabelAutoSizeMode autoSizeMode;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set
+            {
+                autoSizeMode = value;
+                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+            }
+        }
+
+        public bool LineVisible { get; set; }
+
+        private void ApplyAppearance()
+        {
+            Appearance.ApplyTo(this);
+            TextAlign = Appearance.TextOptions.ToContentAlignment(ContentAlignment.TopLeft);
+        }
+    }
+}

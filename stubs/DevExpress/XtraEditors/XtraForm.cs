@@ -1,0 +1,27 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraEditors.XtraForm, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>程序的窗体基类。</summary>
+    public class XtraForm : Form
+    {
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+
+        public UserLookAndFeel LookAndFeel
+        {
+            get { return lookAndFeel; }
+        }
+    }
+}

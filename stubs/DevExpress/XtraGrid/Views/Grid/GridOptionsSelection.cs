@@ -1,0 +1,24 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraGrid.Views.Grid.GridOptionsSelection, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>网格的选择选项。</summary>
+    public class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+
+        public bool EnableAppearanceFocusedCell { get; set; }
+    }
+}

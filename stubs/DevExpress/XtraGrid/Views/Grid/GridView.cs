@@ -1,0 +1,504 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraGrid.Views.Grid.GridView, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>
+    /// 表格视图，显示在 DataGridView 上。数据行按 SortInfo 排序，前 GroupCount 条排序列同时是分组列：
+    /// 每组前插一行组标题（句柄为负）。数据行的句柄是它在显示次序中的序号。可编辑的单元格改动后直接写回数据行。
+    /// </summary>
+    public class GridView : ColumnView
+    {
+        private readonly List<object> rows = new List<object>();
+        private readonly List<int> order = new List<int>();
+        private readonly Dictionary<int, GridView> details = new Dictionary<int, GridView>();
+        private object dataSource;
+        private DataGridView grid;
+        private int groupCount;
+        private int focusedRowHandle = int.MinValue;
+        private bool rendering;
+
+        public GridView()
+        {
+            OptionsBehavior = new GridOptionsBehavior();
+            OptionsSelection = new GridOptionsSelection();
+            OptionsView = new GridOptionsView();
+            OptionsDetail = new GridOptionsDetail();
+            Appearance = new GridViewAppearances();
+        }
+
+        public GridView(GridControl gridControl) : this()
+        {
+            GridControl = gridControl;
+        }
+
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+
+        public GridOptionsSelection OptionsSelection { get; private set; }
+
+        public GridOptionsView OptionsView { get; private set; }
+
+        public GridOptionsDetail OptionsDetail { get; private set; }
+
+        public GridViewAppearances Appearance { get; private set; }
+
+        public int GroupCount
+        {
+            get { return groupCount; }
+            set
+            {
+                groupCount = value;
+                OnColumnsChanged();
+            }
+        }
+
+        public override int DataRowCount
+        {
+            get { return order.Count; }
+        }
+
+        public int RowCount
+        {
+            get { return order.Count; }
+        }
+
+        public int FocusedRowHandle
+        {
+            get { return focusedRowHandle == int.MinValue ? (order.Count > 0 ? 0 : int.MinValue) : focusedRowHandle; }
+            set
+            {
+                SetFocusedRow(value);
+                if (grid == null) return;
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (row.Tag is int && (int)row.Tag == value && row.Cells.Count > 0)
+                    {
+                        rendering = true;
+                        grid.ClearSelection();
+                        row.Selected = true;
+                        rendering = false;
+                        break;
+                    }
+                }
+            }
+        }
+
+        public override object GetRow(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < order.Count ? rows[order[rowHandle]] : null;
+        }
+
+        public object GetFocusedRow()
+        {
+            return GetRow(FocusedRowHandle);
+        }
+
+        /// <summary>数据行在数据源中的序号；组标题行为 -1。</summary>
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < order.Count ? order[rowHandle] : -1;
+        }
+
+        public bool IsGroupRow(int rowHandle)
+        {
+            return rowHandle < 0 && rowHandle != int.MinValue;
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            return rowHandle >= 0 && rowHandle < order.Count ? GetValue(column, rows[order[rowHandle]], order[rowHandle]) : null;
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var column = Columns.ColumnByFieldName(fieldName);
+            return column == null ? null : GetRowCellValue(rowHandle, column);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column)
+        {
+            return GetRowCellValue(FocusedRowHandle, column);
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (rowHandle < 0 || rowHandle >= order.Count) return;
+            SetValue(column, rows[order[rowHandle]], order[rowHandle], value);
+            RaiseCellValueChanged(rowHandle, column, value);
+        }
+
+        /// <summary>选中的行的句柄。</summary>
+        public int[] GetSelectedRows()
+        {
+            var result = new List<int>();
+            if (grid != null)
+            {
+                foreach (DataGridViewRow row in grid.SelectedRows)
+                {
+                    if (row.Tag is int) result.Add((int)row.Tag);
+                }
+            }
+            else if (FocusedRowHandle != int.MinValue)
+            {
+                result.Add(FocusedRowHandle);
+            }
+            result.Sort();
+            return result.ToArray();
+        }
+
+        /// <summary>某数据行展开过的子表；没展开过时为 null。</summary>
+        public BaseView GetDetailView(int rowHandle, int relationIndex)
+        {
+            if (relationIndex != 0) return null;
+            GridView detail;
+            return details.TryGetValue(GetDataSourceRowIndex(rowHandle), out detail) ? detail : null;
+        }
+
+        /// <summary>展开一行的子表（在网格下方显示）。</summary>
+        public void ExpandMasterRow(int rowHandle)
+        {
+            if (GridControl == null || GridControl.MainView != this || GridControl.LevelTree.Nodes.Count == 0) return;
+            int index = GetDataSourceRowIndex(rowHandle);
+            if (index < 0)
+            {
+                GridControl.ShowDetail(null);
+                return;
+            }
+            GridView detail;
+            if (!details.TryGetValue(index, out detail))
+            {
+                var level = GridControl.LevelTree.Nodes[0];
+                var template = level.LevelTemplate as GridView;
+                object owner;
+                var property = FindProperty(rows[index], level.RelationName, out owner);
+                if (template == null || property == null) return;
+                detail = template.CloneForDetail();
+                detail.SetDataSource(property.GetValue(owner));
+                details[index] = detail;
+            }
+            GridControl.ShowDetail(detail);
+        }
+
+        private GridView CloneForDetail()
+        {
+            var clone = new GridView { ViewCaption = ViewCaption, GridControl = GridControl };
+            clone.OptionsBehavior.Editable = OptionsBehavior.Editable;
+            foreach (var column in Columns)
+            {
+                var copy = new GridColumn
+                               {
+                                   Caption = column.Caption,
+                                   FieldName = column.FieldName,
+                                   Name = column.Name,
+                                   Width = column.Width,
+                                   ColumnEdit = column.ColumnEdit,
+                                   UnboundType = column.UnboundType
+                               };
+                copy.OptionsColumn.AllowEdit = column.OptionsColumn.AllowEdit;
+                if (column.Visible) copy.VisibleIndex = column.VisibleIndex;
+                clone.Columns.Add(copy);
+            }
+            return clone;
+        }
+
+        public override void RefreshData()
+        {
+            ReloadRows();
+            Render();
+        }
+
+        internal override void SetDataSource(object source)
+        {
+            var old = dataSource as IBindingList;
+            if (old != null) old.ListChanged -= DataSourceListChanged;
+            dataSource = source;
+            var list = dataSource as IBindingList;
+            if (list != null) list.ListChanged += DataSourceListChanged;
+            details.Clear();
+            RefreshData();
+        }
+
+        private void DataSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged && rendering) return;
+            if (e.ListChangedType == ListChangedType.Reset) details.Clear();
+            RefreshData();
+        }
+
+        internal override void OnColumnsChanged()
+        {
+            if (IsInitializing) return;
+            SortRows();
+            Render();
+        }
+
+        private void ReloadRows()
+        {
+            rows.Clear();
+            rows.AddRange(ReadRows(dataSource));
+            SortRows();
+        }
+
+        private List<GridColumnSortInfo> GroupColumns
+        {
+            get
+            {
+                var result = new List<GridColumnSortInfo>();
+                for (int i = 0; i < SortInfo.Count && i < groupCount; i++) result.Add(SortInfo[i]);
+                return result;
+            }
+        }
+
+        private void SortRows()
+        {
+            order.Clear();
+            for (int i = 0; i < rows.Count; i++) order.Add(i);
+            if (SortInfo.Count == 0) return;
+            var keys = new Dictionary<int, object[]>();
+            foreach (int i in order)
+            {
+                var values = new object[SortInfo.Count];
+                for (int k = 0; k < SortInfo.Count; k++) values[k] = GetValue(SortInfo[k].Column, rows[i], i);
+                keys[i] = values;
+            }
+            order.Sort((a, b) =>
+                       {
+                           for (int k = 0; k < SortInfo.Count; k++)
+                           {
+                               int c = CompareValues(keys[a][k], keys[b][k]);
+                               if (SortInfo[k].SortOrder == ColumnSortOrder.Descending) c = -c;
+                               if (c != 0) return c;
+                           }
+                           return a.CompareTo(b);
+                       });
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            try
+            {
+                return Comparer.Default.Compare(a, b);
+            }
+            catch (ArgumentException)
+            {
+                return string.CompareOrdinal(a.ToString(), b.ToString());
+            }
+        }
+
+        private bool IsEditable(GridColumn column)
+        {
+            return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
+        }
+
+        private string GetDisplayText(GridColumn column, object value)
+        {
+            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            return value == null ? string.Empty : column.DisplayFormat.GetDisplayText(value);
+        }
+
+        internal override void Attach(DataGridView target)
+        {
+            if (grid == target) return;
+            if (grid != null) Detach();
+            grid = target;
+            grid.CurrentCellDirtyStateChanged += GridCurrentCellDirtyStateChanged;
+            grid.CellValueChanged += GridCellValueChanged;
+            grid.SelectionChanged += GridSelectionChanged;
+            grid.Click += GridClick;
+            grid.DoubleClick += GridDoubleClick;
+            grid.DataError += GridDataError;
+        }
+
+        private void Detach()
+        {
+            grid.CurrentCellDirtyStateChanged -= GridCurrentCellDirtyStateChanged;
+            grid.CellValueChanged -= GridCellValueChanged;
+            grid.SelectionChanged -= GridSelectionChanged;
+            grid.Click -= GridClick;
+            grid.DoubleClick -= GridDoubleClick;
+            grid.DataError -= GridDataError;
+            grid = null;
+        }
+
+        internal override void Render()
+        {
+            if (grid == null || IsInitializing) return;
+            int focused = focusedRowHandle;
+            rendering = true;
+            try
+            {
+                grid.Rows.Clear();
+                grid.Columns.Clear();
+                grid.MultiSelect = OptionsSelection.MultiSelect;
+                var groups = GroupColumns;
+                var groupedColumns = groups.ConvertAll(g => g.Column);
+                var shown = new List<GridColumn>();
+                foreach (var column in Columns)
+                {
+                    if (column.Visible && column.VisibleIndex >= 0 && !groupedColumns.Contains(column)) shown.Add(column);
+                }
+                shown.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : b.VisibleStamp.CompareTo(a.VisibleStamp));
+                object sample = rows.Count > 0 ? rows[0] : null;
+                var isCheck = new List<bool>();
+                foreach (var column in shown)
+                {
+                    bool check = column.ColumnEdit is RepositoryItemCheckEdit || GetValueType(column, sample) == typeof(bool);
+                    isCheck.Add(check);
+                    DataGridViewColumn gridColumn = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.HeaderText = column.OptionsColumn.ShowCaption ? column.Caption : string.Empty;
+                    gridColumn.Width = Math.Max(20, column.Width);
+                    gridColumn.ReadOnly = !IsEditable(column) || (!check && column.ColumnEdit != null);
+                    gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    gridColumn.Tag = column;
+                    grid.Columns.Add(gridColumn);
+                }
+                if (shown.Count > 0 && OptionsView.ColumnAutoWidth) grid.Columns[grid.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                object[] lastKey = null;
+                int groupHandle = 0;
+                for (int handle = 0; handle < order.Count; handle++)
+                {
+                    int index = order[handle];
+                    var row = rows[index];
+                    if (groups.Count > 0)
+                    {
+                        var key = new object[groups.Count];
+                        for (int k = 0; k < groups.Count; k++) key[k] = GetValue(groups[k].Column, row, index);
+                        if (lastKey == null || !KeysEqual(lastKey, key))
+                        {
+                            lastKey = key;
+                            AddGroupRow(groups, key, --groupHandle, shown.Count, handle);
+                        }
+                    }
+                    var values = new object[shown.Count];
+                    for (int c = 0; c < shown.Count; c++)
+                    {
+                        var value = GetValue(shown[c], row, index);
+                        values[c] = isCheck[c] ? (object)(value is bool && (bool)value) : GetDisplayText(shown[c], value);
+                    }
+                    if (shown.Count == 0) continue;
+                    int added = grid.Rows.Add(values);
+                    grid.Rows[added].Tag = handle;
+                }
+            }
+            finally
+            {
+                rendering = false;
+            }
+            if (focused != int.MinValue && focused < order.Count) FocusedRowHandle = focused;
+            else SyncFocusFromGrid();
+        }
+
+        private static bool KeysEqual(object[] a, object[] b)
+        {
+            for (int i = 0; i < a.Length; i++)
+            {
+                if (CompareValues(a[i], b[i]) != 0) return false;
+            }
+            return true;
+        }
+
+        private void AddGroupRow(List<GridColumnSortInfo> groups, object[] key, int handle, int columnCount, int firstHandle)
+        {
+            if (columnCount == 0) return;
+            int count = 1;
+            while (firstHandle + count < order.Count)
+            {
+                var row = rows[order[firstHandle + count]];
+                bool same = true;
+                for (int k = 0; k < groups.Count && same; k++) same = CompareValues(GetValue(groups[k].Column, row, order[firstHandle + count]), key[k]) == 0;
+                if (!same) break;
+                count++;
+            }
+            var parts = new List<string>();
+            for (int k = 0; k < groups.Count; k++) parts.Add(string.Format("{0}: {1}", groups[k].Column.Caption, GetDisplayText(groups[k].Column, key[k])));
+            var gridRow = new DataGridViewRow();
+            for (int c = 0; c < columnCount; c++) gridRow.Cells.Add(new DataGridViewTextBoxCell());
+            gridRow.Cells[0].Value = string.Format("{0} ({1})", string.Join(", ", parts.ToArray()), count);
+            gridRow.ReadOnly = true;
+            gridRow.DefaultCellStyle.BackColor = SystemColors.Control;
+            gridRow.DefaultCellStyle.Font = new Font(grid.Font, FontStyle.Bold);
+            gridRow.Tag = handle;
+            grid.Rows.Add(gridRow);
+        }
+
+        private void SetFocusedRow(int handle)
+        {
+            if (focusedRowHandle == handle) return;
+            int previous = focusedRowHandle;
+            focusedRowHandle = handle;
+            RaiseFocusedRowChanged(previous, handle);
+        }
+
+        private void SyncFocusFromGrid()
+        {
+            if (grid == null) return;
+            var current = grid.CurrentRow;
+            if (current == null || !(current.Tag is int))
+            {
+                if (order.Count == 0) SetFocusedRow(int.MinValue);
+                return;
+            }
+            SetFocusedRow((int)current.Tag);
+            if (focusedRowHandle >= 0) ExpandMasterRow(focusedRowHandle);
+        }
+
+        private void GridSelectionChanged(object sender, EventArgs e)
+        {
+            if (!rendering) SyncFocusFromGrid();
+        }
+
+        private void GridCurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (rendering || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var gridRow = grid.Rows[e.RowIndex];
+            if (!(gridRow.Tag is int) || (int)gridRow.Tag < 0) return;
+            var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null) return;
+            rendering = true;
+            try
+            {
+                SetRowCellValue((int)gridRow.Tag, column, gridRow.Cells[e.ColumnIndex].Value);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                rendering = false;
+            }
+        }
+
+        private void GridDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        private void GridClick(object sender, EventArgs e)
+        {
+            RaiseClick();
+        }
+
+        private void GridDoubleClick(object sender, EventArgs e)
+        {
+            RaiseDoubleClick();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraNavBar.NavBarLinkEventArgs, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+
+namespace DevExpress.XtraNavBar
+{
+    /// <summary>点击导航链接的参数。</summary>
+    public class NavBarLinkEventArgs : EventArgs
+    {
+        public NavBarLinkEventArgs(NavBarItemLink link)
+        {
+            Link = link;
+        }
+
+        public NavBarItemLink Link { get; private set; }
+    }
+}

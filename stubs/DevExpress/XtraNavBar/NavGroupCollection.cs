@@ -1,0 +1,25 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraNavBar.NavGroupCollection, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+
+namespace DevExpress.XtraNavBar
+{
+    /// <summary>导航组集合。</summary>
+    public class NavGroupCollection : NotifyingCollection<NavBarGroup>
+    {
+        public int GetVisibleGroupCount()
+        {
+            int count = 0;
+            foreach (var group in this)
+            {
+                if (group.Visible) count++;
+            }
+            return count;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraNavBar.OptionsNavPane, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+
+namespace DevExpress.XtraNavBar
+{
+    /// <summary>导航窗格的选项。</summary>
+    public class OptionsNavPane
+    {
+        public int ExpandedWidth { get; set; }
+
+        public bool ShowExpandButton { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraTab.XtraTabHitTest, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTab.ViewInfo;
+
+namespace DevExpress.XtraTab
+{
+    /// <summary>选项卡控件上的点中位置。</summary>
+    public enum XtraTabHitTest
+    {
+        None,
+        PageHeader,
+        PageClient,
+        PageHeaderButtons
+    }
+}

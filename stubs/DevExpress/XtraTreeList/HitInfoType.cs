@@ -1,0 +1,24 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraTreeList.HitInfoType, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    /// <summary>树列表上的点中位置。</summary>
+    public enum HitInfoType
+    {
+        None,
+        Empty,
+        Button,
+        Cell,
+        SelectImage,
+        StateImage,
+        Row,
+        RowIndent
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress WinForms 11.2: DevExpress.XtraTreeList.TreeListOptionsSelection, written from the calls this program makes
+// (not from the vendor's code), on System.Windows.Forms and System.Drawing.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    /// <summary>树列表的选择选项。</summary>
+    public class TreeListOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; }
+
+        public bool MultiSelect { get; set; }
+    }
+}
