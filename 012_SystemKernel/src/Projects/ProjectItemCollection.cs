@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace SystemKernel.Projects
+{
+    /// <summary>
+    /// 项目项集合
+    /// </summary>
+    public class ProjectItemCollection : Collection<IProjectItem>
+    {
+    }
+}

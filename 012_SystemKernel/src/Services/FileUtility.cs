@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+
+namespace SystemKernel.Services
+{
+    /// <summary>
+    /// 文件与路径工具
+    /// </summary>
+    public static class FileUtility
+    {
+        /// <summary>
+        /// 应用程序根目录（程序所在的文件夹，末尾不带分隔符）
+        /// </summary>
+        public static string ApplicationRootPath
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+        }
+
+        /// <summary>
+        /// 依次合并多个路径片段
+        /// </summary>
+        public static string Combine(params string[] paths)
+        {
+            string result = string.Empty;
+            foreach (string path in paths)
+            {
+                result = Path.Combine(result, path);
+            }
+            return result;
+        }
+    }
+}
