@@ -1,0 +1,10 @@
+// Stand-in for DevExpress XtraPrinting (not the vendor's code).
+namespace DevExpress.XtraPrinting
+{
+    public enum BorderDashStyle
+    {
+        Solid,
+        Dash,
+        Dot
+    }
+}
