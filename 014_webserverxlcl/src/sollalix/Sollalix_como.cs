@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using SqlConnection = System.Data.SQLite.SQLiteConnection;
+using SqlCommand = System.Data.SQLite.SQLiteCommand;
+using SqlDataAdapter = System.Data.SQLite.SQLiteDataAdapter;
+using SqlDataReader = System.Data.SQLite.SQLiteDataReader;
+using SqlParameter = System.Data.SQLite.SQLiteParameter;
 using System.Configuration;
 using System.Security.Cryptography;
 using System.Text;

@@ -15,7 +15,7 @@ namespace webserverxlcl
             {
                 string name = files[i];
                 HttpPostedFile file = Request.Files[name];    //逐个取值检查
-                file.SaveAs("E:/11-23示例心理测量系统 - Oracle版本/Resources/webdata/" + Path.GetFileName(file.FileName));
+                file.SaveAs(Server.MapPath("~/webdata/") + Path.GetFileName(file.FileName));
             }
 
         }

@@ -9,7 +9,7 @@ using System.Web.Script.Services;
 using System.Web.Services;
 using sollalix;
 using System.Data;
-using System.Data.SqlClient;
+using SqlParameter = System.Data.SQLite.SQLiteParameter;
 
 namespace webserverxlcl
 {

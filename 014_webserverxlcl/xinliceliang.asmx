@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="src/webserverxlcl/xinliceliang.asmx.cs" Class="webserverxlcl.xinliceliang" %>
