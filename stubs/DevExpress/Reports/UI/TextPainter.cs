@@ -25,7 +25,7 @@ namespace DevExpress.XtraReports.UI
             if (string.IsNullOrEmpty(text))
                 return 0F;
             using (StringFormat format = CreateFormat(TextAlignment.TopLeft, wordWrap))
-                return g.MeasureString(text, font, new SizeF(Math.Max(1F, width), 100000F), format).Height;
+                return g.MeasureString(text, ReportFonts.InUnits(font), new SizeF(Math.Max(1F, width), 100000F), format).Height;
         }
 
         public static void Draw(ReportDrawContext context, string text, Font font, RectangleF bounds, TextAlignment alignment, bool wordWrap)
@@ -33,7 +33,7 @@ namespace DevExpress.XtraReports.UI
             if (string.IsNullOrEmpty(text))
                 return;
             using (StringFormat format = CreateFormat(alignment, wordWrap))
-                context.Graphics.DrawString(text, font, Brushes.Black, bounds, format);
+                context.Graphics.DrawString(text, ReportFonts.InUnits(font), Brushes.Black, bounds, format);
             context.Texts.Add(new ReportDrawnText(text, bounds.X, bounds.Y, font.SizeInPoints));
         }
     }

@@ -89,6 +89,7 @@ namespace DevExpress.XtraReports.UI
             List<Piece> line = new List<Piece>();
             float used = 0F;
             lines.Add(line);
+            Font font = ReportFonts.InUnits(Font);
             using (StringFormat format = new StringFormat(StringFormat.GenericTypographic))
             {
                 format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
@@ -105,7 +106,7 @@ namespace DevExpress.XtraReports.UI
                             used = 0F;
                             continue;
                         }
-                        float tokenWidth = g.MeasureString(token.Value, Font, PointF.Empty, format).Width;
+                        float tokenWidth = g.MeasureString(token.Value, font, PointF.Empty, format).Width;
                         if (used + tokenWidth > width && line.Count > 0)
                         {
                             line = new List<Piece>();
@@ -123,14 +124,15 @@ namespace DevExpress.XtraReports.UI
         internal override float GetLayoutHeight(Graphics g, float width)
         {
             float inner = width - (Padding.Left + Padding.Right) * Padding.Scale;
-            return Math.Max(HeightF, Layout(g, inner).Count * Font.GetHeight(g) + PaddingHeight);
+            return Math.Max(HeightF, Layout(g, inner).Count * ReportFonts.InUnits(Font).GetHeight(g) + PaddingHeight);
         }
 
         internal override void DrawContent(ReportDrawContext context, RectangleF bounds)
         {
             Graphics g = context.Graphics;
             RectangleF inner = Deflate(bounds);
-            float lineHeight = Font.GetHeight(g);
+            Font font = ReportFonts.InUnits(Font);
+            float lineHeight = font.GetHeight(g);
             float y = inner.Y;
             using (StringFormat format = new StringFormat(StringFormat.GenericTypographic))
             using (Pen pen = new Pen(Color.Black, 1F))
@@ -141,7 +143,7 @@ namespace DevExpress.XtraReports.UI
                     float x = inner.X;
                     foreach (Piece piece in line)
                     {
-                        g.DrawString(piece.Text, Font, Brushes.Black, x, y, format);
+                        g.DrawString(piece.Text, font, Brushes.Black, x, y, format);
                         if (piece.Underline)
                             g.DrawLine(pen, x, y + lineHeight * 0.92F, x + piece.Width, y + lineHeight * 0.92F);
                         x += piece.Width;

@@ -3,10 +3,8 @@
 // A plain renderer: no designer, no data binding.
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using System.Drawing.Text;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,7 +44,7 @@ namespace DevExpress.XtraReports.UI
             PdfExportOptions options = ExportOptions.Pdf;
             List<ReportPdfPage> output = new List<ReportPdfPage>();
             using (Bitmap measure = NewPageBitmap(1, 1))
-            using (Graphics measureGraphics = PrepareGraphics(Graphics.FromImage(measure)))
+            using (Graphics measureGraphics = ReportFonts.Prepare(Graphics.FromImage(measure), 1F))
             {
                 List<ReportPage> pages = ReportLayout.Build(this, measureGraphics);
                 ImageCodecInfo jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
@@ -61,7 +59,7 @@ namespace DevExpress.XtraReports.UI
                         using (MemoryStream jpegData = new MemoryStream())
                         {
                             ReportDrawContext context;
-                            using (Graphics g = PrepareGraphics(Graphics.FromImage(bitmap)))
+                            using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(bitmap), ExportDpi / 100F))
                             {
                                 g.Clear(Color.White);
                                 context = new ReportDrawContext(g, index + 1, pages.Count);
@@ -115,12 +113,12 @@ namespace DevExpress.XtraReports.UI
             {
                 next = 0;
                 using (Bitmap measure = NewPageBitmap(1, 1))
-                using (Graphics g = PrepareGraphics(Graphics.FromImage(measure)))
+                using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(measure), 1F))
                     pages = ReportLayout.Build(this, g);
             };
             document.PrintPage += (sender, e) =>
             {
-                PrepareGraphics(e.Graphics);
+                ReportFonts.Prepare(e.Graphics, e.Graphics.DpiX / 100F);
                 pages[next].Draw(new ReportDrawContext(e.Graphics, next + 1, pages.Count));
                 next++;
                 e.HasMorePages = next < pages.Count;
@@ -133,16 +131,6 @@ namespace DevExpress.XtraReports.UI
             Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format24bppRgb);
             bitmap.SetResolution(ExportDpi, ExportDpi);
             return bitmap;
-        }
-
-        /// <summary>Sets the graphics to draw in report units (1/100 inch).</summary>
-        private static Graphics PrepareGraphics(Graphics g)
-        {
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 0.01F;
-            g.SmoothingMode = SmoothingMode.AntiAlias;
-            g.TextRenderingHint = TextRenderingHint.AntiAlias;
-            return g;
         }
     }
 }
