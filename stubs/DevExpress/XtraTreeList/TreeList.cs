@@ -65,7 +65,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FocusedNode
         {
-            get { return focused; }
+            get { return SelectedNode == null ? null : SelectedNode.Tag as TreeListNode; }
             set { SelectedNode = value == null ? null : value.TreeNode; }
         }
 

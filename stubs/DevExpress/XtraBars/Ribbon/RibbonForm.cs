@@ -37,11 +37,18 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
-            if (Ribbon == null) return;
+            MergeActiveChild();
+        }
+
+        /// <summary>合并当前活动子窗体的功能区（没有时拆下已合并的）。</summary>
+        private void MergeActiveChild()
+        {
+            if (Ribbon == null || IsDisposed) return;
             RibbonControl childRibbon = null;
-            if (ActiveMdiChild != null)
+            var child = ActiveMdiChild;
+            if (child != null && !child.IsDisposed && child.Visible)
             {
-                foreach (Control control in ActiveMdiChild.Controls)
+                foreach (Control control in child.Controls)
                 {
                     childRibbon = control as RibbonControl;
                     if (childRibbon != null) break;
@@ -49,7 +56,17 @@ namespace DevExpress.XtraBars.Ribbon
             }
             if (childRibbon == Ribbon.MergedRibbon) return;
             Ribbon.UnMergeRibbon();
-            if (childRibbon != null) Ribbon.MergeRibbon(childRibbon);
+            if (childRibbon == null) return;
+            Ribbon.MergeRibbon(childRibbon);
+            child.FormClosed -= MergedChildClosed;
+            child.FormClosed += MergedChildClosed;
+        }
+
+        private void MergedChildClosed(object sender, FormClosedEventArgs e)
+        {
+            ((Form)sender).FormClosed -= MergedChildClosed;
+            Ribbon.UnMergeRibbon();
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(MergeActiveChild));
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -40,6 +40,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             rules[control] = rule;
         }
 
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment)
+        {
+            errorProvider.SetIconAlignment(control, alignment);
+        }
+
         public ValidationRuleBase GetValidationRule(Control control)
         {
             ValidationRuleBase rule;

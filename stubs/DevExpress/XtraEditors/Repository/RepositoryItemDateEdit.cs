@@ -13,5 +13,12 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>日期框的属性。</summary>
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
+        public RepositoryItemDateEdit()
+        {
+            VistaTimeProperties = new RepositoryItemTextEdit();
+        }
+
+        /// <summary>时间部分的属性；只记录。</summary>
+        public RepositoryItemTextEdit VistaTimeProperties { get; private set; }
     }
 }
