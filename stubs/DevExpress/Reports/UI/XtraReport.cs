@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraReports (not the vendor's code): a report, its bands laid out on A4 pages and drawn with
-// System.Drawing, for preview (PrintPreviewDialog), printing (PrintDocument) and export (a PDF of page images).
+// System.Drawing, for preview (a window of page images), printing (PrintDocument) and export (a PDF of page images).
 // A plain renderer: no designer, no data binding.
 using System.Collections.Generic;
 using System.Drawing;
@@ -16,6 +16,8 @@ namespace DevExpress.XtraReports.UI
     {
         /// <summary>Pixels per inch of the page images in an exported PDF.</summary>
         private const float ExportDpi = 150F;
+        /// <summary>Pixels per inch of the page images in the preview window.</summary>
+        private const float PreviewDpi = 96F;
         private readonly BandCollection bands;
         private readonly ExportOptions exportOptions = new ExportOptions();
 
@@ -42,45 +44,37 @@ namespace DevExpress.XtraReports.UI
         public void ExportToPdf(string path)
         {
             PdfExportOptions options = ExportOptions.Pdf;
+            List<ReportPage> pages = LayoutPages();
             List<ReportPdfPage> output = new List<ReportPdfPage>();
-            using (Bitmap measure = NewPageBitmap(1, 1))
-            using (Graphics measureGraphics = ReportFonts.Prepare(Graphics.FromImage(measure), 1F))
+            ImageCodecInfo jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
+            using (EncoderParameters parameters = new EncoderParameters(1))
             {
-                List<ReportPage> pages = ReportLayout.Build(this, measureGraphics);
-                ImageCodecInfo jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
-                using (EncoderParameters parameters = new EncoderParameters(1))
+                parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)options.ImageQuality);
+                foreach (int index in options.GetPageIndexes(pages.Count))
                 {
-                    parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)options.ImageQuality);
-                    foreach (int index in options.GetPageIndexes(pages.Count))
+                    List<ReportDrawnText> texts;
+                    using (Bitmap bitmap = RenderPage(pages, index, ExportDpi, out texts))
+                    using (MemoryStream jpegData = new MemoryStream())
                     {
-                        int width = (int)(ReportLayout.PageSize.Width * ExportDpi / 100F);
-                        int height = (int)(ReportLayout.PageSize.Height * ExportDpi / 100F);
-                        using (Bitmap bitmap = NewPageBitmap(width, height))
-                        using (MemoryStream jpegData = new MemoryStream())
-                        {
-                            ReportDrawContext context;
-                            using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(bitmap), ExportDpi / 100F))
-                            {
-                                g.Clear(Color.White);
-                                context = new ReportDrawContext(g, index + 1, pages.Count);
-                                pages[index].Draw(context);
-                            }
-                            bitmap.Save(jpegData, jpeg, parameters);
-                            output.Add(new ReportPdfPage { Jpeg = jpegData.ToArray(), Width = width, Height = height, Texts = context.Texts });
-                        }
+                        bitmap.Save(jpegData, jpeg, parameters);
+                        output.Add(new ReportPdfPage { Jpeg = jpegData.ToArray(), Width = bitmap.Width, Height = bitmap.Height, Texts = texts });
                     }
                 }
             }
             ReportPdfWriter.Write(path, output, options.DocumentOptions);
         }
 
-        /// <summary>Opens a print preview of the pages.</summary>
+        /// <summary>Opens a window showing the pages one below the other (it needs no printer).</summary>
         public void ShowPreview()
         {
-            PrintPreviewDialog dialog = new PrintPreviewDialog();
-            dialog.Document = CreatePrintDocument();
-            dialog.Text = DisplayName;
-            dialog.Show();
+            List<ReportPage> pages = LayoutPages();
+            List<Bitmap> images = new List<Bitmap>();
+            for (int index = 0; index < pages.Count; index++)
+            {
+                List<ReportDrawnText> texts;
+                images.Add(RenderPage(pages, index, PreviewDpi, out texts));
+            }
+            new ReportPreviewForm(DisplayName ?? Name, images).Show();
         }
 
         /// <summary>Prints the pages on the default printer.</summary>
@@ -112,9 +106,7 @@ namespace DevExpress.XtraReports.UI
             document.BeginPrint += (sender, e) =>
             {
                 next = 0;
-                using (Bitmap measure = NewPageBitmap(1, 1))
-                using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(measure), 1F))
-                    pages = ReportLayout.Build(this, g);
+                pages = LayoutPages();
             };
             document.PrintPage += (sender, e) =>
             {
@@ -126,10 +118,25 @@ namespace DevExpress.XtraReports.UI
             return document;
         }
 
-        private static Bitmap NewPageBitmap(int width, int height)
+        private List<ReportPage> LayoutPages()
         {
-            Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format24bppRgb);
-            bitmap.SetResolution(ExportDpi, ExportDpi);
+            using (Bitmap measure = new Bitmap(1, 1))
+            using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(measure), 1F))
+                return ReportLayout.Build(this, g);
+        }
+
+        /// <summary>Draws one page on a white A4 image of dpi pixels per inch, with the texts drawn on it.</summary>
+        private static Bitmap RenderPage(List<ReportPage> pages, int index, float dpi, out List<ReportDrawnText> texts)
+        {
+            Bitmap bitmap = new Bitmap((int)(ReportLayout.PageSize.Width * dpi / 100F), (int)(ReportLayout.PageSize.Height * dpi / 100F));
+            bitmap.SetResolution(dpi, dpi);
+            using (Graphics g = ReportFonts.Prepare(Graphics.FromImage(bitmap), dpi / 100F))
+            {
+                g.Clear(Color.White);
+                ReportDrawContext context = new ReportDrawContext(g, index + 1, pages.Count);
+                pages[index].Draw(context);
+                texts = context.Texts;
+            }
             return bitmap;
         }
     }
