@@ -116,8 +116,19 @@ namespace SystemKernel.Plugins.Manager
         private static Assembly LoadAssembly(string file)
         {
             AssemblyName name = AssemblyName.GetAssemblyName(file);
-            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.FullName == name.FullName)
-                                ?? Assembly.LoadFrom(file);
+            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.FullName == name.FullName);
+            if (assembly == null)
+            {
+                // 程序文件夹中的程序集按名称加载，与程序自己引用时是同一份；其它文件夹的按路径加载
+                try
+                {
+                    assembly = Assembly.Load(name);
+                }
+                catch (FileNotFoundException)
+                {
+                    assembly = Assembly.LoadFrom(file);
+                }
+            }
             string kernel = typeof (PluginManager).Assembly.GetName().Name;
             if (assembly.GetReferencedAssemblies().All(r => r.Name != kernel))
                 return null;
