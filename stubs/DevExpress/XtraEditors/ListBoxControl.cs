@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>列表框；没有 ValueMember 时 SelectedValue 就是所选项。</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         private ListBoxDrawItemEventHandler drawItem;
 
@@ -31,6 +31,14 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; private set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public new object SelectedValue
         {

@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>面板；ContentImage 由使用者绘制。</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         private BorderStyles borderStyle = BorderStyles.Default;
 
@@ -39,5 +39,13 @@ namespace DevExpress.XtraEditors
         }
 
         public Image ContentImage { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

@@ -9,7 +9,7 @@ using DevExpress.XtraTab.ViewInfo;
 namespace DevExpress.XtraTab
 {
     /// <summary>选项卡控件。</summary>
-    public class XtraTabControl : TabControl, IXtraTab
+    public class XtraTabControl : TabControl, IXtraTab, System.ComponentModel.ISupportInitialize
     {
         private XtraTabPage previous;
 
@@ -37,6 +37,14 @@ namespace DevExpress.XtraTab
         }
 
         public DefaultBoolean ShowTabHeader { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public BaseTabControlViewInfo ViewInfo
         {

@@ -16,7 +16,7 @@ namespace DevExpress.XtraTabbedMdi
     /// 选项卡式 MDI：MDI 主窗体的每个子窗体一个选项卡（无边框、最大化），选项卡栏停在 MDI 区上方，
     /// 右侧的 × 关闭当前子窗体。子窗体加入、关闭时触发 PageAdded、PageRemoved。
     /// </summary>
-    public class XtraTabbedMdiManager : Component, IXtraTab
+    public class XtraTabbedMdiManager : Component, IXtraTab, ISupportInitialize
     {
         private readonly List<XtraMdiTabPage> pages = new List<XtraMdiTabPage>();
         private readonly Panel header;
@@ -56,6 +56,14 @@ namespace DevExpress.XtraTabbedMdi
         public XtraMdiTabPageCollection Pages { get; private set; }
 
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public Form MdiParent
         {

@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// 功能区：上方是快速访问工具栏与页标题（ToolStrip），下方是所选页的各组菜单项（ToolStrip）。
     /// 页、组、链接的任何改变都会登记新的菜单项到 Items 并重画。MergeRibbon 把子窗体的功能区的页接到后面。
     /// </summary>
-    public class RibbonControl : Control
+    public class RibbonControl : Control, ISupportInitialize
     {
         private readonly ToolStrip quickBar;
         private readonly ToolStrip headerBar;
@@ -178,6 +178,15 @@ namespace DevExpress.XtraBars.Ribbon
             }
             InvalidateRibbon();
             if (UnMerge != null) UnMerge(this, new RibbonMergeEventArgs(this, child));
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+            OnStructureChanged();
         }
 
         /// <summary>立即按当前的页、组与链接重建显示。</summary>

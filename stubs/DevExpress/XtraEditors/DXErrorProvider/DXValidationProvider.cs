@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     /// <summary>按规则校验控件的值，不通过的控件旁显示错误图标。</summary>
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         private readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         private readonly List<Control> order = new List<Control>();
@@ -26,6 +26,14 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
 
         public ValidationMode ValidationMode { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
