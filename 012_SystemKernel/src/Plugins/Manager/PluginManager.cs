@@ -35,7 +35,13 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static IEnumerable<IPlugin> Plugins
         {
-            get { return plugins; }
+            get
+            {
+                lock (plugins)
+                {
+                    return plugins.ToArray();
+                }
+            }
         }
 
         /// <summary>
@@ -155,7 +161,7 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static MenuItem GetPlugMenuById(string id)
         {
-            foreach (IPlugin plugin in plugins)
+            foreach (IPlugin plugin in Plugins)
             {
                 MenuItem item = plugin.MenuItems.FindMenuById(id);
                 if (item != null) return item;
@@ -168,7 +174,7 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static MenuItem GetPlugMenuByMainRunObject(string typeFullName)
         {
-            foreach (IPlugin plugin in plugins)
+            foreach (IPlugin plugin in Plugins)
             {
                 foreach (MenuItem item in plugin.MenuItems)
                 {
