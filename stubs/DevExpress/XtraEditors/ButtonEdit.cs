@@ -14,7 +14,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>带按钮的文本框；按下按钮触发 ButtonClick。</summary>
+    /// <summary>
+    /// 带按钮的文本框；按下按钮触发 ButtonClick。按钮放在文本框所在的容器里、压在文本框右端之上，
+    /// 随文本框移动、缩放、显示与启用。
+    /// </summary>
     public class ButtonEdit : TextEdit
     {
         private readonly List<Button> buttons = new List<Button>();
@@ -37,7 +40,7 @@ namespace DevExpress.XtraEditors
             if (ButtonClick != null) ButtonClick(this, e);
         }
 
-        /// <summary>模拟按下第 index 个按钮。</summary>
+        /// <summary>模拟按下一个按钮。</summary>
         public void PerformClick(EditorButton button)
         {
             OnButtonClick(new ButtonPressedEventArgs(button));
@@ -47,12 +50,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnPropertiesChanged();
             if (Properties.TextEditStyle != TextEditStyles.Standard) ReadOnly = true;
-            foreach (var b in buttons)
-            {
-                Controls.Remove(b);
-                b.Dispose();
-            }
-            buttons.Clear();
+            RemoveButtons();
             foreach (EditorButton editorButton in Properties.Buttons)
             {
                 if (!editorButton.Visible) continue;
@@ -61,17 +59,81 @@ namespace DevExpress.XtraEditors
                             {
                                 Text = current.DisplayText,
                                 Width = 20,
-                                Dock = DockStyle.Right,
                                 Enabled = current.Enabled,
-                                FlatStyle = FlatStyle.Flat,
+                                Padding = Padding.Empty,
+                                Font = new Font(FontFamily.GenericSansSerif, 7f),
                                 Cursor = Cursors.Default,
                                 TabStop = false
                             };
-                b.FlatAppearance.BorderSize = 0;
                 b.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(current));
                 buttons.Add(b);
-                Controls.Add(b);
             }
+            PlaceButtons();
+        }
+
+        private void RemoveButtons()
+        {
+            foreach (var b in buttons)
+            {
+                if (b.Parent != null) b.Parent.Controls.Remove(b);
+                b.Dispose();
+            }
+            buttons.Clear();
+        }
+
+        /// <summary>按钮从右往左压在文本框的右端。</summary>
+        private void PlaceButtons()
+        {
+            int right = Right - 1;
+            foreach (var b in buttons)
+            {
+                if (b.Parent != Parent)
+                {
+                    if (b.Parent != null) b.Parent.Controls.Remove(b);
+                    if (Parent != null) Parent.Controls.Add(b);
+                }
+                right -= b.Width;
+                b.SetBounds(right, Top + 1, b.Width, Math.Max(1, Height - 2));
+                b.Visible = Visible;
+                b.Enabled = Enabled && !Properties.ReadOnly;
+                b.BringToFront();
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnLocationChanged(EventArgs e)
+        {
+            base.OnLocationChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) RemoveButtons();
+            base.Dispose(disposing);
         }
     }
 }

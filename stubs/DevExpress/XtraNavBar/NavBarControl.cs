@@ -81,13 +81,13 @@ namespace DevExpress.XtraNavBar
                     var current = link;
                     var label = new LinkLabel
                                     {
-                                        Text = link.Caption,
+                                        Text = (link.Item.SmallImage != null ? "      " : "  ") + link.Caption,
                                         Dock = DockStyle.Top,
                                         Height = 22,
                                         TextAlign = ContentAlignment.MiddleLeft,
                                         Image = link.Item.SmallImage,
                                         ImageAlign = ContentAlignment.MiddleLeft,
-                                        Padding = new Padding(link.Item.SmallImage != null ? 20 : 8, 0, 0, 0)
+                                        LinkArea = new LinkArea(link.Item.SmallImage != null ? 6 : 2, link.Caption.Length)
                                     };
                     label.LinkClicked += (s, e) => current.PerformClick();
                     added.Add(label);
