@@ -114,8 +114,6 @@ namespace DevExpress.XtraReports.UI
             set { SizeF = new SizeF(SizeF.Width, value); }
         }
 
-        public float RightF { get { return LeftF + WidthF; } }
-
         public float BottomF { get { return TopF + HeightF; } }
 
         /// <summary>Raised when the control is laid out for output; Cancel leaves it out.</summary>

@@ -50,11 +50,6 @@ namespace DevExpress.XtraReports.UI
             return true;
         }
 
-        public bool Contains(XRControl control)
-        {
-            return items.Contains(control);
-        }
-
         public int IndexOf(XRControl control)
         {
             return items.IndexOf(control);

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress XtraReports (not the vendor's code): formatted text. Html knows <u>...</u> (underline) and
-// <br>, </br>, <br/> (line break); other tags are dropped. Text sets plain text. Either is drawn with the control's
-// font from the top left, wrapped at the width (Chinese at any character, other text at spaces); text that needs more
-// room makes the control taller when laid out.
+// <br>, </br>, <br/> (line break); other tags are dropped and line ends in it are spaces. Text sets plain text.
+// Either is drawn with the control's font from the top left, wrapped at the width (Chinese at any character, other
+// text at spaces); text that needs more room makes the control taller when laid out.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -76,7 +76,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 else if (part.Length > 0)
                 {
-                    runs.Add(new Run { Text = WebUtility.HtmlDecode(part), Underline = underline });
+                    runs.Add(new Run { Text = WebUtility.HtmlDecode(Regex.Replace(part, @"\r?\n", " ")), Underline = underline });
                 }
             }
             return runs;
@@ -95,7 +95,7 @@ namespace DevExpress.XtraReports.UI
                 format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
                 foreach (Run run in Parse())
                 {
-                    foreach (Match token in Regex.Matches(run.Text.Replace("\r\n", "\n"), @"\n|[\u2E80-\uFFEF]|[^\s\u2E80-\uFFEF]*\s*"))
+                    foreach (Match token in Regex.Matches(run.Text.Replace("\r\n", "\n"), @"\n|[\u2E80-\uFFEF][ \t]*|[^\s\u2E80-\uFFEF]+[ \t]*|[ \t]+"))
                     {
                         if (token.Length == 0)
                             continue;
