@@ -6,7 +6,7 @@ namespace Data.DataModel
     using System.Linq;
     using System.Data.Objects.DataClasses;
 
-    public class PsychologicalEntities : ObjectContext
+    public partial class PsychologicalEntities : ObjectContext
     {
         public decimal Calculate( string expression )
         {

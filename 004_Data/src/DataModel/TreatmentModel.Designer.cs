@@ -3,14 +3,14 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace WindowsFormsApplication3
+namespace Data.DataModel
 {
     #region Entities
 
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="HeartDiagnosisModel", Name="TreatmentModel")]
+    [EdmEntityTypeAttribute(NamespaceName="Psychological.DataModel", Name="TreatmentModel")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class TreatmentModel : EntityObject
@@ -94,18 +94,18 @@ namespace WindowsFormsApplication3
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("HeartDiagnosisModel", "Patient_Treatment", "Patient")]
+        [EdmRelationshipNavigationPropertyAttribute("Psychological.DataModel", "Patient_Treatment", "Patient")]
         public EntityCollection<Patient> Patient
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Patient>("HeartDiagnosisModel.Patient_Treatment", "Patient");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Patient>("Psychological.DataModel.Patient_Treatment", "Patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Patient>("HeartDiagnosisModel.Patient_Treatment", "Patient", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Patient>("Psychological.DataModel.Patient_Treatment", "Patient", value);
                 }
             }
         }
