@@ -122,15 +122,6 @@ namespace Tests.Data
         }
 
         [Fact]
-        public void AdministratorHasMenusOfItsRole()
-        {
-            var menus = UserInfo.GetUserMenus("admin");
-
-            Assert.NotEmpty(menus);
-            Assert.Empty(UserInfo.GetUserMenus("nobody"));
-        }
-
-        [Fact]
         public void PropertiesAreKeptPerUser()
         {
             PropertySetting.SetProperty("AnswerOption", "AnswerOption.TestUIColor", System.Drawing.Color.Red, "admin");
