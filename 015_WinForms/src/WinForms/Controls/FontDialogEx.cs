@@ -22,13 +22,10 @@ namespace WinForms.Controls
         /// <summary>
         /// Point sizes, read by position: GetFontSize returns SIZES[sizeList.SelectedIndex]. Values
         /// repeat (36, 24, 18 and others), so LastIndexOf picks the later entry; for 9 that is
-        /// index 30.
+        /// index 27.
         /// </summary>
         private readonly List<float> SIZES = new List<float>
                                                 {
-                                                    1F,
-                                                    2F,
-                                                    3F,
                                                     8.25F,
                                                     9,
                                                     9.75F,

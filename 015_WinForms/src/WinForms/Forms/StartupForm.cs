@@ -577,7 +577,7 @@ namespace WinForms.Forms
 				// A drop-down gets a popup menu tied to this ribbon. Dynamic items first add the
 				// sub-items their command supplies to the static ones, so calling this again on
 				// the same MenuItem appends them once more.
-				case MenuItemType.DeopDown:
+				case MenuItemType.DropDown:
 					var button = new BarButtonItem();
 					button.ButtonStyle = BarButtonStyle.DropDown;
 					result = button;
@@ -919,7 +919,7 @@ namespace WinForms.Forms
 				case SidePanelStyle.Fill:
 					result = DockingStyle.Fill;
 					break;
-				case SidePanelStyle.Float:
+				case SidePanelStyle.None:
 					result = DockingStyle.Float;
 					break;
 				default:
