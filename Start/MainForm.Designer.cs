@@ -30,6 +30,7 @@ namespace Psychological
             this.components = new System.ComponentModel.Container();
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.appMenu = new DevExpress.XtraBars.Ribbon.ApplicationMenu(this.components);
+            this.appRightPane = new DevExpress.XtraBars.PopupControlContainer();
             this.appRightContainer = new DevExpress.XtraEditors.XtraScrollableControl();
             this.dockManager = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.clientPanel = new DevExpress.XtraEditors.PanelControl();
@@ -52,12 +53,21 @@ namespace Psychological
             // 
             this.appMenu.Name = "appMenu";
             this.appMenu.Ribbon = this.ribbon;
-            this.appMenu.RightPaneControlContainer = this.appRightContainer;
+            this.appMenu.RightPaneControlContainer = this.appRightPane;
+            this.appMenu.RightPaneWidth = 300;
+            this.appMenu.ShowRightPane = true;
+            // 
+            // appRightPane
+            // 
+            this.appRightPane.Controls.Add(this.appRightContainer);
+            this.appRightPane.Name = "appRightPane";
+            this.appRightPane.Ribbon = this.ribbon;
+            this.appRightPane.Size = new System.Drawing.Size(300, 300);
             // 
             // appRightContainer
             // 
+            this.appRightContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.appRightContainer.Name = "appRightContainer";
-            this.appRightContainer.Size = new System.Drawing.Size(300, 300);
             // 
             // dockManager
             // 
@@ -96,6 +106,7 @@ namespace Psychological
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
         private DevExpress.XtraBars.Ribbon.ApplicationMenu appMenu;
+        private DevExpress.XtraBars.PopupControlContainer appRightPane;
         private DevExpress.XtraEditors.XtraScrollableControl appRightContainer;
         private DevExpress.XtraBars.Docking.DockManager dockManager;
         private DevExpress.XtraEditors.PanelControl clientPanel;

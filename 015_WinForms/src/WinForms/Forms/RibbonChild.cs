@@ -1,16 +1,15 @@
-using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 
 namespace WinForms.Forms
 {
     /// <summary>
-    /// 带有自身功能区的子窗体；激活时功能区合并到主窗体的功能区中
+    /// 带有自身功能区的子窗体；在主窗体中激活时，主窗体把它的功能区合并进来
     /// </summary>
     public class RibbonChild : ChildForm
     {
         /// <summary>
-        /// 子窗体的功能区
+        /// 子窗体的功能区，由子类的设计器代码填写
         /// </summary>
         protected RibbonControl ribbon;
 
@@ -22,26 +21,6 @@ namespace WinForms.Forms
             ribbon = new RibbonControl();
             ribbon.Dock = DockStyle.Top;
             Controls.Add(ribbon);
-        }
-
-        protected override void OnActivated(EventArgs e)
-        {
-            base.OnActivated(e);
-            // Only a child shown inside the main window merges; a stand-alone form keeps its own
-            // ribbon.
-            if (MdiParent != null && MdiManager.Default.MdiFrame != null)
-            {
-                MdiManager.Default.MdiFrame.MergeMenu(ribbon);
-            }
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            if (MdiParent != null && MdiManager.Default.MdiFrame != null)
-            {
-                MdiManager.Default.MdiFrame.MergeMenu(null);
-            }
-            base.OnFormClosed(e);
         }
     }
 }
