@@ -17,7 +17,7 @@ namespace DevExpress.XtraBars
     /// <summary>弹出菜单：ShowPopup 时用 ContextMenuStrip 显示各链接。</summary>
     public class PopupMenu : Component, ISupportInitialize
     {
-        private ContextMenuStrip strip;
+        private ToolStripDropDown strip;
         private RibbonControl ribbon;
 
         public PopupMenu()
@@ -90,9 +90,7 @@ namespace DevExpress.XtraBars
             OnBeforePopup(e);
             if (e.Cancel) return;
             HidePopup();
-            strip = new ContextMenuStrip();
-            BarItemPresenter.AddLinks(strip.Items, ShownLinks, false, Manager != null ? Manager.Images : null, null);
-            AddExtraContent(strip);
+            strip = CreateDropDown();
             strip.Closed += (s, args) =>
                             {
                                 if (CloseUp != null) CloseUp(this, EventArgs.Empty);
@@ -105,9 +103,12 @@ namespace DevExpress.XtraBars
             if (BeforePopup != null) BeforePopup(this, e);
         }
 
-        /// <summary>子类可往菜单里加别的内容。</summary>
-        internal virtual void AddExtraContent(ContextMenuStrip menu)
+        /// <summary>弹出的菜单：各链接的 ContextMenuStrip。</summary>
+        internal virtual ToolStripDropDown CreateDropDown()
         {
+            var menu = new ContextMenuStrip();
+            BarItemPresenter.AddLinks(menu.Items, ShownLinks, false, Manager != null ? Manager.Images : null, null);
+            return menu;
         }
 
         public void HidePopup()
