@@ -74,7 +74,7 @@ namespace XspHost
             : base(context.Request.Url.AbsolutePath.TrimStart('/'), context.Request.Url.Query.TrimStart('?'), null)
         {
             this.context = context;
-            path = filePath = context.Request.Url.AbsolutePath;
+            path = filePath = Uri.UnescapeDataString(context.Request.Url.AbsolutePath);
             // "/x.asmx/Method": the file is the first part of the path that is a file, the rest is path info
             for (int i = path.IndexOf('/', 1); i > 0; i = path.IndexOf('/', i + 1))
                 if (File.Exists(Path.Combine(HttpRuntime.AppDomainAppPath, path.Substring(1, i - 1))))

@@ -95,7 +95,8 @@ namespace Tests.Web
         [Fact]
         public void UploadedPdf_IsServedUnderWebdata()
         {
-            string pdf = Path.Combine(dir, "r" + Guid.NewGuid().ToString("N") + ".pdf");
+            // named as the reports name theirs: patient number, name, doctor, date
+            string pdf = Path.Combine(dir, "P0001_张三_管理员_2026年12月13日 10-30.pdf");
             byte[] content = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% test report\n%%EOF\n");
             File.WriteAllBytes(pdf, content);
             Client().UploadFile(baseUrl + "updatas.aspx", "POST", pdf);
