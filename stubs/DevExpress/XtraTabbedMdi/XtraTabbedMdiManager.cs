@@ -175,6 +175,7 @@ namespace DevExpress.XtraTabbedMdi
             tabs.TabPages.Add(tab);
             syncing = false;
             header.Visible = true;
+            DockManager.ArrangeDocking(mdiParent);
             if (PageAdded != null) PageAdded(this, new MdiTabPageEventArgs(page));
             tab.ToolTipText = string.IsNullOrEmpty(page.Tooltip) ? child.Text : page.Tooltip;
         }

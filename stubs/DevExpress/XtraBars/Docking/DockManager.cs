@@ -24,6 +24,7 @@ namespace DevExpress.XtraBars.Docking
         private readonly Dictionary<DockingStyle, Splitter> splitters = new Dictionary<DockingStyle, Splitter>();
         private readonly Dictionary<DockPanel, Form> floatForms = new Dictionary<DockPanel, Form>();
         private readonly Dictionary<DockingStyle, DockPanel> active = new Dictionary<DockingStyle, DockPanel>();
+        private readonly Dictionary<DockingStyle, List<DockPanel>> lastShown = new Dictionary<DockingStyle, List<DockPanel>>();
         private ContainerControl form;
         private int initCount;
         private bool layingOut;
@@ -56,6 +57,8 @@ namespace DevExpress.XtraBars.Docking
             set
             {
                 form = value;
+                // Floating panels are shown once the form itself is.
+                if (value != null) value.VisibleChanged += (s, e) => UpdateLayout();
                 UpdateLayout();
             }
         }
@@ -144,6 +147,26 @@ namespace DevExpress.XtraBars.Docking
                     form.Controls.Add(splitter);
                 }
             }
+            List<DockPanel> last;
+            if (lastShown.TryGetValue(side, out last) && last.Count == shown.Count && last.TrueForAll(shown.Contains) && shown.TrueForAll(p => p.Parent != null))
+            {
+                // Same panels as before: only the tab captions may have changed.
+                var tabControl = zone.Controls.Count == 1 ? zone.Controls[0] as TabControl : null;
+                if (tabControl != null)
+                {
+                    foreach (TabPage page in tabControl.TabPages)
+                    {
+                        var panel = page.Controls.Count > 0 ? page.Controls[0] as DockPanel : null;
+                        if (panel != null)
+                        {
+                            page.Text = panel.Text;
+                            page.ImageIndex = panel.ImageIndex;
+                        }
+                    }
+                }
+                return;
+            }
+            lastShown[side] = shown;
             var oldTabs = zone.Controls.Count == 1 ? zone.Controls[0] as TabControl : null;
             foreach (var panel in panels)
             {

@@ -13,6 +13,13 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>页集合。</summary>
     public class RibbonPageCollection : NotifyingCollection<RibbonPage>
     {
+        /// <summary>已在集合中的页不再加入。</summary>
+        protected override void InsertItem(int index, RibbonPage item)
+        {
+            if (Contains(item)) return;
+            base.InsertItem(index, item);
+        }
+
         public RibbonPage this[string text]
         {
             get
