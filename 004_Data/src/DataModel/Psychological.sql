@@ -69,7 +69,9 @@ CREATE TABLE [QuestionCategory] (
   [TestCode] nvarchar NULL,
   [IsChild] bit NOT NULL,
   [IsDisplay] bit NOT NULL,
-  [ComplexOption] nvarchar NULL
+  [ComplexOption] nvarchar NULL,
+  [FormatFile] nvarchar NULL,
+  [IsBatch] bit NOT NULL DEFAULT 0
 );
 CREATE TABLE [QuestionGroup] (
   [Id] nvarchar(50) NOT NULL PRIMARY KEY,

@@ -195,6 +195,46 @@ namespace Data.DataModel
         }
         private string _ComplexOption;
     
+        /// <summary>
+        /// 答题卡格式（CardFormatDefine.SaveToString 的文本）
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string FormatFile
+        {
+            get
+            {
+                return this._FormatFile;
+            }
+            set
+            {
+                this.ReportPropertyChanging("FormatFile");
+                this._FormatFile = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("FormatFile");
+            }
+        }
+        private string _FormatFile;
+    
+        /// <summary>
+        /// 是否用答题卡批量测量
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public bool IsBatch
+        {
+            get
+            {
+                return this._IsBatch;
+            }
+            set
+            {
+                this.ReportPropertyChanging("IsBatch");
+                this._IsBatch = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsBatch");
+            }
+        }
+        private bool _IsBatch;
+    
         #endregion
     }
 }
