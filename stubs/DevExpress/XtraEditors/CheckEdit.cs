@@ -21,8 +21,19 @@ namespace DevExpress.XtraEditors
 
         public CheckEdit()
         {
-            Text = properties.Caption;
+            base.Text = properties.Caption;
             properties.Changed += (s, e) => OnPropertiesChanged();
+        }
+
+        /// <summary>标题，与 Properties.Caption 是同一个值。</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (properties.Caption != value) properties.Caption = value;
+                else base.Text = value;
+            }
         }
 
         public RepositoryItemCheckEdit Properties
@@ -64,7 +75,7 @@ namespace DevExpress.XtraEditors
 
         private void OnPropertiesChanged()
         {
-            Text = properties.Caption;
+            if (base.Text != properties.Caption) base.Text = properties.Caption;
             AutoCheck = properties.RadioGroupIndex < 0 && !properties.ReadOnly;
             if (properties.Appearance.HasFont) Font = properties.Appearance.Font;
             if (!properties.Appearance.ForeColor.IsEmpty) ForeColor = properties.Appearance.ForeColor;

@@ -19,11 +19,11 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
         private bool hasValue;
+        private DateTime shownValue;
 
         public DateEdit()
         {
             Format = DateTimePickerFormat.Short;
-            properties.Changed += (s, e) => Enabled = !properties.ReadOnly;
         }
 
         public RepositoryItemDateEdit Properties
@@ -46,6 +46,7 @@ namespace DevExpress.XtraEditors
                 if (date < MinDate) date = MinDate;
                 if (date > MaxDate) date = MaxDate;
                 hasValue = true;
+                shownValue = date;
                 Value = date;
             }
         }
@@ -61,6 +62,13 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
+            if (properties.ReadOnly && hasValue && Value != shownValue)
+            {
+                // A read-only editor takes back what the user picked.
+                Value = shownValue;
+                return;
+            }
+            shownValue = Value;
             hasValue = true;
             base.OnValueChanged(eventargs);
             OnEditValueChanged();

@@ -58,10 +58,22 @@ namespace DevExpress.XtraEditors
             if (EditValueChanged != null) EditValueChanged(this, e);
         }
 
+        protected override void OnDropDown(EventArgs e)
+        {
+            base.OnDropDown(e);
+            if (properties.ReadOnly) DroppedDown = false;
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
             if (filling) return;
+            if (properties.ReadOnly)
+            {
+                // A read-only editor keeps its value.
+                SelectByValue();
+                return;
+            }
             var item = SelectedItem as LookUpItem;
             editValue = item == null ? null : item.Value;
             OnEditValueChanged(EventArgs.Empty);
@@ -69,7 +81,6 @@ namespace DevExpress.XtraEditors
 
         private void OnPropertiesChanged()
         {
-            Enabled = !properties.ReadOnly;
             properties.Appearance.ApplyTo(this);
             filling = true;
             try
