@@ -35,6 +35,7 @@ namespace Psychological
             };
             splash.Show();
             splash.OnUpdateState("正在启动...");
+            DatabaseInitializer.CreateDatabase();
 
             var mainForm = new MainForm();
             StartupForm.workbench = new Workbench(mainForm) { Authorization = new SecurityProvider() };
