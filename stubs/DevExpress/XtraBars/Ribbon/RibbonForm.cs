@@ -48,10 +48,17 @@ namespace DevExpress.XtraBars.Ribbon
             var child = ActiveMdiChild;
             if (child != null && !child.IsDisposed && child.Visible)
             {
+                // The child's ribbon that holds pages; the first one if none does.
                 foreach (Control control in child.Controls)
                 {
-                    childRibbon = control as RibbonControl;
-                    if (childRibbon != null) break;
+                    var candidate = control as RibbonControl;
+                    if (candidate == null) continue;
+                    if (childRibbon == null) childRibbon = candidate;
+                    if (candidate.Pages.Count + candidate.PageCategories.Count > 0)
+                    {
+                        childRibbon = candidate;
+                        break;
+                    }
                 }
             }
             if (childRibbon == Ribbon.MergedRibbon) return;
