@@ -41,8 +41,11 @@ namespace Tests.Web
             {
                 conn.Open();
                 var cmd = conn.CreateCommand();
-                cmd.CommandText = "create table Patient(Id text, PatientNumber text, PatientName text, jiuzhenkahao text, ks_num text);" +
-                                  "insert into Patient values('1', 'P0001', '张三', 'K01', '心理科')";
+                // the program's own schema script, then one patient
+                using (var script = new StreamReader(typeof(global::Data.DataHelper).Assembly.GetManifestResourceStream("Psychological.sql")))
+                    cmd.CommandText = script.ReadToEnd() +
+                        "insert into [Patient]([Id],[PatientNumber],[PatientName],[Sex],[Birthday],[EvaluateDate],[RegistDate],[jiuzhenkahao],[ks_num]) " +
+                        "values('1', 'P0001', '张三', '1', '1990-05-01 00:00:00', '2026-12-13 09:00:00', '2026-12-13 09:00:00', 'K01', '心理科')";
                 cmd.ExecuteNonQuery();
             }
 
