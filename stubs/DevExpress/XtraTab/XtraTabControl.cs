@@ -12,6 +12,7 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, IXtraTab, System.ComponentModel.ISupportInitialize
     {
         private XtraTabPage previous;
+        private XtraTabPage pendingPage;
 
         public XtraTabControl()
         {
@@ -21,7 +22,22 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { SelectedTab = value; }
+            set
+            {
+                // The designer may select a page before adding it; it is selected once it is added.
+                pendingPage = value != null && !TabPages.Contains(value) ? value : null;
+                if (pendingPage == null) SelectedTab = value;
+            }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (pendingPage != null && e.Control == pendingPage)
+            {
+                pendingPage = null;
+                SelectedTab = (TabPage)e.Control;
+            }
         }
 
         public int SelectedTabPageIndex

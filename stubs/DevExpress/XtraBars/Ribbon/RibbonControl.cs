@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         private readonly ToolStrip quickBar;
         private readonly ToolStrip headerBar;
-        private readonly ToolStrip contentBar;
+        private readonly FlowLayoutPanel contentBar;
         private readonly HashSet<BarItem> itemSet = new HashSet<BarItem>();
         private RibbonPage selectedPage;
         private RibbonControl mergedChild;
@@ -45,7 +45,7 @@ namespace DevExpress.XtraBars.Ribbon
 
             quickBar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
             headerBar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-            contentBar = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+            contentBar = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = false, Padding = new Padding(2) };
             Controls.Add(contentBar);
             Controls.Add(headerBar);
             Controls.Add(quickBar);
@@ -253,7 +253,10 @@ namespace DevExpress.XtraBars.Ribbon
             SuspendLayout();
             ClearStrip(quickBar);
             ClearStrip(headerBar);
-            ClearStrip(contentBar);
+            var oldGroups = new List<Control>();
+            foreach (Control control in contentBar.Controls) oldGroups.Add(control);
+            contentBar.Controls.Clear();
+            foreach (var control in oldGroups) control.Dispose();
 
             var menu = applicationButtonDropDownControl as PopupMenu;
             if (menu != null)
@@ -280,14 +283,42 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 foreach (var group in current.Groups)
                 {
-                    if (contentBar.Items.Count > 0) contentBar.Items.Add(new ToolStripSeparator());
-                    BarItemPresenter.AddLinks(contentBar.Items, group.ItemLinks, true, Images, LargeImages);
+                    contentBar.Controls.Add(CreateGroupPanel(group));
                 }
             }
             Height = (quickBar.Visible ? quickBar.GetPreferredSize(Size.Empty).Height : 0)
                      + headerBar.GetPreferredSize(Size.Empty).Height
-                     + Math.Max(60, contentBar.GetPreferredSize(Size.Empty).Height);
+                     + GroupHeight + 6;
             ResumeLayout(true);
+        }
+
+        private const int GroupHeight = 78;
+
+        /// <summary>一组：上面是菜单项，下面是组的标题。</summary>
+        private Control CreateGroupPanel(RibbonPageGroup group)
+        {
+            var strip = new ToolStrip
+                            {
+                                Dock = DockStyle.Fill,
+                                GripStyle = ToolStripGripStyle.Hidden,
+                                ImageScalingSize = new Size(32, 32),
+                                CanOverflow = false
+                            };
+            BarItemPresenter.AddLinks(strip.Items, group.ItemLinks, true, Images, LargeImages);
+            var caption = new Label
+                              {
+                                  Text = group.Text,
+                                  Dock = DockStyle.Bottom,
+                                  Height = 16,
+                                  TextAlign = ContentAlignment.MiddleCenter,
+                                  ForeColor = SystemColors.GrayText
+                              };
+            var panel = new Panel { Height = GroupHeight, Margin = new Padding(0, 0, 4, 0), BorderStyle = BorderStyle.FixedSingle };
+            panel.Controls.Add(strip);
+            panel.Controls.Add(caption);
+            int width = Math.Max(strip.GetPreferredSize(Size.Empty).Width, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
+            panel.Width = width + 4;
+            return panel;
         }
 
         private static void ClearStrip(ToolStrip strip)
