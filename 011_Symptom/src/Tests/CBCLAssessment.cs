@@ -179,8 +179,8 @@ namespace Symptom.Tests
                     // The range is parsed into the backing fields because a property cannot be
                     // passed as an out argument, which is why these properties keep explicit
                     // fields.
-                    ParseNumberRange(xmlReader.GetAttribute("Age"), out _MinAge, out _MaxAge);
-                    ParseNumberRange(xmlReader.GetAttribute("Boundaries"), out _MinBoundaries, out _MaxBoundaries);
+                    ParseNumberRange(xmlReader.GetAttribute("Age"), ref _MinAge, ref _MaxAge);
+                    ParseNumberRange(xmlReader.GetAttribute("Boundaries"), ref _MinBoundaries, ref _MaxBoundaries);
                 }
 
                 /// <summary>
@@ -278,8 +278,8 @@ namespace Symptom.Tests
                             // because ReadString moves the reader past the start tag.
                             if (reader.LocalName.Equals("Description", StringComparison.OrdinalIgnoreCase))
                             {
-                                ParseNumberRange(reader.GetAttribute("Age"), out _MinAge, out _MaxAge);
-                                ParseNumberRange(reader.GetAttribute("ReferenceScore"), out _MinReferenceScore, out _MaxReferenceScore);
+                                ParseNumberRange(reader.GetAttribute("Age"), ref _MinAge, ref _MaxAge);
+                                ParseNumberRange(reader.GetAttribute("ReferenceScore"), ref _MinReferenceScore, ref _MaxReferenceScore);
 
                                 // ReadString keeps only the text up to the first child element or
                                 // end tag.

@@ -16,7 +16,7 @@ using SystemKernel.Collection;
 
 namespace Symptom.Tests
 {
-    [Common.Questions.Attributes.Test(typeof(TestAdult), "Symptom.Resources.TestASLEC.xml")]
+    [Common.Questions.Attributes.Test(typeof(TestAslec), "Symptom.Resources.TestASLEC.xml")]
     public class TestAslec : TestComplex
     {
         #region ITest 成员

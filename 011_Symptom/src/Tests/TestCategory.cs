@@ -659,7 +659,7 @@ namespace Symptom.Tests
                         }
                         set
                         {
-                            AssessmentInfo.ParseNumberRange(value, out _MinValue, out _MaxValue);
+                            AssessmentInfo.ParseNumberRange(value, ref _MinValue, ref _MaxValue);
                         }
                     }
                 }

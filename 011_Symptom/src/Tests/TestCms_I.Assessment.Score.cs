@@ -217,7 +217,7 @@ namespace Symptom.Tests
 
                     internal void ParseScoreRange(string scoreRange)
                     {
-                        AssessmentInfo.ParseNumberRange(scoreRange, out _MinScore, out _MaxScore);
+                        AssessmentInfo.ParseNumberRange(scoreRange, ref _MinScore, ref _MaxScore);
                     }
 
                     internal void ParseTScore(string tScore)
@@ -227,7 +227,7 @@ namespace Symptom.Tests
 
                     internal void ParseAge(string age)
                     {
-                        AssessmentInfo.ParseNumberRange(age, out _MinAge, out _MaxAge);
+                        AssessmentInfo.ParseNumberRange(age, ref _MinAge, ref _MaxAge);
                     }
                 }
             }

@@ -203,7 +203,7 @@ namespace Symptom.Tests
                     {
                         // A blank age leaves the range at 0 to 0, which matches only age 0.
                         if (string.IsNullOrWhiteSpace(ageRange)) return;
-                        AssessmentInfo.ParseNumberRange(ageRange, out _MinAge, out _MaxAge);
+                        AssessmentInfo.ParseNumberRange(ageRange, ref _MinAge, ref _MaxAge);
                     }
 
                     internal void ParseEq(string eq)

@@ -353,7 +353,7 @@ namespace Symptom.Tests
                     }
                     internal void ParseAge(string ageRange)
                     {
-                        AssessmentInfo.ParseNumberRange(ageRange, out _MinAge, out _MaxAge);
+                        AssessmentInfo.ParseNumberRange(ageRange, ref _MinAge, ref _MaxAge);
                     }
                     internal void ParseEq(string eq)
                     {
@@ -610,7 +610,7 @@ namespace Symptom.Tests
                     }
                     internal void ParseScoreRange(string scoreRange)
                     {
-                        AssessmentInfo.ParseNumberRange(scoreRange, out _MinScore, out _MaxScore);
+                        AssessmentInfo.ParseNumberRange(scoreRange, ref _MinScore, ref _MaxScore);
                     }
                     internal void ParseTScore(string tScore)
                     {
@@ -618,7 +618,7 @@ namespace Symptom.Tests
                     }
                     internal void ParseAge(string age)
                     {
-                        AssessmentInfo.ParseNumberRange(age, out _MinAge, out _MaxAge);
+                        AssessmentInfo.ParseNumberRange(age, ref _MinAge, ref _MaxAge);
                     }
                 }
                 #endregion

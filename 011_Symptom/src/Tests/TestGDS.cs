@@ -45,7 +45,7 @@ namespace Symptom.Tests {
             editAssessment.Show();
         }
 
-        public override TestQuestion.ITestWindow TestWindow { get { return new Views.DefaultAnswer(); } }
+        public override Common.TestQuestion.ITestWindow TestWindow { get { return new Views.DefaultAnswer(); } }
 
         public class Assessment : AssessmentInfo {
             protected override AssessmentInfo.ScoreInfo CreateScore() {

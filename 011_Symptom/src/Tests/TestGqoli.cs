@@ -42,7 +42,7 @@ namespace Symptom.Tests {
             editAssessment.Show();
         }
 
-        public override TestQuestion.ITestWindow TestWindow { get { return new global::Symptom.Views.DefaultAnswer(); } }
+        public override Common.TestQuestion.ITestWindow TestWindow { get { return new global::Symptom.Views.DefaultAnswer(); } }
 
         public class GqoliAssessment : AssessmentInfo {
             public Dictionary<string, F> FS;

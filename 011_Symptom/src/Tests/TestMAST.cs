@@ -89,7 +89,7 @@ namespace Symptom.Tests
                                 double v;
                                 // The parsed Tag value in v is not used; only the choice score is
                                 // added.
-                                ParseNumber(q.Tag, out v);
+                                ParseNumber(q.Tag, ref v);
                                 _score += q.QuestionChoseEntity.Score;
                             }
                         }
@@ -98,7 +98,7 @@ namespace Symptom.Tests
                             if(item.Equals("02"))
                             {
                                 double v;
-                                ParseNumber(q.Tag, out v);
+                                ParseNumber(q.Tag, ref v);
                                 _score  += q.QuestionChoseEntity.Score;
                             }
                         }
@@ -137,10 +137,10 @@ namespace Symptom.Tests
                             continue;
 
                         double v,minS,maxS;
-                        ParseNumber(xmlReader.GetAttribute("Value"),out v);
+                        ParseNumber(xmlReader.GetAttribute("Value"),ref v);
                         // The S attribute holds the raw score range, in the format that
                         // GetNumberRange writes back.
-                        ParseNumberRange(xmlReader.GetAttribute("S"), out minS, out maxS );
+                        ParseNumberRange(xmlReader.GetAttribute("S"), ref minS, ref maxS );
 
                         var scope = new T
                                         {

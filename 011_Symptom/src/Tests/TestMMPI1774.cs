@@ -817,7 +817,7 @@ namespace Symptom.Tests
             editAssessmentFactor.Show();
         }
 
-        public override TestQuestion.ITestWindow TestWindow
+        public override Common.TestQuestion.ITestWindow TestWindow
         {
             // A new answer window is created on every access.
             get { return new DefaultAnswer(); }

@@ -186,17 +186,17 @@ namespace Symptom.Tests
 
                 public void ParsePercent(string percents)
                 {
-                    ParseNumberRange(percents, out _MinPercent, out _MaxPercent);
+                    ParseNumberRange(percents, ref _MinPercent, ref _MaxPercent);
                 }
 
                 public void ParseAge(string ages)
                 {
-                    ParseNumberRange(ages, out _MinAge, out _MaxAge);
+                    ParseNumberRange(ages, ref _MinAge, ref _MaxAge);
                 }
 
                 public void ParseScore(string score)
                 {
-                    ParseNumber(score, out _Score);
+                    ParseNumber(score, ref _Score);
                 }
             }
 
@@ -366,7 +366,7 @@ namespace Symptom.Tests
 
                     public void ParsePercent(string percents)
                     {
-                        ParseNumberRange(percents, out _MinPercent, out _MaxPercent);
+                        ParseNumberRange(percents, ref _MinPercent, ref _MaxPercent);
                     }
                 }
                

@@ -158,7 +158,7 @@ namespace Symptom.Tests
                             if (item.Equals("02"))
                             {
                                 double v = 0.0;
-                                ParseNumber(tr.Tag, out v);
+                                ParseNumber(tr.Tag, ref v);
                                 if (v >= 16 && v <= 30)
                                 {
                                     _score++;
@@ -184,7 +184,7 @@ namespace Symptom.Tests
                             if (item.Equals("04"))
                             {
                                 double v = 0.0;
-                                ParseNumber(tr.Tag, out v);
+                                ParseNumber(tr.Tag, ref v);
                                 // Item 04 is also scored from its Tag, and a lower value gives a
                                 // higher score. For example, 6.5 gives 1, 5.5 gives 2, 4 gives 3,
                                 // and 8 gives 0.
@@ -218,15 +218,15 @@ namespace Symptom.Tests
                             {
                                 // Items 01, 03 and 04 keep their Tag values in fields for this
                                 // component.
-                                ParseNumber(tr.Tag, out goTime);
+                                ParseNumber(tr.Tag, ref goTime);
                             }
                             else if (item.Equals("03"))
                             {
-                                ParseNumber(tr.Tag, out upTime);
+                                ParseNumber(tr.Tag, ref upTime);
                             }
                             else if (item.Equals("04"))
                             {
-                                ParseNumber(tr.Tag, out doTime);
+                                ParseNumber(tr.Tag, ref doTime);
                             }
                             _score =2;
                         }
@@ -267,9 +267,9 @@ namespace Symptom.Tests
                         {
                             double v;
                             double min, max;
-                            ParseNumber(xmlReader.GetAttribute("Value"), out v);
+                            ParseNumber(xmlReader.GetAttribute("Value"), ref v);
                             // The S attribute holds the raw-score range that maps to Value.
-                            ParseNumberRange(xmlReader.GetAttribute("S"), out min, out max);
+                            ParseNumberRange(xmlReader.GetAttribute("S"), ref min, ref max);
                             TColection.Add(new T() { TValue = v, MinScore = min, MaxScore = max });
                         }
                     }

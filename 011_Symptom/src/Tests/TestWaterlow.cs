@@ -74,7 +74,7 @@ namespace Symptom.Tests
         /// 取得題目畫面
         /// </summary>
         /// <returns>ITestWindow</returns>
-        public override TestQuestion.ITestWindow TestWindow
+        public override Common.TestQuestion.ITestWindow TestWindow
         {
             get { return new DefaultAnswer(); }
         }

@@ -83,7 +83,7 @@ namespace Symptom.Tests
         /// 取得題目畫面
         /// </summary>
         /// <returns>ITestWindow</returns>
-        public override TestQuestion.ITestWindow TestWindow
+        public override Common.TestQuestion.ITestWindow TestWindow
         {
             get { return new WcstAnswer(); }
         }

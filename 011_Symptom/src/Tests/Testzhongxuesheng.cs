@@ -123,7 +123,7 @@ namespace Symptom.Tests
             }
         }
 
-        public override TestQuestion.ITestWindow TestWindow
+        public override Common.TestQuestion.ITestWindow TestWindow
         {
             get { return new DefaultAnswer(); }
         }

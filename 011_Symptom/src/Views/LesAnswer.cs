@@ -1,0 +1,42 @@
+using System.Windows.Forms;
+using Common;
+
+namespace Symptom.Views
+{
+    /// <summary>
+    /// 生活事件（LES）答题：每题一个 LesChooseItem，依次选择后得出的分数记在回答的 Tag 中
+    /// </summary>
+    public class LesAnswer : Common.TestQuestion.AnswerQuestions
+    {
+        public LesAnswer()
+        {
+            this.Name = "LesAnswer";
+        }
+
+        protected override bool OnSetCustomTestItems(QuestionInfo question)
+        {
+            // 一题一个选项控件，回答记为该题的第一个选项
+            var items = new TestItemCollection();
+            items.Add(new TestItem
+            {
+                Id = question.Chooses.Count > 0 ? question.Chooses[0].ChooseId : question.QuestionId,
+                Text = question.QuestionName,
+                Question = question
+            });
+            this.OnInitControlsForQuestion(items);
+            return true;
+        }
+
+        protected override Control OnCreateItemControl(TestItem item)
+        {
+            var control = new LesChooseItem { Dock = DockStyle.Fill };
+            control.CheckedChanged += this.OnCheckedChanged;
+            return control;
+        }
+
+        protected override void OnPushAnswerAfter(Answer answer)
+        {
+            answer.Tag = answer[0].Score.ToString();
+        }
+    }
+}
