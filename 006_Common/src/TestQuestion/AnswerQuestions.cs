@@ -611,9 +611,8 @@ namespace Common.TestQuestion
             if (answer.AnwserCount > 0)
             {
                 //弹出至于栈顶的重复题目
-                if (_finished)
                 {
-                    //当完成时才可以修改上一题的答案
+                    //完成后修改最后一题，或继续测量时重答停下的那一题，以新答案替换栈顶的答案
                     if (Answers.Count > 0 && Answers.Peek().Question.Equals(answer.Question))
                     {
                         Answers.Pop();
@@ -1011,7 +1010,7 @@ namespace Common.TestQuestion
                         TestObject.QuestionPrefix,
                         question.ParentQuestion == null ?
                         question.QuestionName : string.Format("{0}\n    {1}", question.ParentQuestion.QuestionName, question.QuestionName),
-                        TestObject.QuestionPrefix);
+                        TestObject.QuestionSuffix);
 
             SetQuestionContent(description, string.IsNullOrWhiteSpace(question.PicturePath) ? null : Path.Combine("TestPictures", TestObject.TestCode, question.PicturePath));
         }
