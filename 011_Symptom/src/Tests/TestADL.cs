@@ -5,7 +5,6 @@ using Common.Questions.Attributes;
 using Common;
 using Common.TestQuestion;
 using Common.Questions;
-using Common.Questions.DataModel;
 using Data.DataModel;
 using Symptom.Views;
 using Symptom.Views.Scales;

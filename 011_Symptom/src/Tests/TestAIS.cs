@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml;
 using Common.Questions.Attributes;
 using Common.Questions;
-using Common.Questions.DataModel;
 using Data.DataModel;
 using Common.TestQuestion;
 using Symptom.Views;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using Common.Questions.Attributes;
 using Common.TestQuestion;
-using Common.Questions.DataModel;
 using Common;
 using Common.Questions;
 using Data.DataModel;

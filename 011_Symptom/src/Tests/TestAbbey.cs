@@ -7,7 +7,6 @@ using Symptom.Views.Scales;
 using Common;
 using Common.Questions.Attributes;
 using Common.Questions;
-using Common.Questions.DataModel;
 using Data.DataModel;
 using Common.TestQuestion;
 using Symptom.Reports;

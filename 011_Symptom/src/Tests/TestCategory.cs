@@ -5,8 +5,6 @@ using System.Text;
 using System.Xml;
 using Common.Questions;
 using Common.Questions.Attributes;
-using Common.Questions.TestUserControls;
-using Common.Questions.ViewModel;
 using Common;
 using Symptom.Reports;
 

@@ -1,6 +1,5 @@
 using System;
 using Common;
-using Common.Export;
 using System.Windows.Forms;
 using Common.Questions.Attributes;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using Symptom.Reports;
 using Symptom.Views;
 using Symptom.Views.Scales;
 using Common.TestQuestion;
-using Symptom.Views.Questions;
 
 namespace Symptom.Tests
 {

@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using Common;
-using Common.Export;
 using System.Xml;
 using Common.Questions.Attributes;
 using Common.TestQuestion;
 using Symptom.Reports;
 using Symptom.Views;
 using System.Linq;
-using Symptom.Views.Questions;
 using Symptom.Views.Scales;
 
 namespace Symptom.Tests

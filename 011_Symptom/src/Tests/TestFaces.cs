@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Common;
-using Common.Export;
 using System.Xml;
 using System.Text;
 using Common.Questions.Attributes;
@@ -9,7 +8,6 @@ using Common.TestQuestion;
 using Symptom.Reports;
 using Symptom.Views;
 using System.Linq;
-using Symptom.Views.Questions;
 using Symptom.Views.Scales;
 
 namespace Symptom.Tests

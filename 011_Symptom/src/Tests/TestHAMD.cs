@@ -6,7 +6,6 @@ namespace Symptom.Tests
     using Common;
     using Common.Questions.Attributes;
     using System.Xml;
-    using Common.Category;
     using Symptom.Views.Scales;
 
     /// <summary>

@@ -5,16 +5,13 @@ using System.Linq;
 using System.Text;
 using Common;
 using Data.DataModel;
-using Common.SystemTemplates;
 using SystemKernel.Collection;
 using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGauges.Win;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization;
-using DevExpress.XtraGauges.Core.Model;
 
 namespace Symptom.Tests
 {

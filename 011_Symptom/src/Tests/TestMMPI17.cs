@@ -1,6 +1,5 @@
 using Common.Questions.Attributes;
 using System.Windows.Forms;
-using Questions.DBClasses.Tests;
 using Common;
 using Symptom.Reports;
 

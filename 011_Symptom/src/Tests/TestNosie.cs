@@ -5,12 +5,10 @@ using System.Xml;
 
 using Common;
 using Common.Questions.Attributes;
-using Symptom.Resources;
 using System.Windows.Forms;
 using Symptom.Views.Scales;
 using Symptom.Views;
 using Common.TestQuestion;
-using Common.Security;
 using Data.DataModel;
 using Symptom.Reports;
 

@@ -9,8 +9,6 @@ using Symptom.Views.Scales;
 using DevExpress.Utils;
 using System.Windows.Forms;
 using Common.TestQuestion;
-using Symptom.Tests.Properties;
-using DevExpress.XtraCharts;
 using Symptom;
 using Common.Questions.Attributes;
 using Symptom.Reports;

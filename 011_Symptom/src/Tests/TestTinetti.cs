@@ -1,5 +1,4 @@
 using Common;
-using Common.Pool;
 using Common.Questions.Attributes;
 using Data;
 using Data.DataModel;

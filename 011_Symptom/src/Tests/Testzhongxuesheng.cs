@@ -4,7 +4,6 @@ using System.Xml;
 using System.Windows.Forms;
 using Data.DataModel;
 using Symptom.Reports;
-using Symptom.Resources;
 using Symptom.Views.Scales;
 using Symptom.Views;
 using Common;

@@ -2,6 +2,7 @@ namespace Symptom.Views.Scales
 {
     using Common;
     using Common.Views;
+    using WinForms.Forms;
 	using DevExpress.Data;
 	using DevExpress.Utils;
 	using DevExpress.XtraBars;
