@@ -86,7 +86,7 @@ namespace Symptom.Tests
                         {
                             if(item.Equals("01"))
                             {
-                                double v;
+                                double v = 0;
                                 // The parsed Tag value in v is not used; only the choice score is
                                 // added.
                                 ParseNumber(q.Tag, ref v);
@@ -97,7 +97,7 @@ namespace Symptom.Tests
                         {
                             if(item.Equals("02"))
                             {
-                                double v;
+                                double v = 0;
                                 ParseNumber(q.Tag, ref v);
                                 _score  += q.QuestionChoseEntity.Score;
                             }
@@ -136,7 +136,7 @@ namespace Symptom.Tests
                         if (!xmlReader.LocalName.Equals("T", System.StringComparison.OrdinalIgnoreCase))
                             continue;
 
-                        double v,minS,maxS;
+                        double v = 0, minS = 0, maxS = 0;
                         ParseNumber(xmlReader.GetAttribute("Value"),ref v);
                         // The S attribute holds the raw score range, in the format that
                         // GetNumberRange writes back.

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Common;
 using Data;
+using Data.DataModel;
 using SystemKernel;
 using Common.Questions;
 using Common.Questions.Attributes;
@@ -265,8 +266,8 @@ namespace Symptom.Tests
                             continue;
                         if (xmlReader.LocalName.Equals("T", StringComparison.OrdinalIgnoreCase))
                         {
-                            double v;
-                            double min, max;
+                            double v = 0;
+                            double min = 0, max = 0;
                             ParseNumber(xmlReader.GetAttribute("Value"), ref v);
                             // The S attribute holds the raw-score range that maps to Value.
                             ParseNumberRange(xmlReader.GetAttribute("S"), ref min, ref max);
