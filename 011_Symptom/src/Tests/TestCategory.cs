@@ -5,8 +5,6 @@ using System.Text;
 using System.Xml;
 using Common.Questions;
 using Common.Questions.Attributes;
-using Common.Questions.TestUserControls;
-using Common.Questions.ViewModel;
 using Common;
 using Symptom.Reports;
 
@@ -659,7 +657,7 @@ namespace Symptom.Tests
                         }
                         set
                         {
-                            AssessmentInfo.ParseNumberRange(value, out _MinValue, out _MaxValue);
+                            AssessmentInfo.ParseNumberRange(value, ref _MinValue, ref _MaxValue);
                         }
                     }
                 }
