@@ -15,10 +15,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemDateEdit()
         {
-            VistaTimeProperties = new RepositoryItemTextEdit();
+            VistaTimeProperties = new RepositoryItemButtonEdit();
         }
 
         /// <summary>时间部分的属性；只记录。</summary>
-        public RepositoryItemTextEdit VistaTimeProperties { get; private set; }
+        public RepositoryItemButtonEdit VistaTimeProperties { get; private set; }
     }
 }
