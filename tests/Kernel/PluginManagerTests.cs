@@ -32,6 +32,7 @@ namespace Tests.Kernel
             Assert.Equal(SidePanelStyle.Right, panel.DockStyle);
             Assert.Equal("Kernel.Test.Run", panel.MenuId);
             Assert.Equal("测试选项", plugin.Options.Single().Text);
+            Assert.Equal(typeof(System.Windows.Forms.UserControl), plugin.Options.Single().OptionType);
 
             ICommand command = run.GetRunCommand();
             Assert.Same(command, run.GetRunCommand());

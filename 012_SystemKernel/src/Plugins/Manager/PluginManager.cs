@@ -186,14 +186,27 @@ namespace SystemKernel.Plugins.Manager
         }
 
         /// <summary>
-        /// 按全名查找类：先在所有者类型的程序集中，再按程序集限定名，最后在已加载的程序集中
+        /// 按全名查找类：先在所有者类型的程序集及其引用的程序集中，再按程序集限定名，最后在已加载的程序集中
         /// </summary>
         internal static Type FindType(string className, Type ownerType)
         {
             if (string.IsNullOrEmpty(className)) return null;
             Type type = null;
             if (ownerType != null)
+            {
                 type = ownerType.Assembly.GetType(className);
+                foreach (AssemblyName reference in ownerType.Assembly.GetReferencedAssemblies())
+                {
+                    if (type != null) break;
+                    try
+                    {
+                        type = Assembly.Load(reference).GetType(className);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }
             if (type == null)
                 type = Type.GetType(className);
             if (type == null)
