@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         private LabelAutoSizeMode autoSizeMode;
+        private BorderStyles borderStyle = BorderStyles.Default;
 
         public LabelControl()
         {
@@ -39,6 +40,16 @@ namespace DevExpress.XtraEditors
         }
 
         public bool LineVisible { get; set; }
+
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
 
         private void ApplyAppearance()
         {
