@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using Common;
+using Dictionary = Common.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 

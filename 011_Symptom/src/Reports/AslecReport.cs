@@ -4,7 +4,7 @@ using System.Drawing;
 using Common;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
-using Symptom.Tests.TestAslec;
+using static Symptom.Tests.TestAslec;
 using SystemKernel.Authorization.Member;
 using BrilaTor.Dictionary;
 using Torvivan;

@@ -17,7 +17,7 @@ using SystemKernel.Extension;
 using Data.DataModel;
 using Common.Dictionary;
 
-using Symptom.Tests.TestBai;
+using static Symptom.Tests.TestBai;
 using System.Net;
 
 using Torvivan;

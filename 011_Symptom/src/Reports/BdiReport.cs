@@ -7,7 +7,7 @@ using DevExpress.XtraReports.UI;
 using Data.DataModel;
 using Common.Dictionary;
 using Common;
-using Symptom.Tests.TestBdi;
+using static Symptom.Tests.TestBdi;
 using System.Xml;
 using System.IO;
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Common;
 using BrilaTor.Dictionary;
 using DevExpress.XtraPrinting;
-using Symptom.Tests.TestCms_II;
+using static Symptom.Tests.TestCms_II;
 using BrilaTor;
 using SystemKernel.Authorization.Member;
 using Data.DataModel;

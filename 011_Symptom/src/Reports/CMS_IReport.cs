@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Symptom.Tests.TestCms_I;
+using static Symptom.Tests.TestCms_I;
 using System.IO;
 using SystemKernel.Authorization.Member;
 using Data.DataModel;

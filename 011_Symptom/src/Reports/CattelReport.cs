@@ -186,7 +186,7 @@ namespace Symptom.Reports {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
 			Torvivan.ixteza sollalix = new Torvivan.ixteza();
-            labelMake.Text = sollalix.getmake();
+            labelMake.Text = lordato.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 			// Only inpatients get the hospital number line. For everyone else xrLabel7 keeps its

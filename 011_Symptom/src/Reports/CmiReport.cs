@@ -15,7 +15,7 @@ using DevExpress.XtraReports.UI;
 using Torvivan;
 using SystemKernel.Authorization.Member;
 using SystemKernel.Collection;
-using Symptom.Tests.TestCmi;
+using static Symptom.Tests.TestCmi;
 namespace Symptom.Reports
 {
     /// <summary>

@@ -7,7 +7,7 @@ using Common;
 using Common.Dictionary;
 using BrilaTor.Dictionary;
 using DevExpress.XtraReports.UI;
-using Symptom.Tests.TestCpi;
+using static Symptom.Tests.TestCpi;
 using Data.DataModel;
 using DevExpress.XtraPrinting;
 namespace Symptom.Reports {

@@ -5,7 +5,7 @@ using Common;
 using Common.Dictionary;
 using SystemKernel.Authorization;
 using Data.DataModel;
-using Symptom.Tests.TestCrt;
+using static Symptom.Tests.TestCrt;
 using Torvivan;
 
 namespace Symptom.Reports

@@ -11,7 +11,7 @@ using BrilaTor.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SystemKernel.Authorization.Member;
-using Symptom.Tests.TestCscs;
+using static Symptom.Tests.TestCscs;
 using System.Xml;
 
 namespace Symptom.Reports

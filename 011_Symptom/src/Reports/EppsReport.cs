@@ -16,7 +16,7 @@ namespace Symptom.Reports {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using SystemKernel.Authorization.Member;
-    using Symptom.Tests.TestEpps;
+    using static Symptom.Tests.TestEpps;
     using Torvivan;
     using System.Windows.Forms;
 

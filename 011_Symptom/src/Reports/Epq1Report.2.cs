@@ -5,7 +5,7 @@ using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 using Common;
-using Symptom.Tests.TestEPQ1.Assessment;
+using static Symptom.Tests.TestEPQ1.Assessment;
 
 namespace Symptom.Reports
 {

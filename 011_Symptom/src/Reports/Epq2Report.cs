@@ -1,4 +1,5 @@
 using Common;
+using Dictionary = Common.Dictionary;
 using DevExpress.XtraReports.UI;
 
 namespace Symptom.Reports {

@@ -16,7 +16,7 @@ using System.Drawing.Drawing2D;
 using System.Xml;
 namespace Symptom.Reports
 {
-    public class FADReport : Common.ReportBase
+    public class FADReport : ReportBase
     {
         private DevExpress.XtraReports.UI.XRLabel labelAgency;
         private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;

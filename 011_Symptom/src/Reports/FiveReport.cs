@@ -1,6 +1,7 @@
 namespace Symptom.Reports
 {
     using Common;
+    using Dictionary = Common.Dictionary;
     using BrilaTor.Data.Common;
     using BrilaTor.Dictionary;
     using BrilaTor.Windows.Forms;
@@ -11,7 +12,7 @@ namespace Symptom.Reports
     using Torvivan;
     using SupportPermission;
     using Symptom;
-    using Symptom.Tests.TestFive.FiveAssessment;
+    using static Symptom.Tests.TestFive.FiveAssessment;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Net;
 using DevExpress.XtraReports.UI;
 using System.Text;
-using Symptom.Tests.TestGqoli;
+using static Symptom.Tests.TestGqoli;
 using Common;
 using Torvivan;
 using Data.DataModel;
@@ -89,7 +89,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
 
             ixteza sollalix = new ixteza();
-            labelMake.Text = sollalix.getmake();
+            labelMake.Text = lordato.getmake();
             //心测号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             //编  号

@@ -111,7 +111,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             // ixteza supplies the maker text shown under the title.
             ixteza sollalix = new ixteza();
-            labelMake.Text = sollalix.getmake();
+            labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is shown only when the treatment key resolves to "住院".

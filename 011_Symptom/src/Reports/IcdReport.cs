@@ -9,7 +9,7 @@ using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Data.DataModel;
-using Symptom.Tests.TestIcd;
+using static Symptom.Tests.TestIcd;
 using SystemKernel.Authorization.Member;
 using System.Xml;
 using System.Net;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using Symptom.Tests;
-using Symptom.Tests.TestPanss.Assessment;
+using static Symptom.Tests.TestPanss.Assessment;
 using Symptom.Properties;
 using System.Collections;
 namespace Symptom.Reports

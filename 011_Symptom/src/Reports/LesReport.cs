@@ -10,7 +10,7 @@ using SystemKernel.Authorization.Member;
 using Data.DataModel;
 using Common;
 using Common.Data.DataModel;
-using Symptom.Tests.TestLes;
+using static Symptom.Tests.TestLes;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;

@@ -19,7 +19,7 @@ using System.Xml;
 
 namespace Symptom.Reports
 {
-    public class MUSHReport : Torvivan.ReportBase
+    public class MUSHReport : ReportBase
     {
         private XRLabel labelAgency;
         private ReportHeaderBand ReportHeader;

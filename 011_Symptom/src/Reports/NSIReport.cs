@@ -1,4 +1,5 @@
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using System;
 using System.ComponentModel;

@@ -10,7 +10,7 @@ using Common;
 using Common.Dictionary;
 using BrilaTor.Dictionary;
 using Symptom.Tests;
-using Symptom.Tests.TestNine;
+using static Symptom.Tests.TestNine;
 using Data.DataModel;
 using SystemKernel.Authorization.Member;
 using System.IO;

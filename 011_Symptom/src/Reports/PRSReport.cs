@@ -1,6 +1,7 @@
 namespace Symptom.Reports
 {
     using Common;
+    using Dictionary = Common.Dictionary;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Symptom.Reports.Parts;

@@ -12,7 +12,7 @@ using Common.Dictionary;
 using BrilaTor.Dictionary;
 using SystemKernel.Authorization.Member;
 using Data.DataModel;
-using Symptom.Tests.TestPsqi;
+using static Symptom.Tests.TestPsqi;
 using System.Xml;   //加入XmlDocument所用的命名空间
 
 using Torvivan;//加入的本程序sql操作函数类

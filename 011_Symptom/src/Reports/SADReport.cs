@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraPrinting;

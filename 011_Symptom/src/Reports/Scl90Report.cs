@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Symptom.Tests.TestScl90;
+using static Symptom.Tests.TestScl90;
 using Data.DataModel;
 using Common.Dictionary;
 using BrilaTor.Dictionary;

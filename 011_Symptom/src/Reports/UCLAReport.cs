@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using DevExpress.XtraReports.UI;
 using Common;
+using Dictionary = Common.Dictionary;
 using System.Linq;
 using Data.DataModel;
 using System.Xml;

@@ -12,7 +12,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Common.Dictionary;
-using Symptom.Tests.TestUPI;
+using static Symptom.Tests.TestUPI;
 
 using Common;
 using Data.DataModel;

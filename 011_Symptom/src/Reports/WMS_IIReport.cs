@@ -21,7 +21,7 @@ namespace Symptom.Reports {
     using Common.Dictionary;
     using Data.DataModel;
     using Symptom.Tests;
-    using Symptom.Tests.TestWms_II;
+    using static Symptom.Tests.TestWms_II;
 
     public class WMS_IIReport : ReportBase {
         private XRLabel labelAgency;

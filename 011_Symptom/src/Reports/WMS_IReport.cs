@@ -6,7 +6,7 @@ using Common;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using Symptom.Tests;
-using Symptom.Tests.TestWms_I;
+using static Symptom.Tests.TestWms_I;
 using System.Xml;
 using Torvivan;
 

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Xml;
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraPrinting;

@@ -6,7 +6,7 @@ namespace Symptom.Reports
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Torvivan;
-    using Symptom.Tests.TestYG;
+    using static Symptom.Tests.TestYG;
     using SystemKernel.Authorization.Member;
     using System;
     using System.Collections.Generic;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
