@@ -15,7 +15,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using Common;
 using SystemKernel.Authorization.Member;
-using Data.BackEndData;
 using Data.DataModel;
 using BrilaTor;
 using BrilaTor.Dictionary;

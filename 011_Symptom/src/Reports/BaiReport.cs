@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Preview;
 
 using SystemKernel.Authorization.Member;
-using SystemKernel.Extension;
 using Data.DataModel;
 using Common.Dictionary;
 

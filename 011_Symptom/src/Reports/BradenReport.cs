@@ -3,7 +3,6 @@ namespace Symptom.Reports
     using Common;
     using Common.Dictionary;
     using BrilaTor.Dictionary;
-    using BrilaTor.Report;
     using Data.DataModel;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;

@@ -13,9 +13,9 @@ using BrilaTor;
 using BrilaTor.Dictionary;
 using SystemKernel;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 
 using Symptom.Tests;
-using Symptom.Entities;
 using Data.DataModel;
 
 namespace Symptom.Reports {

@@ -14,7 +14,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Torvivan;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Collection;
 using static Symptom.Tests.TestCmi;
 namespace Symptom.Reports
 {

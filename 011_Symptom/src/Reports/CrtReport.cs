@@ -4,6 +4,7 @@ using BrilaTor.Dictionary;
 using Common;
 using Common.Dictionary;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using Data.DataModel;
 using static Symptom.Tests.TestCrt;
 using Torvivan;

@@ -6,8 +6,6 @@ using System.Text;
 using Common;
 using Common.Dictionary;
 using BrilaTor.Dictionary;
-using BrilaTor.Helper;
-using BrilaTor.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SystemKernel.Authorization.Member;

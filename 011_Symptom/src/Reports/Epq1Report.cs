@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
 using BrilaTor.Dictionary;
-using BrilaTor.ExtensionMethods;
 using Data.DataModel;
 using DevExpress.XtraPrinting;
 using Common;
 using Data;
-using Common.Chart;
 using Torvivan;
 
 namespace Symptom.Reports

@@ -2,15 +2,11 @@ namespace Symptom.Reports
 {
     using Common;
     using Dictionary = Common.Dictionary;
-    using BrilaTor.Data.Common;
     using BrilaTor.Dictionary;
-    using BrilaTor.Windows.Forms;
-    using Data.Common.Reports;
     using Data.DataModel;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Torvivan;
-    using SupportPermission;
     using Symptom;
     using static Symptom.Tests.TestFive.FiveAssessment;
     using System;

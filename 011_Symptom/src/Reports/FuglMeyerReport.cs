@@ -17,6 +17,7 @@ using System.Net;
 using System.Windows.Forms;
 using System.Xml;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using Torvivan;
 
 namespace Symptom.Reports

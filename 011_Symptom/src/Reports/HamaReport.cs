@@ -12,6 +12,7 @@ namespace Symptom.Reports
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Drawing.Printing;
     using System.IO;
     using System.Linq;
     using System.Net;

@@ -9,6 +9,7 @@ using Data.DataModel;
 using Common;
 using BrilaTor.Dictionary;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using System.Windows.Forms;
 using System.Xml;
 

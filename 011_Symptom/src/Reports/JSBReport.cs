@@ -21,11 +21,10 @@ namespace Symptom.Reports
     using DevExpress.XtraPrinting.Shape;
     using Common;
     using Common.Dictionary;
-    using Common.AssessmentInfo;
+    using static Common.AssessmentInfo;
     using BrilaTor.Dictionary;
     using SystemKernel.Authorization.Member;
     using DevExpress.XtraEditors;
-    using Common.Data;
     using Torvivan;
 
     /// <summary>

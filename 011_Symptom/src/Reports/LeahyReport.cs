@@ -7,7 +7,6 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using Common.Dictionary;
 using SystemKernel.Authorization.Member;
-using Common.Template;
 namespace Symptom.Reports
 {
     /// <summary>

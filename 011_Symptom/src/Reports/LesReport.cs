@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using SystemKernel.Authorization.Member;
 using Data.DataModel;
 using Common;
-using Common.Data.DataModel;
 using static Symptom.Tests.TestLes;
 using System.IO;
 using System.Net;

@@ -14,7 +14,6 @@ using Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Log;
 using System.Xml;
 
 namespace Symptom.Reports

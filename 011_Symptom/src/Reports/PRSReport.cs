@@ -4,7 +4,6 @@ namespace Symptom.Reports
     using Dictionary = Common.Dictionary;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using Symptom.Reports.Parts;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -9,8 +9,6 @@ using Common.Dictionary;
 using System.IO;
 using System.Net;
 using SystemKernel;
-using SystemKernel.Service;
-using SystemKernel.Logs;
 using SystemKernel.Authorization.Member;
 
 namespace Symptom.Reports

@@ -11,7 +11,6 @@ using Data.DataModel;
 using Common.Dictionary;
 using Common;
 using SystemKernel.Authorization.Member;
-using Data.DAL;
 using System.Net;
 using DevExpress.XtraPrinting;
 using System.Xml;

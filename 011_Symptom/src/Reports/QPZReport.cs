@@ -8,6 +8,7 @@ namespace Symptom.Reports {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Common;
+    using Common.Dictionary;
     using Data.DataModel;
     using BrilaTor.Dictionary;
     using SystemKernel.Authorization.Member;

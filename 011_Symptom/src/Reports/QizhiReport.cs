@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BrilaTor.UI.AppSupport.Authorization;
-using BrilaTor.UI.Utils;
 using Data.DataModel;
 using Common;
 using System.Net;
 using System.Xml;
 using System.IO;
-using Symptom.TorvivanMisc.OtherClass;
 namespace Symptom.Reports
 {
     /// <summary>

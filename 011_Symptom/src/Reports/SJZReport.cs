@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraPrinting;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,7 +10,6 @@ using Common.Dictionary;
 using Data.DataModel;
 using Torvivan;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Misc;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using DevExpress.XtraPrinting;

@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using Symptom.DataModel;
-using Symptom.Parameters;
 using System.Data.Linq;
 using System.Drawing.Printing;
+using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using BrilaTor.Dictionary;
 using SystemKernel.Authorization.Member;
-using BrilaTor.IBLL;
-using Data.BLL;
 using Data.DataModel;
-using Data.DBAccess;
-using Data.IBLL;
-using Data.IBLL.SearchParameter;
 using Common;
 
 namespace Symptom.Reports

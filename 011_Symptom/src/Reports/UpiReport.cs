@@ -19,7 +19,6 @@ using Data.DataModel;
 using BrilaTor.Dictionary;
 using System.Xml;
 using System.Data.SqlClient;
-using Common.Helper;
 using Torvivan;
 
 #endregion

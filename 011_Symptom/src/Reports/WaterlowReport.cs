@@ -11,7 +11,6 @@ namespace Symptom.Reports {
     using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraPrinting.Drawing;
     using DevExpress.XtraReports.UI;
-    using Data.DataModel.Query;
     using Data.DataModel;
     using BrilaTor.Dictionary;
     using BrilaTor;

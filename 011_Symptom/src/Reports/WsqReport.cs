@@ -11,7 +11,6 @@ using Data.DataModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Collection;
 using Application=System.Windows.Forms.Application;
 using System.IO;
 using System.Net;

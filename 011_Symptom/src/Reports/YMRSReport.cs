@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Common;
 using Common.Dictionary;
-using BrilaTor.Constant;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraEditors;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using BrilaTor;
 using BrilaTor.Dictionary;
-using BrilaTor.Data;
-using BrilaTor.Presenter;
 using DevExpress.XtraReports.UI;
 using Common;
 using Data.DataModel;

@@ -1,6 +1,4 @@
-using BrilaTor.UIProvider.Client.ReportPrint;
 using Torvivan;
-using Symptom.Pdf;
 using System.Linq;
 using System.Xml;
 using System.Windows.Forms;

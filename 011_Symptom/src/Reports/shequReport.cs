@@ -1,4 +1,3 @@
-using Common.Client;
 using DevExpress.XtraReports.UI;
 using Symptom.Reports;
 using System;

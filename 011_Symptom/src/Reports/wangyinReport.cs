@@ -10,9 +10,9 @@ using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 using Torvivan;
-using Symptom.WinForms;
 using SystemKernel;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using System.Net;
 using System.Windows.Forms;
 namespace Symptom.Reports

@@ -16,7 +16,6 @@ using Data.DataModel;
 using Common;
 using Common.Dictionary;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Data;
 using System.Xml;
 using System.Net;
 
