@@ -66,12 +66,11 @@ namespace Torvivan
             string sqlpasswords = xn4.Attributes["sqlpasswords"].Value;
 
 
-            // The connection is built only once and kept in the field for every later call.
-            // MultipleActiveResultSets lets a reader from selectdate stay open while other
-            // commands run on the same connection.
+            // The connection is built only once, on the program's database file (the one the data
+            // model's connection string names), and kept in the field for every later call.
             if (conn == null)
             {
-                conn = new SqlConnection("Data Source=" + conns + ";Initial Catalog=HeartDiagnosis_pdf;Persist Security Info=True;User ID=" + sqlnames + ";Password=" + sqlpasswords + "; MultipleActiveResultSets=true;");
+                conn = new SqlConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString);
                 conn.Open();
             }
             else
