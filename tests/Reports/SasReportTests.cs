@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -21,35 +24,61 @@ namespace Tests.Reports
     public class SasReportTests : Tests.Data.TempDatabase, IDisposable
     {
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
-        private readonly List<string> created = new List<string>();
+        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private readonly string site = Path.Combine(Path.GetTempPath(), "reporttest-" + Guid.NewGuid().ToString("N"));
+        private readonly Process server;
+        private readonly string host;
 
         public SasReportTests()
         {
-            // the program's settings files, where the reports read them (the web service is not running: the upload fails quietly)
-            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"127.0.0.1:9\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
+            // the web service the reports upload to: 014's page on XspHost, as tests/Web starts it
+            string repo = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "Psychological.sln")))
+                repo = Path.GetDirectoryName(repo.TrimEnd('/'));
+            Directory.CreateDirectory(Path.Combine(site, "webdata"));
+            File.Copy(Path.Combine(repo, "014_webserverxlcl", "updatas.aspx"), Path.Combine(site, "updatas.aspx"));
+            File.Copy(Path.Combine(repo, "014_webserverxlcl", "Web.config"), Path.Combine(site, "Web.config"));
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (string file in Directory.GetFiles(Path.Combine(repo, "014_webserverxlcl", "bin")))
+                File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            host = "127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" --address 127.0.0.1 --port {1} --root \"{2}\"",
+                Path.Combine(repo, "stubs", "XspHost", "bin", "XspHost.exe"), host.Split(':')[1], site)) { UseShellExecute = false });
+            for (DateTime end = DateTime.Now.AddSeconds(30); ; System.Threading.Thread.Sleep(200))
+            {
+                try { using (new TcpClient("127.0.0.1", int.Parse(host.Split(':')[1]))) break; }
+                catch (SocketException) { if (DateTime.Now > end) throw; }
+            }
+
+            // the program's settings files, where the reports read them
+            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"" + host + "\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
             Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
-            if (!Directory.Exists(Path.Combine(resources, "webdata")))
-                created.Add(Directory.CreateDirectory(Path.Combine(resources, "webdata")).FullName);
+            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
             SystemKernel.Authorization.Member.LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
         }
 
         private void Write(string name, string xml)
         {
             string file = Path.Combine(resources, name);
-            if (File.Exists(file))
-                return;
             Directory.CreateDirectory(resources);
+            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
             File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
-            created.Add(file);
         }
 
         public new void Dispose()
         {
-            foreach (string path in Enumerable.Reverse(created))
+            foreach (var file in saved)
             {
-                if (File.Exists(path)) File.Delete(path);
-                else if (Directory.Exists(path)) Directory.Delete(path, true);
+                if (file.Value == null) File.Delete(file.Key);
+                else File.WriteAllText(file.Key, file.Value);
             }
+            if (!server.HasExited)
+                server.Kill();
+            server.WaitForExit(10000);
+            Directory.Delete(site, true);
             base.Dispose();
         }
 
@@ -64,12 +93,8 @@ namespace Tests.Reports
             foreach (XRControl control in controls)
             {
                 yield return control.Text;
-                foreach (string text in Texts(control.Controls.Cast<XRControl>()))
+                foreach (string text in Texts(control.Controls))
                     yield return text;
-                if (control is XRTable)
-                    foreach (XRTableRow row in ((XRTable)control).Rows)
-                        foreach (XRTableCell cell in row.Cells)
-                            yield return cell.Text;
             }
         }
 
@@ -104,12 +129,12 @@ namespace Tests.Reports
 
             XtraReport report = Fill(test, sitting);
 
-            var texts = Texts(report.Bands.Cast<Band>()).ToList();
+            var texts = Texts(report.Controls).ToList();
             Assert.Contains("张三", texts);
             Assert.Contains("   躯体性焦虑 因子分： 37.5 分", texts);
             Assert.Contains("   精神性焦虑 因子分： 37.5 分", texts);
             string pdf = Assert.Single(Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_张三_管理员_*.pdf"));
-            created.Add(pdf);
+            File.Delete(pdf);
             string content = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
             Assert.StartsWith("%PDF", content);
             Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(content, @"/Type /Page\b").Count);
@@ -117,7 +142,8 @@ namespace Tests.Reports
             Assert.Equal("焦虑自评量表结果分析报告单", row["names"]);
             Assert.Equal("P0001", row["user_id"]);
             Assert.Equal("K01", row["jiuzhenkahao"]);
-            Assert.Equal("http://127.0.0.1:9/webdata/" + Path.GetFileName(pdf), row["urls"]);
+            Assert.Equal("http://" + host + "/webdata/" + Path.GetFileName(pdf), row["urls"]);
+            Assert.True(File.Exists(Path.Combine(site, "webdata", Path.GetFileName(pdf))));
 
             Fill(test, sitting);
 

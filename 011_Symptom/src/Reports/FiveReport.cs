@@ -8,6 +8,7 @@ namespace Symptom.Reports
     using DevExpress.XtraReports.UI;
     using Torvivan;
     using Symptom;
+    using static Symptom.Tests.TestFive;
     using static Symptom.Tests.TestFive.FiveAssessment;
     using System;
     using System.Collections.Generic;

@@ -173,7 +173,7 @@ namespace Symptom.Reports
 		{
                 this.labelAgency.Text = assessment.Agency;
                 this.labelTitle.Text = assessment.Title;
-                this.labelMake.Text = Symptom.Reports.lordato.getmake();
+                this.labelMake.Text = lordato.getmake();
             
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             ixteza ixteza = new ixteza();
