@@ -58,6 +58,8 @@ namespace Tests.Reports
             Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
             Directory.CreateDirectory(Path.Combine(resources, "webdata"));
             SystemKernel.Authorization.Member.LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
+            // the Symptom plug-in, loaded as the program's plug-in manager loads it, so that TestHelper finds its scales
+            Assembly.Load("Symptom");
         }
 
         private void Write(string name, string xml)
@@ -70,6 +72,8 @@ namespace Tests.Reports
 
         public new void Dispose()
         {
+            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_*.pdf"))
+                File.Delete(pdf);
             foreach (var file in saved)
             {
                 if (file.Value == null) File.Delete(file.Key);
@@ -134,7 +138,6 @@ namespace Tests.Reports
             Assert.Contains("   躯体性焦虑 因子分： 37.5 分", texts);
             Assert.Contains("   精神性焦虑 因子分： 37.5 分", texts);
             string pdf = Assert.Single(Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_张三_管理员_*.pdf"));
-            File.Delete(pdf);
             string content = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
             Assert.StartsWith("%PDF", content);
             Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(content, @"/Type /Page\b").Count);
