@@ -29,9 +29,9 @@ namespace SystemKernel.Plugins.Implement
         protected ConnectBase()
         {
             plugin = this;
-            Assembly = PluginAssembly.GetName().Name;
+            assemblyName = PluginAssembly.GetName().Name;
             FullClassName = GetType().FullName;
-            FriendlyName = Assembly;
+            FriendlyName = assemblyName;
             LoadBehavior = Behavior.AutoLoad;
         }
 
@@ -94,7 +94,16 @@ namespace SystemKernel.Plugins.Implement
 
         public Image AboutIconData { get; set; }
 
-        public string Assembly { get; set; }
+        /// <summary>
+        /// 显式实现：插件的 Connect 类中 Assembly 仍指 System.Reflection.Assembly 类型
+        /// </summary>
+        string IPlugin.Assembly
+        {
+            get { return assemblyName; }
+            set { assemblyName = value; }
+        }
+
+        private string assemblyName;
 
         public string FullClassName { get; set; }
 
