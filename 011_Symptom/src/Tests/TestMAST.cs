@@ -86,10 +86,10 @@ namespace Symptom.Tests
                         {
                             if(item.Equals("01"))
                             {
-                                double v;
+                                double v = 0;
                                 // The parsed Tag value in v is not used; only the choice score is
                                 // added.
-                                ParseNumber(q.Tag, out v);
+                                ParseNumber(q.Tag, ref v);
                                 _score += q.QuestionChoseEntity.Score;
                             }
                         }
@@ -97,8 +97,8 @@ namespace Symptom.Tests
                         {
                             if(item.Equals("02"))
                             {
-                                double v;
-                                ParseNumber(q.Tag, out v);
+                                double v = 0;
+                                ParseNumber(q.Tag, ref v);
                                 _score  += q.QuestionChoseEntity.Score;
                             }
                         }
@@ -136,11 +136,11 @@ namespace Symptom.Tests
                         if (!xmlReader.LocalName.Equals("T", System.StringComparison.OrdinalIgnoreCase))
                             continue;
 
-                        double v,minS,maxS;
-                        ParseNumber(xmlReader.GetAttribute("Value"),out v);
+                        double v = 0, minS = 0, maxS = 0;
+                        ParseNumber(xmlReader.GetAttribute("Value"),ref v);
                         // The S attribute holds the raw score range, in the format that
                         // GetNumberRange writes back.
-                        ParseNumberRange(xmlReader.GetAttribute("S"), out minS, out maxS );
+                        ParseNumberRange(xmlReader.GetAttribute("S"), ref minS, ref maxS );
 
                         var scope = new T
                                         {
