@@ -41,8 +41,11 @@ namespace Tests.Web
             {
                 conn.Open();
                 var cmd = conn.CreateCommand();
-                cmd.CommandText = "create table Patient(Id text, PatientNumber text, PatientName text, jiuzhenkahao text, ks_num text);" +
-                                  "insert into Patient values('1', 'P0001', '张三', 'K01', '心理科')";
+                // the program's own schema script, then one patient
+                using (var script = new StreamReader(typeof(global::Data.DataHelper).Assembly.GetManifestResourceStream("Psychological.sql")))
+                    cmd.CommandText = script.ReadToEnd() +
+                        "insert into [Patient]([Id],[PatientNumber],[PatientName],[Sex],[Birthday],[EvaluateDate],[RegistDate],[jiuzhenkahao],[ks_num]) " +
+                        "values('1', 'P0001', '张三', '1', '1990-05-01 00:00:00', '2026-12-13 09:00:00', '2026-12-13 09:00:00', 'K01', '心理科')";
                 cmd.ExecuteNonQuery();
             }
 
@@ -95,7 +98,8 @@ namespace Tests.Web
         [Fact]
         public void UploadedPdf_IsServedUnderWebdata()
         {
-            string pdf = Path.Combine(dir, "r" + Guid.NewGuid().ToString("N") + ".pdf");
+            // named as the reports name theirs: patient number, name, doctor, date
+            string pdf = Path.Combine(dir, "P0001_张三_管理员_2026年12月13日 10-30.pdf");
             byte[] content = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% test report\n%%EOF\n");
             File.WriteAllBytes(pdf, content);
             Client().UploadFile(baseUrl + "updatas.aspx", "POST", pdf);

@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using Common.Questions.Attributes;
 using Common.TestQuestion;
-using Common.Questions.DataModel;
 using Common;
 using Common.Questions;
 using Data.DataModel;
@@ -16,7 +15,7 @@ using SystemKernel.Collection;
 
 namespace Symptom.Tests
 {
-    [Common.Questions.Attributes.Test(typeof(TestAdult), "Symptom.Resources.TestASLEC.xml")]
+    [Common.Questions.Attributes.Test(typeof(TestAslec), "Symptom.Resources.TestASLEC.xml")]
     public class TestAslec : TestComplex
     {
         #region ITest 成员

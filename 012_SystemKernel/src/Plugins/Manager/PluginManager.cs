@@ -35,7 +35,13 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static IEnumerable<IPlugin> Plugins
         {
-            get { return plugins; }
+            get
+            {
+                lock (plugins)
+                {
+                    return plugins.ToArray();
+                }
+            }
         }
 
         /// <summary>
@@ -116,8 +122,19 @@ namespace SystemKernel.Plugins.Manager
         private static Assembly LoadAssembly(string file)
         {
             AssemblyName name = AssemblyName.GetAssemblyName(file);
-            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.FullName == name.FullName)
-                                ?? Assembly.LoadFrom(file);
+            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.FullName == name.FullName);
+            if (assembly == null)
+            {
+                // 程序文件夹中的程序集按名称加载，与程序自己引用时是同一份；其它文件夹的按路径加载
+                try
+                {
+                    assembly = Assembly.Load(name);
+                }
+                catch (FileNotFoundException)
+                {
+                    assembly = Assembly.LoadFrom(file);
+                }
+            }
             string kernel = typeof (PluginManager).Assembly.GetName().Name;
             if (assembly.GetReferencedAssemblies().All(r => r.Name != kernel))
                 return null;
@@ -144,7 +161,7 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static MenuItem GetPlugMenuById(string id)
         {
-            foreach (IPlugin plugin in plugins)
+            foreach (IPlugin plugin in Plugins)
             {
                 MenuItem item = plugin.MenuItems.FindMenuById(id);
                 if (item != null) return item;
@@ -157,7 +174,7 @@ namespace SystemKernel.Plugins.Manager
         /// </summary>
         public static MenuItem GetPlugMenuByMainRunObject(string typeFullName)
         {
-            foreach (IPlugin plugin in plugins)
+            foreach (IPlugin plugin in Plugins)
             {
                 foreach (MenuItem item in plugin.MenuItems)
                 {
@@ -169,14 +186,27 @@ namespace SystemKernel.Plugins.Manager
         }
 
         /// <summary>
-        /// 按全名查找类：先在所有者类型的程序集中，再按程序集限定名，最后在已加载的程序集中
+        /// 按全名查找类：先在所有者类型的程序集及其引用的程序集中，再按程序集限定名，最后在已加载的程序集中
         /// </summary>
         internal static Type FindType(string className, Type ownerType)
         {
             if (string.IsNullOrEmpty(className)) return null;
             Type type = null;
             if (ownerType != null)
+            {
                 type = ownerType.Assembly.GetType(className);
+                foreach (AssemblyName reference in ownerType.Assembly.GetReferencedAssemblies())
+                {
+                    if (type != null) break;
+                    try
+                    {
+                        type = Assembly.Load(reference).GetType(className);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }
             if (type == null)
                 type = Type.GetType(className);
             if (type == null)

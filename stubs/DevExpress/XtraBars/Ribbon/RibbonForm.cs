@@ -37,19 +37,43 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
-            if (Ribbon == null) return;
+            MergeActiveChild();
+        }
+
+        /// <summary>合并当前活动子窗体的功能区（没有时拆下已合并的）。</summary>
+        private void MergeActiveChild()
+        {
+            if (Ribbon == null || IsDisposed) return;
             RibbonControl childRibbon = null;
-            if (ActiveMdiChild != null)
+            var child = ActiveMdiChild;
+            if (child != null && !child.IsDisposed && child.Visible)
             {
-                foreach (Control control in ActiveMdiChild.Controls)
+                // The child's ribbon that holds pages; the first one if none does.
+                foreach (Control control in child.Controls)
                 {
-                    childRibbon = control as RibbonControl;
-                    if (childRibbon != null) break;
+                    var candidate = control as RibbonControl;
+                    if (candidate == null) continue;
+                    if (childRibbon == null) childRibbon = candidate;
+                    if (candidate.Pages.Count + candidate.PageCategories.Count > 0)
+                    {
+                        childRibbon = candidate;
+                        break;
+                    }
                 }
             }
             if (childRibbon == Ribbon.MergedRibbon) return;
             Ribbon.UnMergeRibbon();
-            if (childRibbon != null) Ribbon.MergeRibbon(childRibbon);
+            if (childRibbon == null) return;
+            Ribbon.MergeRibbon(childRibbon);
+            child.FormClosed -= MergedChildClosed;
+            child.FormClosed += MergedChildClosed;
+        }
+
+        private void MergedChildClosed(object sender, FormClosedEventArgs e)
+        {
+            ((Form)sender).FormClosed -= MergedChildClosed;
+            Ribbon.UnMergeRibbon();
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(MergeActiveChild));
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
