@@ -8,6 +8,7 @@ using System.Xml.Linq;
 using Common.TestQuestion;
 using Data;
 using Data.DataModel;
+using SystemKernel.Authorization.Member;
 
 namespace Common
 {
@@ -183,16 +184,25 @@ namespace Common
         {
             Current = Questions.FirstOrDefault();
             var window = TestWindow;
+            string result;
             try
             {
                 window.Patient = patient;
-                return window.StartTest(this, patientTest);
+                result = window.StartTest(this, patientTest);
             }
             finally
             {
                 var disposable = window as IDisposable;
                 if (disposable != null) disposable.Dispose();
             }
+            // 选项“完成答题后，是否自动调用报告打印”
+            if (!string.IsNullOrEmpty(result) && LoginUserInfo.LoginUser != null
+                && PropertySetting.GetProperty("AnswerOption", "AnswerOption.AutoReport", LoginUserInfo.LoginUser.UserId, false)
+                && TestOfPatient.GetTestOfPatient(result).IsFinished)
+            {
+                PreviewReport(result);
+            }
+            return result;
         }
 
         #endregion
