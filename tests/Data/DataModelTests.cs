@@ -106,10 +106,7 @@ namespace Tests.Data
         [Fact]
         public void SeededDictionaryRowsAreListed()
         {
-            using (var db = DataHelper.LazyDatabase)
-            {
-                Assert.Equal(new[] { "未婚", "已婚", "离异", "丧偶" }, db.Marital.OrderBy(p => p.Id).Select(p => p.MaritalStatus).ToArray());
-            }
+            Assert.Equal(new[] { "01:未婚", "02:已婚", "03:离异", "04:丧偶" }, Common.Dictionary.MaritalKeys.Instance.Properties.Select(p => p.KeyAsString + ":" + p.ValueAsString).ToArray());
         }
 
         [Fact]
@@ -119,6 +116,17 @@ namespace Tests.Data
             {
                 Assert.Equal(3m, db.Calculate("1+2"));
             }
+        }
+
+        [Fact]
+        public void AdministratorHasEveryMenuAndAnUnknownUserNone()
+        {
+            using (var db = DataHelper.Database)
+            {
+                Assert.Equal(db.MenuInfoes.Select(p => p.Id).OrderBy(p => p).ToArray(), UserInfo.GetUserMenus("admin").Select(p => p.Id).OrderBy(p => p).ToArray());
+            }
+            Assert.Contains(UserInfo.GetUserMenus("admin"), p => p.Id == "ReadCard.ReadCard");
+            Assert.Empty(UserInfo.GetUserMenus("nobody"));
         }
 
         [Fact]
