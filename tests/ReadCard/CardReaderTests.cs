@@ -11,6 +11,7 @@ namespace Tests.ReadCard
     /// Answer cards through the A540 reader's library (the stand-in built from stubs/MOmrComu beside ReadCard.dll):
     /// its deck is named by MOmrComu.ini in the same folder.
     /// </summary>
+    [Collection("Database")]
     public class CardReaderTests : IDisposable
     {
         private readonly string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MOmrComu.ini");
