@@ -13,10 +13,11 @@ namespace WinForms.WinAPI
         /// </summary>
         public static void RullExe(string fileName)
         {
-            Process.Start(new ProcessStartInfo(fileName)
+            string path = Path.GetFullPath(fileName);
+            Process.Start(new ProcessStartInfo(path)
             {
                 UseShellExecute = false,
-                WorkingDirectory = Path.GetDirectoryName(Path.GetFullPath(fileName))
+                WorkingDirectory = Path.GetDirectoryName(path)
             });
         }
     }
