@@ -6,12 +6,10 @@ using System.Text;
 using Common;
 using Common.Dictionary;
 using BrilaTor.Dictionary;
-using BrilaTor.Helper;
-using BrilaTor.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SystemKernel.Authorization.Member;
-using Symptom.Tests.TestCscs;
+using static Symptom.Tests.TestCscs;
 using System.Xml;
 
 namespace Symptom.Reports

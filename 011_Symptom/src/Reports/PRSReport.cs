@@ -1,9 +1,9 @@
 namespace Symptom.Reports
 {
     using Common;
+    using Dictionary = Common.Dictionary;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using Symptom.Reports.Parts;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -5,13 +5,14 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using Common;
+using Dictionary = Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 using Torvivan;
-using Symptom.WinForms;
 using SystemKernel;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using System.Net;
 using System.Windows.Forms;
 namespace Symptom.Reports
