@@ -35,8 +35,28 @@ namespace DevExpress.XtraEditors
             set
             {
                 autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                AutoSize = value == LabelAutoSizeMode.Default;
+                FitWidth();
             }
+        }
+
+        /// <summary>Horizontal：宽度随文字，高度不变；没有文字时大小不变。</summary>
+        private void FitWidth()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Horizontal || string.IsNullOrEmpty(Text)) return;
+            Width = TextRenderer.MeasureText(Text, Font).Width + Padding.Horizontal;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitWidth();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitWidth();
         }
 
         public bool LineVisible { get; set; }
