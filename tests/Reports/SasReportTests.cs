@@ -114,8 +114,8 @@ namespace Tests.Reports
             }
         }
 
-        [Fact]
-        public void SasReportExportsItsPdfAndKeepsOneRowInPdfLists()
+        /// <summary>A patient takes SAS, every item answered with the choice scored 3; returns the sitting.</summary>
+        private static string TakeSas(ITest test)
         {
             using (var db = DataHelper.Database)
             {
@@ -123,13 +123,17 @@ namespace Tests.Reports
                 db.SaveChanges();
             }
             Query("update Patient set jiuzhenkahao = 'K01', ks_num = '01' where Id = '1'");
-            ITest test = TestHelper.GetTestObject("SAS", true);
-            // every item answered with the choice scored 3
             var answers = test.Questions.Select(q => new TestResult.ResultEditable { ChooseId = q.Chooses.Single(c => c.Score == 3).ChooseId, AnswerTime = 1 }).ToList();
             TestResult.SaveResult(test.CategoryCode, "1", null, answers, true);
-            string sitting;
             using (var db = DataHelper.Database)
-                sitting = db.TestOfPatients.Single().Id;
+                return db.TestOfPatients.Single().Id;
+        }
+
+        [Fact]
+        public void SasReportExportsItsPdfAndKeepsOneRowInPdfLists()
+        {
+            ITest test = TestHelper.GetTestObject("SAS", true);
+            string sitting = TakeSas(test);
 
             XtraReport report = Fill(test, sitting);
 
@@ -151,6 +155,26 @@ namespace Tests.Reports
             Fill(test, sitting);
 
             Assert.Single(Query("select * from pdf_lists").Rows.Cast<System.Data.DataRow>());
+        }
+
+        [Fact]
+        public void ReportBaseLaysOutPatientFactorsTotalAndLevel()
+        {
+            ITest test = TestHelper.GetTestObject("SAS", true);
+            string sitting = TakeSas(test);
+            AssessmentInfo assessment = test.GetAssessment();
+            assessment.InitResult(sitting);
+
+            // a report class with no layout of its own, filled with SAS's results
+            var report = new Symptom.Reports.AISReport();
+            report.Fill(sitting, TestOfPatient.GetTestOfPatient(sitting), assessment);
+
+            var texts = Texts(report.Controls).ToList();
+            Assert.Contains("张三", texts);
+            Assert.Equal(20, texts.Count(t => t == "3"));
+            Assert.Contains("总分：60", texts);
+            Assert.Contains("评定：" + assessment.GetAssessmentLevel(60).Name, texts);
+            Assert.Contains("签名:管理员", texts);
         }
     }
 }
