@@ -182,9 +182,8 @@ namespace Terminal.View
                util.Add(new EqualPredicate("Status", "Status", this.editTerminalState.EditValue));
            }
            // The first non-empty load binds a new list. After that, results are merged into the
-           // same list instance that the grid is bound to, matched by Id. Rows are only added or
-           // updated here, never removed, so anything that drops a terminal must also remove it
-           // from this list.
+           // same list instance that the grid is bound to, matched by Id, and rows that no longer
+           // match the filters are dropped.
            if (terminals == null || terminals.Count == 0)
            {
                terminals = Data.DataModel.Terminal.GetTerminals(util);
@@ -192,6 +191,7 @@ namespace Terminal.View
            }
            else {
                List<Data.DataModel.Terminal> tmpList = Data.DataModel.Terminal.GetTerminals(util);
+               terminals.RemoveAll(p => !tmpList.Any(t => t.Id.Equals(p.Id)));
                foreach (var item in tmpList)
                {
                    var modified = terminals.FirstOrDefault(p => p.Id.Equals(item.Id));
@@ -483,8 +483,7 @@ namespace Terminal.View
               else
               {
                   Data.DataModel.Terminal.Delete(terminalList[i]);
-                 // RefreshData never removes rows, so a deleted terminal must be dropped from the
-                 // local list here as well.
+                 // The grid shows the local list, so a deleted terminal is dropped from it here.
                  this.terminals.Remove(terminalList[i]);
               }
             }
