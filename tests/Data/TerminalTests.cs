@@ -7,6 +7,8 @@ using Xunit;
 
 namespace Tests.Data
 {
+    using Terminal = global::Data.DataModel.Terminal;
+
     public class TerminalTests : TempDatabase
     {
         [Fact]
