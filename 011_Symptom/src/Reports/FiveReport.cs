@@ -1,17 +1,15 @@
 namespace Symptom.Reports
 {
     using Common;
-    using BrilaTor.Data.Common;
+    using Dictionary = Common.Dictionary;
     using BrilaTor.Dictionary;
-    using BrilaTor.Windows.Forms;
-    using Data.Common.Reports;
     using Data.DataModel;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Torvivan;
-    using SupportPermission;
     using Symptom;
-    using Symptom.Tests.TestFive.FiveAssessment;
+    using static Symptom.Tests.TestFive;
+    using static Symptom.Tests.TestFive.FiveAssessment;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

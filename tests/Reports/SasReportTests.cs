@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Common;
+using Data;
+using Data.DataModel;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace Tests.Reports
+{
+    /// <summary>
+    /// The SAS scale taken for a patient, then its report filled as TestBase.PreviewReport fills it: the PDF in
+    /// Resources\webdata beside the program, and its row in pdf_lists.
+    /// </summary>
+    public class SasReportTests : Tests.Data.TempDatabase, IDisposable
+    {
+        private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
+        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private readonly string site = Path.Combine(Path.GetTempPath(), "reporttest-" + Guid.NewGuid().ToString("N"));
+        private readonly Process server;
+        private readonly string host;
+
+        public SasReportTests()
+        {
+            // the web service the reports upload to: 014's page on XspHost, as tests/Web starts it
+            string repo = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "Psychological.sln")))
+                repo = Path.GetDirectoryName(repo.TrimEnd('/'));
+            Directory.CreateDirectory(Path.Combine(site, "webdata"));
+            File.Copy(Path.Combine(repo, "014_webserverxlcl", "updatas.aspx"), Path.Combine(site, "updatas.aspx"));
+            File.Copy(Path.Combine(repo, "014_webserverxlcl", "Web.config"), Path.Combine(site, "Web.config"));
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (string file in Directory.GetFiles(Path.Combine(repo, "014_webserverxlcl", "bin")))
+                File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            host = "127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" --address 127.0.0.1 --port {1} --root \"{2}\"",
+                Path.Combine(repo, "stubs", "XspHost", "bin", "XspHost.exe"), host.Split(':')[1], site)) { UseShellExecute = false });
+            for (DateTime end = DateTime.Now.AddSeconds(30); ; System.Threading.Thread.Sleep(200))
+            {
+                try { using (new TcpClient("127.0.0.1", int.Parse(host.Split(':')[1]))) break; }
+                catch (SocketException) { if (DateTime.Now > end) throw; }
+            }
+
+            // the program's settings files, where the reports read them
+            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"" + host + "\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
+            Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
+            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
+            SystemKernel.Authorization.Member.LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
+            // the Symptom plug-in, loaded as the program's plug-in manager loads it, so that TestHelper finds its scales
+            Assembly.Load("Symptom");
+        }
+
+        private void Write(string name, string xml)
+        {
+            string file = Path.Combine(resources, name);
+            Directory.CreateDirectory(resources);
+            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
+        }
+
+        public new void Dispose()
+        {
+            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_*.pdf"))
+                File.Delete(pdf);
+            foreach (var file in saved)
+            {
+                if (file.Value == null) File.Delete(file.Key);
+                else File.WriteAllText(file.Key, file.Value);
+            }
+            if (!server.HasExited)
+                server.Kill();
+            server.WaitForExit(10000);
+            Directory.Delete(site, true);
+            base.Dispose();
+        }
+
+        /// <summary>Fills the report as TestBase.PreviewReport does before it shows it.</summary>
+        private static XtraReport Fill(ITest test, string sitting)
+        {
+            return (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
+        }
+
+        private static IEnumerable<string> Texts(IEnumerable<XRControl> controls)
+        {
+            foreach (XRControl control in controls)
+            {
+                yield return control.Text;
+                foreach (string text in Texts(control.Controls))
+                    yield return text;
+            }
+        }
+
+        /// <summary>Runs SQL on the program's database file.</summary>
+        private static System.Data.DataTable Query(string sql)
+        {
+            using (var conn = new SQLiteConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString))
+            using (var adapter = new SQLiteDataAdapter(sql, conn))
+            {
+                var table = new System.Data.DataTable();
+                adapter.Fill(table);
+                return table;
+            }
+        }
+
+        [Fact]
+        public void SasReportExportsItsPdfAndKeepsOneRowInPdfLists()
+        {
+            using (var db = DataHelper.Database)
+            {
+                db.AddToPatients(new Patient { Id = "1", PatientNumber = "P0001", PatientName = "张三", Sex = "1", People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Address = "30", RegistDate = DateTime.Now, Birthday = new DateTime(1996, 1, 1), EvaluateDate = DateTime.Now });
+                db.SaveChanges();
+            }
+            Query("update Patient set jiuzhenkahao = 'K01', ks_num = '01' where Id = '1'");
+            ITest test = TestHelper.GetTestObject("SAS", true);
+            // every item answered with the choice scored 3
+            var answers = test.Questions.Select(q => new TestResult.ResultEditable { ChooseId = q.Chooses.Single(c => c.Score == 3).ChooseId, AnswerTime = 1 }).ToList();
+            TestResult.SaveResult(test.CategoryCode, "1", null, answers, true);
+            string sitting;
+            using (var db = DataHelper.Database)
+                sitting = db.TestOfPatients.Single().Id;
+
+            XtraReport report = Fill(test, sitting);
+
+            var texts = Texts(report.Controls).ToList();
+            Assert.Contains("张三", texts);
+            Assert.Contains("   躯体性焦虑 因子分： 37.5 分", texts);
+            Assert.Contains("   精神性焦虑 因子分： 37.5 分", texts);
+            string pdf = Assert.Single(Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_张三_管理员_*.pdf"));
+            string content = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+            Assert.StartsWith("%PDF", content);
+            Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(content, @"/Type /Page\b").Count);
+            var row = Assert.Single(Query("select * from pdf_lists").Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("焦虑自评量表结果分析报告单", row["names"]);
+            Assert.Equal("P0001", row["user_id"]);
+            Assert.Equal("K01", row["jiuzhenkahao"]);
+            Assert.Equal("http://" + host + "/webdata/" + Path.GetFileName(pdf), row["urls"]);
+            Assert.True(File.Exists(Path.Combine(site, "webdata", Path.GetFileName(pdf))));
+
+            Fill(test, sitting);
+
+            Assert.Single(Query("select * from pdf_lists").Rows.Cast<System.Data.DataRow>());
+        }
+    }
+}
