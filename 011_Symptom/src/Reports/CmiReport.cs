@@ -14,8 +14,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Torvivan;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Collection;
-using Symptom.Tests.TestCmi;
+using static Symptom.Tests.TestCmi;
 namespace Symptom.Reports
 {
     /// <summary>

@@ -4,8 +4,9 @@ using BrilaTor.Dictionary;
 using Common;
 using Common.Dictionary;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using Data.DataModel;
-using Symptom.Tests.TestCrt;
+using static Symptom.Tests.TestCrt;
 using Torvivan;
 
 namespace Symptom.Reports

@@ -12,7 +12,7 @@ using Common.Dictionary;
 using BrilaTor.Dictionary;
 using SystemKernel.Authorization.Member;
 using Data.DataModel;
-using Symptom.Tests.TestPsqi;
+using static Symptom.Tests.TestPsqi;
 using System.Xml;   //加入XmlDocument所用的命名空间
 
 using Torvivan;//加入的本程序sql操作函数类
@@ -97,7 +97,7 @@ namespace Symptom.Reports {
             labelAgency.Text = assessment.Agency;   //单位
             labelTitle.Text = assessment.Title;     //测验标题
 
-            labelMake.Text = Torvivan.lordato.getmake();                //单位名称 
+            labelMake.Text = lordato.getmake();                //单位名称 
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
            
             ixteza ixteza = new Torvivan.ixteza();

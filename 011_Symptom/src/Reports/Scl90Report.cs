@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Symptom.Tests.TestScl90;
+using static Symptom.Tests.TestScl90;
 using Data.DataModel;
 using Common.Dictionary;
 using BrilaTor.Dictionary;
@@ -173,7 +173,7 @@ namespace Symptom.Reports
 		{
                 this.labelAgency.Text = assessment.Agency;
                 this.labelTitle.Text = assessment.Title;
-                this.labelMake.Text = Symptom.Reports.lordato.getmake();
+                this.labelMake.Text = lordato.getmake();
             
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             ixteza ixteza = new ixteza();
