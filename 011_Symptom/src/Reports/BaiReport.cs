@@ -13,11 +13,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Preview;
 
 using SystemKernel.Authorization.Member;
-using SystemKernel.Extension;
 using Data.DataModel;
 using Common.Dictionary;
 
-using Symptom.Tests.TestBai;
+using static Symptom.Tests.TestBai;
 using System.Net;
 
 using Torvivan;

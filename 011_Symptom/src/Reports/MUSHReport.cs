@@ -14,12 +14,11 @@ using Common.Dictionary;
 using BrilaTor.Dictionary;
 using Data.DataModel;
 using SystemKernel.Authorization.Member;
-using SystemKernel.Log;
 using System.Xml;
 
 namespace Symptom.Reports
 {
-    public class MUSHReport : Torvivan.ReportBase
+    public class MUSHReport : ReportBase
     {
         private XRLabel labelAgency;
         private ReportHeaderBand ReportHeader;

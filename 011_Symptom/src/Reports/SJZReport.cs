@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraPrinting;
 using SystemKernel.Authorization;
+using Member = SystemKernel.Authorization.Member;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -95,7 +96,7 @@ namespace Symptom.Reports
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
             Torvivan.ixteza sollalix = new Torvivan.ixteza();
-            labelMake.Text = sollalix.getmake();
+            labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format(@"心测号：{0}", data.Id);
             
             labelPatientNumber.Text = string.Format(@"编  号：{0}", data.PatientEntity.PatientNumber);

@@ -12,14 +12,13 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Common.Dictionary;
-using Symptom.Tests.TestUPI;
+using static Symptom.Tests.TestUPI;
 
 using Common;
 using Data.DataModel;
 using BrilaTor.Dictionary;
 using System.Xml;
 using System.Data.SqlClient;
-using Common.Helper;
 using Torvivan;
 
 #endregion
