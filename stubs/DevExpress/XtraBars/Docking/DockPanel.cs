@@ -26,18 +26,27 @@ namespace DevExpress.XtraBars.Docking
             ControlContainer = new ControlContainer { Dock = System.Windows.Forms.DockStyle.Fill };
             caption = new Label
                           {
-                              Dock = System.Windows.Forms.DockStyle.Top,
-                              Height = 20,
+                              Dock = System.Windows.Forms.DockStyle.Fill,
                               TextAlign = ContentAlignment.MiddleLeft,
                               BackColor = SystemColors.ActiveCaption,
                               ForeColor = SystemColors.ActiveCaptionText
                           };
-            var close = new Button { Text = "×", Dock = System.Windows.Forms.DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat, TabStop = false };
-            close.FlatAppearance.BorderSize = 0;
+            var close = new Label
+                            {
+                                Text = "×",
+                                Dock = System.Windows.Forms.DockStyle.Right,
+                                Width = 20,
+                                TextAlign = ContentAlignment.MiddleCenter,
+                                BackColor = SystemColors.ActiveCaption,
+                                ForeColor = SystemColors.ActiveCaptionText,
+                                Cursor = Cursors.Hand
+                            };
             close.Click += (s, e) => Close();
-            caption.Controls.Add(close);
+            var captionBar = new Panel { Dock = System.Windows.Forms.DockStyle.Top, Height = 20 };
+            captionBar.Controls.Add(caption);
+            captionBar.Controls.Add(close);
             Controls.Add(ControlContainer);
-            Controls.Add(caption);
+            Controls.Add(captionBar);
             OriginalSize = new Size(200, 200);
             FloatSize = new Size(250, 300);
         }
