@@ -25,6 +25,7 @@ namespace Tests.Reports
     {
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private readonly bool ownResources;
         private readonly string site = Path.Combine(Path.GetTempPath(), "reporttest-" + Guid.NewGuid().ToString("N"));
         private readonly Process server;
         private readonly string host;
@@ -54,6 +55,7 @@ namespace Tests.Reports
             }
 
             // the program's settings files, where the reports read them
+            ownResources = !Directory.Exists(resources);
             Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"" + host + "\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
             Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
             Directory.CreateDirectory(Path.Combine(resources, "webdata"));
@@ -79,6 +81,8 @@ namespace Tests.Reports
                 if (file.Value == null) File.Delete(file.Key);
                 else File.WriteAllText(file.Key, file.Value);
             }
+            if (ownResources)
+                Directory.Delete(resources, true);
             if (!server.HasExited)
                 server.Kill();
             server.WaitForExit(10000);
