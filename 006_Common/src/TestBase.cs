@@ -307,7 +307,15 @@ namespace Common
         }
 
         /// <summary>
-        /// 装入量表：第一次使用时先由资源装入数据库，再读取量表设置、选项和（loadQuestions 时）题目
+        /// 资源中的题目元素（含子题），按文档次序；题目的 Serial 即为其中的次序
+        /// </summary>
+        private IList<XElement> QuestionElements
+        {
+            get { return Resource.Root.Elements("Question").SelectMany(p => p.DescendantsAndSelf("Question")).ToList(); }
+        }
+
+        /// <summary>
+        /// 装入量表：第一次使用时先由资源把量表写入数据库，再读取量表设置、选项和（loadQuestions 时）题目
         /// </summary>
         internal void Load(bool loadQuestions)
         {
@@ -325,7 +333,7 @@ namespace Common
             using (var db = DataHelper.Database)
             {
                 var code = TestCode;
-                var category = db.QuestionCategories.FirstOrDefault(p => p.TestCode == code) ?? Install(db);
+                var category = db.QuestionCategories.FirstOrDefault(p => p.TestCode == code) ?? InstallCategory(db);
                 CategoryCode = category.Id;
                 CategoryName = category.CategoryName;
                 OnLoadScaleOptions(category);
@@ -337,9 +345,9 @@ namespace Common
         }
 
         /// <summary>
-        /// 由资源把量表写入数据库
+        /// 由资源把量表（QuestionCategory）及其评估定义（TestFactor）写入数据库；题目在第一次装入题目时写入
         /// </summary>
-        private QuestionCategory Install(PsychologicalEntities db)
+        internal QuestionCategory InstallCategory(PsychologicalEntities db)
         {
             var root = Resource.Root;
             var category = new QuestionCategory
@@ -352,12 +360,6 @@ namespace Common
             };
             OnSetQuestionProperty(category);
             db.AddToQuestionCategories(category);
-
-            var serial = 0;
-            foreach (var element in root.Elements("Question"))
-            {
-                InstallQuestion(db, category.Id, null, element, ref serial);
-            }
 
             var assessment = root.Element("Assessment");
             if (assessment != null)
@@ -373,37 +375,44 @@ namespace Common
             return category;
         }
 
-        private static void InstallQuestion(PsychologicalEntities db, string categoryId, string parentId, XElement element, ref int serial)
+        /// <summary>
+        /// 由资源把题目和选项写入数据库。标识由量表标识和次序组成：题目为“量表标识-Serial”，选项为“题目标识-SerialCode”
+        /// </summary>
+        private void InstallQuestions(PsychologicalEntities db)
         {
-            var question = new Question
+            var ids = new Dictionary<XElement, string>();
+            var serial = 0;
+            foreach (var element in QuestionElements)
             {
-                Id = Sequence.GetSequence(typeof(Question)),
-                QuestionCategory = categoryId,
-                ParentId = parentId,
-                InternalId = (string)element.Attribute("InternalId"),
-                ItemNo = (string)element.Attribute("ItemNo"),
-                QuestionName = (string)element.Attribute("Name"),
-                Serial = ++serial
-            };
-            db.AddToQuestions(question);
-
-            var serialCode = 0;
-            foreach (var choose in element.Elements("Choose"))
-            {
-                db.AddToQuestionChoses(new QuestionChose
+                var question = new Question
                 {
-                    Id = Sequence.GetSequence(typeof(QuestionChose)),
-                    Question = question.Id,
-                    ChoseItem = choose.Value,
-                    Score = (double?)choose.Attribute("Score") ?? 0,
-                    SerialCode = ++serialCode,
-                    ItemNo = (string)choose.Attribute("ItemNo")
-                });
+                    Id = string.Format("{0}-{1}", CategoryCode, ++serial),
+                    QuestionCategory = CategoryCode,
+                    ParentId = element.Parent != null && ids.ContainsKey(element.Parent) ? ids[element.Parent] : null,
+                    InternalId = (string)element.Attribute("InternalId"),
+                    ItemNo = (string)element.Attribute("ItemNo"),
+                    QuestionName = (string)element.Attribute("Name"),
+                    Serial = serial
+                };
+                ids[element] = question.Id;
+                db.AddToQuestions(question);
+
+                var serialCode = 0;
+                foreach (var choose in element.Elements("Choose"))
+                {
+                    serialCode++;
+                    db.AddToQuestionChoses(new QuestionChose
+                    {
+                        Id = string.Format("{0}-{1}", question.Id, serialCode),
+                        Question = question.Id,
+                        ChoseItem = choose.Value,
+                        Score = (double?)choose.Attribute("Score") ?? 0,
+                        SerialCode = serialCode,
+                        ItemNo = (string)choose.Attribute("ItemNo")
+                    });
+                }
             }
-            foreach (var child in element.Elements("Question"))
-            {
-                InstallQuestion(db, categoryId, question.Id, child, ref serial);
-            }
+            db.SaveChanges();
         }
 
         /// <summary>
@@ -412,8 +421,12 @@ namespace Common
         /// </summary>
         private void LoadQuestions(PsychologicalEntities db)
         {
-            var elements = Resource.Root.Descendants("Question").ToList();
+            var elements = QuestionElements;
             var categoryId = CategoryCode;
+            if (!db.Questions.Any(p => p.QuestionCategory == categoryId))
+            {
+                InstallQuestions(db);
+            }
             var questions = db.Questions.Where(p => p.QuestionCategory == categoryId).OrderBy(p => p.Serial).ToList();
             var chooses = (from c in db.QuestionChoses
                            join q in db.Questions on c.Question equals q.Id

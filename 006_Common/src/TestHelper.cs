@@ -35,6 +35,31 @@ namespace Common
         }
 
         /// <summary>
+        /// 把已注册而数据库中还没有的量表（有定义资源的）写入 QuestionCategory 表，使量表目录（QuestionCategoryKeys）列出它们
+        /// </summary>
+        public static void InstallTests()
+        {
+            List<TestAttribute> attributes;
+            lock (tests)
+            {
+                ScanAssemblies();
+                attributes = tests.Values.ToList();
+            }
+            using (var db = Data.DataHelper.Database)
+            {
+                var installed = new HashSet<string>(db.QuestionCategories.Select(p => p.TestCode), StringComparer.OrdinalIgnoreCase);
+                foreach (var attribute in attributes)
+                {
+                    if (attribute.TestType.Assembly.GetManifestResourceInfo(attribute.ResourceName) == null) continue;
+                    var test = (TestBase)Activator.CreateInstance(attribute.TestType);
+                    if (installed.Contains(test.TestCode)) continue;
+                    test.ResourceName = attribute.ResourceName;
+                    test.InstallCategory(db);
+                }
+            }
+        }
+
+        /// <summary>
         /// 登记已载入的程序集中注册的量表（插件程序集载入后再调用时补上）
         /// </summary>
         private static void ScanAssemblies()

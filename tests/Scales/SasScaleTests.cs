@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
+using Common.Dictionary;
 using Common.TestQuestion;
 using Data;
 using Data.DataModel;
@@ -115,6 +116,29 @@ namespace Tests.Scales
             Assert.Equal(unfinished, sitting);
             Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
             AssertScored(sitting);
+        }
+        [Fact]
+        public void CatalogueListsRegisteredScaleBeforeFirstUse()
+        {
+            Assert.Contains("焦虑自评量表(SAS)(SAS)", QuestionCategoryKeys.Instance.Properties.Select(p => p.ValueAsString));
+        }
+
+        [Fact]
+        public void EditedAssessmentIsSavedAndReadBack()
+        {
+            var assessment = TestHelper.GetTestObject("SAS", true).GetAssessment();
+            assessment.Agency = "某医院";
+            assessment.Scores[0].IncludeIds = new[] { "01", "02" };
+            assessment.Levels[1].MaxScore = 61;
+            assessment.Save();
+
+            var saved = TestHelper.GetTestObject("SAS", false).GetAssessment();
+            Assert.Equal("某医院", saved.Agency);
+            Assert.Equal(new[] { "01", "02" }, saved.Scores[0].IncludeIds);
+            Assert.Equal(20, saved.Scores.Count);
+            Assert.Equal(20, saved.TotalScore.IncludeIds.Length);
+            Assert.Equal("轻度焦虑", saved.GetAssessmentLevel(60.5).Name);
+            Assert.Equal(assessment.Levels[1].Description, saved.Levels[1].Description);
         }
     }
 }

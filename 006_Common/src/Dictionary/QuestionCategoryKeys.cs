@@ -36,6 +36,7 @@ namespace Common.Dictionary
         /// </summary>
         public override void Refresh()
         {
+            TestHelper.InstallTests();
             using (PsychologicalEntities database = Data.DataHelper.LazyDatabase)
             {
                 QuestionCategory[] questions = (from p in database.QuestionCategories
