@@ -469,24 +469,26 @@ namespace Symptom.Reports
             // 
             // xrPictureBox1
             // 
-            this.xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(18F, 395F);
+            this.xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 395F);
             this.xrPictureBox1.Name = "xrPictureBox1";
-            this.xrPictureBox1.SizeF = new System.Drawing.SizeF(660F, 520F);
+            this.xrPictureBox1.SizeF = new System.Drawing.SizeF(348F, 274F);
+            this.xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
             // 
             // xrPictureBox2
             // 
-            this.xrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(18F, 0F);
+            this.xrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(348F, 395F);
             this.xrPictureBox2.Name = "xrPictureBox2";
-            this.xrPictureBox2.SizeF = new System.Drawing.SizeF(660F, 520F);
+            this.xrPictureBox2.SizeF = new System.Drawing.SizeF(348F, 274F);
+            this.xrPictureBox2.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
             // 
             // labelResultDescription
             // 
             this.labelResultDescription.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.labelResultDescription.LocationFloat = new DevExpress.Utils.PointFloat(0F, 530F);
+            this.labelResultDescription.LocationFloat = new DevExpress.Utils.PointFloat(0F, 679F);
             this.labelResultDescription.Multiline = true;
             this.labelResultDescription.Name = "labelResultDescription";
             this.labelResultDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.labelResultDescription.SizeF = new System.Drawing.SizeF(696F, 300F);
+            this.labelResultDescription.SizeF = new System.Drawing.SizeF(696F, 290F);
             this.labelResultDescription.StylePriority.UseFont = false;
             this.labelResultDescription.StylePriority.UseTextAlignment = false;
             this.labelResultDescription.Text = "";
@@ -542,16 +544,11 @@ namespace Symptom.Reports
             this.xrLine2,
             this.xrLabel1,
             this.tableScore,
-            this.xrPictureBox1});
-            this.ReportHeader.HeightF = 925F;
-            this.ReportHeader.Name = "ReportHeader";
-            // 
-            // Detail
-            // 
-            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrPictureBox1,
             this.xrPictureBox2,
             this.labelResultDescription});
-            this.Detail.HeightF = 840F;
+            this.ReportHeader.HeightF = 979F;
+            this.ReportHeader.Name = "ReportHeader";
             // 
             // ReportFooter
             // 
