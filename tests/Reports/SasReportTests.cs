@@ -21,6 +21,7 @@ namespace Tests.Reports
     /// The SAS scale taken for a patient, then its report filled as TestBase.PreviewReport fills it: the PDF in
     /// Resources\webdata beside the program, and its row in pdf_lists.
     /// </summary>
+    [Collection("Database")]
     public class SasReportTests : Tests.Data.TempDatabase, IDisposable
     {
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
