@@ -318,6 +318,7 @@ namespace DevExpress.XtraBars.Ribbon
             panel.Controls.Add(caption);
             int width = Math.Max(strip.GetPreferredSize(Size.Empty).Width, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
             panel.Width = width + 4;
+            strip.PerformLayout();
             return panel;
         }
 

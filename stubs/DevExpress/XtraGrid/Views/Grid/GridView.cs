@@ -314,6 +314,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != null) Detach();
             grid = target;
             grid.CurrentCellDirtyStateChanged += GridCurrentCellDirtyStateChanged;
+            grid.CellContentClick += GridCellContentClick;
             grid.CellValueChanged += GridCellValueChanged;
             grid.SelectionChanged += GridSelectionChanged;
             grid.Click += GridClick;
@@ -324,6 +325,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Detach()
         {
             grid.CurrentCellDirtyStateChanged -= GridCurrentCellDirtyStateChanged;
+            grid.CellContentClick -= GridCellContentClick;
             grid.CellValueChanged -= GridCellValueChanged;
             grid.SelectionChanged -= GridSelectionChanged;
             grid.Click -= GridClick;
@@ -462,6 +464,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void GridCurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>Mono 的复选框单元格点击后停在编辑状态，要到下次点击或离开时才提交：点击时即提交。</summary>
+        private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (grid.CurrentCell is DataGridViewCheckBoxCell && grid.IsCurrentCellInEditMode) grid.EndEdit();
         }
 
         private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
