@@ -1,9 +1,10 @@
+using System.Linq;
 using Symptom.Tests;
 
 namespace Symptom.Views
 {
     /// <summary>
-    /// 是否题的连续计分答题：某一选项的分数连续出现达到设定次数时，测量结束并保存
+    /// 是否题的连续计分答题：某一选项的分数连续出现达到设定次数时，测量随即结束（以后的题不再作答）
     /// </summary>
     public class YesNoContinuousAnswer : ContinuousAnswer
     {
@@ -14,7 +15,8 @@ namespace Symptom.Views
 
         protected override void OnContinuousFinished(TestContinuous.ContinuousOption.Option option)
         {
-            this.Finish(true);
+            // 刚答的题当作最后一题：“下一题”随后按答完最后一题完成测量
+            this.TestObject.Current = this.TestObject.Questions.Last();
         }
     }
 }
