@@ -131,7 +131,20 @@ namespace Tests.Scales
 
         [Theory]
         [InlineData("QPZ")]
-        public void ScaleIsAnsweredScoredAndReported(string code)
+        [InlineData("RCCP")]
+        [InlineData("RESES")]
+        [InlineData("Feeling integration")]
+        [InlineData("QSA")]
+        [InlineData("CABP")]
+        [InlineData("ABC")]
+        [InlineData("ADL")]
+        [InlineData("AIS")]
+        [InlineData("ATQ")]
+        [InlineData("Abbey")]
+        [InlineData("ADULT")]
+        [InlineData("BLQX")]
+        [InlineData("BAI", 1.19f)] // total: the sum times 1.19
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
@@ -140,7 +153,7 @@ namespace Tests.Scales
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
                 Assert.Equal(Sum(assessment, score.IncludeIds), score.GetScore());
-            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds), assessment.TotalScore.GetTotalScore());
+            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
     }
 }
