@@ -22,8 +22,15 @@ namespace DevExpress.XtraBars
         {
             foreach (var link in links)
             {
-                if (link.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                target.Add(Create(link, large, images, largeImages));
+                var item = Create(link, large, images, largeImages);
+                if (link.BeginGroup && target.Count > 0)
+                {
+                    // Mono lays the items after a separator of a large-icon strip out from its start
+                    // again, so a group begins with a wider gap there instead.
+                    if (large) item.Margin = new Padding(item.Margin.Left + 10, item.Margin.Top, item.Margin.Right, item.Margin.Bottom);
+                    else target.Add(new ToolStripSeparator());
+                }
+                target.Add(item);
             }
         }
 
@@ -117,7 +124,7 @@ namespace DevExpress.XtraBars
             if (!(result is ToolStripComboBox) && !(result is ToolStripTextBox)) result.Text = item.Caption;
             result.ToolTipText = string.IsNullOrEmpty(item.Hint) ? item.Caption : item.Hint;
             result.Enabled = item.Enabled;
-            result.Visible = link.IsShown;
+            result.Available = link.IsShown;
             bool useLarge = large && (item.RibbonStyle == RibbonItemStyles.Default || (item.RibbonStyle & RibbonItemStyles.Large) != 0);
             Image image = useLarge ? (item.LargeGlyph ?? ImageCollection.GetImage(largeImages, item.LargeImageIndex)) : null;
             if (image == null) image = item.Glyph ?? ImageCollection.GetImage(images, item.ImageIndex);

@@ -290,6 +290,7 @@ namespace DevExpress.XtraBars.Ribbon
                      + headerBar.GetPreferredSize(Size.Empty).Height
                      + GroupHeight + 6;
             ResumeLayout(true);
+            Invalidate(true);
         }
 
         private const int GroupHeight = 78;
@@ -297,12 +298,16 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>一组：上面是菜单项，下面是组的标题。</summary>
         private Control CreateGroupPanel(RibbonPageGroup group)
         {
+            // Laid out first on a wide strip, then cut to the items' width: Mono keeps a layout made
+            // at a narrower width and wraps the items.
             var strip = new ToolStrip
                             {
-                                Dock = DockStyle.Fill,
+                                Dock = DockStyle.None,
+                                AutoSize = false,
+                                Location = Point.Empty,
+                                Size = new Size(2000, GroupHeight - 18),
                                 GripStyle = ToolStripGripStyle.Hidden,
-                                ImageScalingSize = new Size(32, 32),
-                                CanOverflow = false
+                                ImageScalingSize = new Size(32, 32)
                             };
             BarItemPresenter.AddLinks(strip.Items, group.ItemLinks, true, Images, LargeImages);
             var caption = new Label
@@ -316,8 +321,15 @@ namespace DevExpress.XtraBars.Ribbon
             var panel = new Panel { Height = GroupHeight, Margin = new Padding(0, 0, 4, 0), BorderStyle = BorderStyle.FixedSingle };
             panel.Controls.Add(strip);
             panel.Controls.Add(caption);
-            int width = Math.Max(strip.GetPreferredSize(Size.Empty).Width, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
+            int itemsWidth = strip.Padding.Horizontal + 4;
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (item.Available) itemsWidth += item.GetPreferredSize(Size.Empty).Width + item.Margin.Horizontal;
+            }
+            int width = Math.Max(itemsWidth, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
             panel.Width = width + 4;
+            strip.Width = width;
+            strip.PerformLayout();
             return panel;
         }
 
