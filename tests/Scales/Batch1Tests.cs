@@ -144,7 +144,14 @@ namespace Tests.Scales
         [InlineData("ADULT")]
         [InlineData("BLQX")]
         [InlineData("BAI", 1.19f)] // total: the sum times 1.19
-        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
+        [InlineData("Barthel")]
+        [InlineData("BDI")]
+        [InlineData("Berg")]
+        [InlineData("BM")]
+        [InlineData("BRMS")]
+        [InlineData("Braden")]
+        [InlineData("BPRS", 1, true)] // factors: the mean of their questions
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, bool factorMean = false)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
@@ -152,7 +159,7 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds), score.GetScore());
+                Assert.Equal(Sum(assessment, score.IncludeIds) / (factorMean ? score.IncludeIds.Length : 1), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
     }
