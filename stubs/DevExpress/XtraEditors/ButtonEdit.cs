@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class ButtonEdit : TextEdit
     {
-        private readonly List<Button> buttons = new List<Button>();
+        private readonly List<Label> buttons = new List<Label>();
 
         protected override RepositoryItemTextEdit CreateProperties()
         {
@@ -55,15 +55,16 @@ namespace DevExpress.XtraEditors
             {
                 if (!editorButton.Visible) continue;
                 var current = editorButton;
-                var b = new Button
+                // A label drawn as a button: Mono draws no text on so small a Button.
+                var b = new Label
                             {
                                 Text = current.DisplayText,
                                 Width = 20,
                                 Enabled = current.Enabled,
-                                Padding = Padding.Empty,
-                                Font = new Font(FontFamily.GenericSansSerif, 7f),
-                                Cursor = Cursors.Default,
-                                TabStop = false
+                                TextAlign = ContentAlignment.MiddleCenter,
+                                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                                BackColor = SystemColors.Control,
+                                Cursor = Cursors.Default
                             };
                 b.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(current));
                 buttons.Add(b);
