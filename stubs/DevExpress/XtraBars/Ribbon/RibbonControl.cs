@@ -193,7 +193,9 @@ namespace DevExpress.XtraBars.Ribbon
         public void ForceInitialize()
         {
             RegisterAll();
-            Rebuild();
+            // Once shown, a pending rebuild is left to the posted one: ForceInitialize may be called
+            // from the click of a ribbon button that a rebuild would dispose.
+            if (dirty && !IsHandleCreated) Rebuild();
         }
 
         /// <summary>把链接用到的菜单项登记到 Items。</summary>
