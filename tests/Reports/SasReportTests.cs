@@ -180,6 +180,11 @@ namespace Tests.Reports
             Assert.Contains("总分：60", texts);
             Assert.Contains("评定：" + assessment.GetAssessmentLevel(60).Name, texts);
             Assert.Contains("签名:管理员", texts);
+            string pdf = Assert.Single(Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_张三_管理员_*.pdf"));
+            var row = Assert.Single(Query("select * from pdf_lists").Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(assessment.Title, row["names"]);
+            Assert.Equal("K01", row["jiuzhenkahao"]);
+            Assert.Equal("http://" + host + "/webdata/" + Path.GetFileName(pdf), row["urls"]);
         }
     }
 }

@@ -73,6 +73,43 @@ namespace Symptom.Reports {
                 AddLabel(Detail, string.Format("评定：{0}", level.Name), 12F, DevExpress.XtraPrinting.TextAlignment.MiddleLeft);
                 AddLabel(Detail, level.Description, 11F, DevExpress.XtraPrinting.TextAlignment.TopLeft);
             }
+            PublishPdf(data, assessment.Title);
+        }
+
+        /// <summary>
+        /// 与各量表的报告一样：导出PDF到Resources\webdata，上传到网络服务（DataConn.xml的conn），
+        /// 并记入pdf_lists；同一报告、同一患者、同一测验日期已有记录时只更新其链接。
+        /// </summary>
+        private void PublishPdf(TestOfPatient data, string title) {
+            System.Xml.XmlDocument dataConn = new System.Xml.XmlDocument();
+            dataConn.Load(System.Windows.Forms.Application.StartupPath + @"\Resources\DataConn.xml");
+            string ip = dataConn.SelectSingleNode(@"//sqlconn[@name='sql']").Attributes["conn"].Value;
+            UserInfo user = SystemKernel.Authorization.Member.LoginUserInfo.LoginUser;
+            string filename = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + user.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
+            string path = System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + filename;
+            ExportToPdf(path);
+            try {
+                new System.Net.WebClient().UploadFile("http://" + ip + @"/updatas.aspx", "POST", path);
+            } catch (System.Net.WebException) {
+            }
+            string connection = new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString;
+            using (System.Data.SQLite.SQLiteConnection conn = new System.Data.SQLite.SQLiteConnection(connection)) {
+                conn.Open();
+                System.Data.SQLite.SQLiteCommand cmd = conn.CreateCommand();
+                cmd.Parameters.AddWithValue("@names", title);
+                cmd.Parameters.AddWithValue("@user_id", data.PatientEntity.PatientNumber);
+                cmd.Parameters.AddWithValue("@user_names", data.PatientEntity.PatientName);
+                cmd.Parameters.AddWithValue("@ys_id", user.UserId);
+                cmd.Parameters.AddWithValue("@ys_names", user.FullName);
+                cmd.Parameters.AddWithValue("@times", data.Modified.ToShortDateString());
+                cmd.Parameters.AddWithValue("@urls", "http://" + ip + @"/webdata/" + filename);
+                cmd.CommandText = "update [pdf_lists] set urls = @urls where names = @names and user_id = @user_id and times = @times";
+                if (cmd.ExecuteNonQuery() == 0) {
+                    cmd.CommandText = "insert into [pdf_lists](names, user_id, user_names, ys_id, ys_names, times, urls, jiuzhenkahao, ks_num) " +
+                        "select @names, @user_id, @user_names, @ys_id, @ys_names, @times, @urls, jiuzhenkahao, ks_num from [Patient] where PatientNumber = @user_id";
+                    cmd.ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>
