@@ -338,6 +338,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null || IsInitializing) return;
             int focused = focusedRowHandle;
+            // A cell being edited is committed first, so a refresh keeps what was typed or checked.
+            if (!rendering && grid.IsCurrentCellInEditMode) grid.EndEdit();
             rendering = true;
             try
             {
