@@ -131,7 +131,27 @@ namespace Tests.Scales
 
         [Theory]
         [InlineData("QPZ")]
-        public void ScaleIsAnsweredScoredAndReported(string code)
+        [InlineData("RCCP")]
+        [InlineData("RESES")]
+        [InlineData("Feeling integration")]
+        [InlineData("QSA")]
+        [InlineData("CABP")]
+        [InlineData("ABC")]
+        [InlineData("ADL")]
+        [InlineData("AIS")]
+        [InlineData("ATQ")]
+        [InlineData("Abbey")]
+        [InlineData("ADULT")]
+        [InlineData("BLQX")]
+        [InlineData("BAI", 1.19f)] // total: the sum times 1.19
+        [InlineData("Barthel")]
+        [InlineData("BDI")]
+        [InlineData("Berg")]
+        [InlineData("BM")]
+        [InlineData("BRMS")]
+        [InlineData("Braden")]
+        [InlineData("BPRS", 1, true)] // factors: the mean of their questions
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, bool factorMean = false)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
@@ -139,8 +159,8 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds), score.GetScore());
-            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds), assessment.TotalScore.GetTotalScore());
+                Assert.Equal(Sum(assessment, score.IncludeIds) / (factorMean ? score.IncludeIds.Length : 1), score.GetScore());
+            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
     }
 }
