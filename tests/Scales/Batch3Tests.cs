@@ -140,6 +140,17 @@ namespace Tests.Scales
         [InlineData("MOCI")]
         [InlineData("MUSH")]
         [InlineData("NSI")]
+        [InlineData("PACQOL")]
+        [InlineData("PSWQ")]
+        [InlineData("QIDSSR16")]
+        [InlineData("RSS")]
+        [InlineData("SAD")]
+        [InlineData("SCAG")]
+        [InlineData("SDS")]
+        [InlineData("PRS")]
+        [InlineData("PSP")]
+        [InlineData("SANS")]
+        [InlineData("SAPS")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, bool factorMean = false)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
