@@ -84,13 +84,25 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     if (row.Tag is int && (int)row.Tag == value && row.Cells.Count > 0)
                     {
+                        bool old = rendering;
                         rendering = true;
-                        grid.ClearSelection();
-                        row.Selected = true;
-                        rendering = false;
+                        try
+                        {
+                            grid.CurrentCell = row.Cells[0];
+                            grid.ClearSelection();
+                            row.Selected = true;
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
+                        finally
+                        {
+                            rendering = old;
+                        }
                         break;
                     }
                 }
+                if (value >= 0 && !rendering) ExpandMasterRow(value);
             }
         }
 
