@@ -151,7 +151,9 @@ namespace Tests.Scales
         [InlineData("PSP")]
         [InlineData("SANS")]
         [InlineData("SAPS")]
-        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, bool factorMean = false)
+        [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
+        [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
@@ -159,7 +161,8 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds) / (factorMean ? score.IncludeIds.Length : 1), score.GetScore());
+                Assert.Equal(factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
+                    : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
     }
