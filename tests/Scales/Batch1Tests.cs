@@ -58,7 +58,7 @@ namespace Tests.Scales
 
         private static Patient AddPatient(string sex = "1", int age = 40)
         {
-            var patient = new Patient { Id = "1", PatientNumber = "B1", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
+            var patient = new Patient { Id = "1", PatientNumber = "B1", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", SchoolNature = "01", Diagnosis = "01", FatherEducation = "01", FatherProfession = "01", MatherEducation = "01", MatherProfession = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
             using (var db = DataHelper.Database)
             {
                 db.AddToPatients(patient);
@@ -67,13 +67,27 @@ namespace Tests.Scales
             return patient;
         }
 
+        /// <summary>Keys that pick the choice of the question shown: its number, in ComplexAnswer through the scale's options first.</summary>
+        private static IEnumerable<Keys> KeysFor(AnswerQuestions window, int index)
+        {
+            var complex = window.TestObject as Symptom.Tests.TestComplex;
+            if (complex != null)
+            {
+                var options = complex.Complex.Options;
+                int final = options.FindIndex(p => p.ChooseIndex == index);
+                yield return Keys.D1 + (final >= 0 ? final : options.FindIndex(p => p.ChooseIndex < 0));
+                if (final >= 0) yield break;
+            }
+            yield return index < 9 ? Keys.D1 + index : Keys.A + index;
+        }
+
         /// <summary>
-        /// Takes the test in its answer window as a user does: for each question shown, the key of the choice that
-        /// pick gives (by the question and its choices), then Enter. Returns the sitting and the choice picked for each question.
+        /// Takes the test in its answer window as a user does: for each question shown, the keys of the choice that
+        /// pick gives, then Enter. Returns the sitting; picked gets the choice picked for each question.
         /// </summary>
         private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
         {
-            var enter = false;
+            var keys = new Queue<Keys>();
             var ticks = 0;
             using (var timer = new Timer { Interval = 10 })
             {
@@ -82,16 +96,15 @@ namespace Tests.Scales
                     var window = Application.OpenForms.OfType<AnswerQuestions>().FirstOrDefault(p => p.Visible);
                     if (window == null || Application.OpenForms.OfType<WaitDialog>().Any()) return;
                     if (++ticks > 5000) { window.Dispose(); return; }
-                    var key = Keys.Enter;
-                    if (!enter)
+                    if (keys.Count == 0)
                     {
                         var question = window.TestObject.Current;
                         int index = pick(question);
                         picked[question.QuestionId] = question.Chooses[index];
-                        key = index < 9 ? Keys.D1 + index : Keys.A + index;
+                        foreach (var key in KeysFor(window, index).Concat(new[] { Keys.Enter }))
+                            keys.Enqueue(key);
                     }
-                    enter = !enter;
-                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(key) });
+                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(keys.Dequeue()) });
                 };
                 timer.Start();
                 return test.StartTest(patient);
@@ -150,16 +163,28 @@ namespace Tests.Scales
         [InlineData("BM")]
         [InlineData("BRMS")]
         [InlineData("Braden")]
-        [InlineData("BPRS", 1, true)] // factors: the mean of their questions
-        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, bool factorMean = false)
+        [InlineData("BPRS", 1, "mean")] // factors: the mean of their questions
+        [InlineData("CARS")]
+        [InlineData("CBCL")]
+        [InlineData("CCBT20")]
+        [InlineData("CSCS")]
+        [InlineData("CSQ", 1, "mean")]
+        [InlineData("CTS-R")]
+        [InlineData("CABRS", 1, "own")] // reverse-scored questions: CabrsReverseScoredQuestions
+        [InlineData("FAD")]
+        [InlineData("FES-CV", 1, "own")] // arithmetic factors: FescvFactorSubtractsItsInclude1
+        [InlineData("FIM")]
+        [InlineData("FIVE")]
+        [InlineData("ASLEC")]
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factors = "sum")
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
             var assessment = TakeAndReport(code, q => n++ % q.Chooses.Count);
 
             Assert.NotEmpty(assessment.Result);
-            foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds) / (factorMean ? score.IncludeIds.Length : 1), score.GetScore());
+            foreach (var score in assessment.Scores.Where(p => factors != "own"))
+                Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
     }

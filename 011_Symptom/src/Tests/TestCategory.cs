@@ -503,10 +503,9 @@ namespace Symptom.Tests
                     Group group = Groups.FirstOrDefault(p => p.Sex.Equals(sex));
                     if (group == null)
                         return 0;
-                    // This reads the cached field directly, not GetScore(), so it returns 0 unless
-                    // GetScore() ran first. The lookup needs an exact match on the truncated
-                    // integer score; a raw score with no TScore row in the group also yields 0.
-                    TScore tscore = group.TScores.FirstOrDefault(p => p.S == (int)score);
+                    // The lookup needs an exact match on the truncated integer score; a raw score
+                    // with no TScore row in the group yields 0.
+                    TScore tscore = group.TScores.FirstOrDefault(p => p.S == (int)GetScore());
                     if (tscore == null)
                         return 0;
                     return tscore.T;
