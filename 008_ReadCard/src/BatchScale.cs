@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
 using System.Windows.Forms;
+using Common;
 using Data.DataModel;
 using DevExpress.XtraEditors;
 using SystemKernel.Services;
@@ -29,6 +30,8 @@ namespace ReadCard
 
         private void RefreshScales()
         {
+            // 已注册而还没有写入数据库的量表先写入，同量表目录（QuestionCategoryKeys）
+            TestHelper.InstallTests();
             using (var db = Data.DataHelper.Database)
             {
                 // FormatSetting 把量表附加到它自己的上下文中保存，所以这里不跟踪

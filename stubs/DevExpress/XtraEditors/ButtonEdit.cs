@@ -95,7 +95,8 @@ namespace DevExpress.XtraEditors
                 right -= b.Width;
                 b.SetBounds(right, Top + 1, b.Width, Math.Max(1, Height - 2));
                 b.Visible = Visible;
-                b.Enabled = Enabled && !Properties.ReadOnly;
+                // a read-only editor keeps its buttons: FormatSetting picks its read-only file name by its button
+                b.Enabled = Enabled;
                 b.BringToFront();
             }
         }
