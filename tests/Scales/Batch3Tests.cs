@@ -98,10 +98,15 @@ namespace Tests.Scales
             }
         }
 
-        /// <summary>Sum of the chosen scores on the questions whose InternalId starts with one of the ids.</summary>
+        /// <summary>
+        /// Sum of the chosen scores on the questions whose InternalId starts with one of the ids; a pair "a=b" counts 1
+        /// when both questions took the same choice.
+        /// </summary>
         private static double Sum(AssessmentInfo assessment, string[] ids)
         {
-            return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
+            Func<string, int> chosen = id => assessment.Result.Single(p => p.QuestionChoseEntity.QuestionEntity.InternalId == id).QuestionChoseEntity.SerialCode;
+            return ids.Where(id => id.Contains("=")).Count(id => chosen(id.Split('=')[0]) == chosen(id.Split('=')[1]))
+                + assessment.Result.Where(p => ids.Any(id => !id.Contains("=") && p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
         }
 
         /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
@@ -151,6 +156,9 @@ namespace Tests.Scales
         [InlineData("PSP")]
         [InlineData("SANS")]
         [InlineData("SAPS")]
+        [InlineData("MORSE")]
+        [InlineData("PDQ-4+")]
+        [InlineData("NOSIE", 1, "own")] // factors: NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference
         [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
         [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
@@ -160,10 +168,19 @@ namespace Tests.Scales
             var assessment = TakeAndReport(code, q => n++ % q.Chooses.Count);
 
             Assert.NotEmpty(assessment.Result);
-            foreach (var score in assessment.Scores)
+            foreach (var score in assessment.Scores.Where(p => factorRule != "own"))
                 Assert.Equal(factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
                     : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference()
+        {
+            // every question answered with its third choice (score 2): positive 5 x 2 = 10, negative 10 with Const 1
+            var assessment = TakeAndReport("NOSIE", q => 2);
+            Assert.Equal(new double[] { 20, 22, 96 + 20 - 22 }, assessment.Scores.OrderBy(p => p.Name).Select(p => p.GetScore()));
+            Assert.Equal(20, assessment.TotalScore.GetTotalScore());
         }
     }
 }
