@@ -15,6 +15,8 @@ namespace Symptom.Views
         public ComplexAnswer()
         {
             InitializeComponent();
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
         }
 
         /// <summary>

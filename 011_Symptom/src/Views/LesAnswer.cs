@@ -11,6 +11,8 @@ namespace Symptom.Views
         public LesAnswer()
         {
             this.Name = "LesAnswer";
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
         }
 
         protected override bool OnSetCustomTestItems(QuestionInfo question)

@@ -10,6 +10,8 @@ namespace Symptom.Views
         public PictureAnswer()
         {
             this.Name = "PictureAnswer";
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
             this.Rows = 2;
         }
 

@@ -12,6 +12,8 @@ namespace Symptom.Views
         public SkipAgeAnswer()
         {
             this.Name = "SkipAgeAnswer";
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
         }
 
         protected override void OnStartTest()

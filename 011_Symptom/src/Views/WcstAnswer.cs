@@ -18,6 +18,8 @@ namespace Symptom.Views
         public WcstAnswer()
         {
             this.Name = "WcstAnswer";
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
         }
 
         private string CurrentCategory

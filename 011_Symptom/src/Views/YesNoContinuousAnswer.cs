@@ -11,6 +11,8 @@ namespace Symptom.Views
         public YesNoContinuousAnswer()
         {
             this.Name = "YesNoContinuousAnswer";
+            // Mono 只在窗口不自动调整大小时重排停靠的面板（题干区高度随题目变化）
+            this.AutoSize = false;
         }
 
         protected override void OnContinuousFinished(TestContinuous.ContinuousOption.Option option)
