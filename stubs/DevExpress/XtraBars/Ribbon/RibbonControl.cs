@@ -193,7 +193,9 @@ namespace DevExpress.XtraBars.Ribbon
         public void ForceInitialize()
         {
             RegisterAll();
-            Rebuild();
+            // Once shown, a pending rebuild is left to the posted one: ForceInitialize may be called
+            // from the click of a ribbon button that a rebuild would dispose.
+            if (dirty && !IsHandleCreated) Rebuild();
         }
 
         /// <summary>把链接用到的菜单项登记到 Items。</summary>
@@ -290,6 +292,7 @@ namespace DevExpress.XtraBars.Ribbon
                      + headerBar.GetPreferredSize(Size.Empty).Height
                      + GroupHeight + 6;
             ResumeLayout(true);
+            Invalidate(true);
         }
 
         private const int GroupHeight = 78;
@@ -297,12 +300,16 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>一组：上面是菜单项，下面是组的标题。</summary>
         private Control CreateGroupPanel(RibbonPageGroup group)
         {
+            // Laid out first on a wide strip, then cut to the items' width: Mono keeps a layout made
+            // at a narrower width and wraps the items.
             var strip = new ToolStrip
                             {
-                                Dock = DockStyle.Fill,
+                                Dock = DockStyle.None,
+                                AutoSize = false,
+                                Location = Point.Empty,
+                                Size = new Size(2000, GroupHeight - 18),
                                 GripStyle = ToolStripGripStyle.Hidden,
-                                ImageScalingSize = new Size(32, 32),
-                                CanOverflow = false
+                                ImageScalingSize = new Size(32, 32)
                             };
             BarItemPresenter.AddLinks(strip.Items, group.ItemLinks, true, Images, LargeImages);
             var caption = new Label
@@ -316,8 +323,14 @@ namespace DevExpress.XtraBars.Ribbon
             var panel = new Panel { Height = GroupHeight, Margin = new Padding(0, 0, 4, 0), BorderStyle = BorderStyle.FixedSingle };
             panel.Controls.Add(strip);
             panel.Controls.Add(caption);
-            int width = Math.Max(strip.GetPreferredSize(Size.Empty).Width, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
+            int itemsWidth = strip.Padding.Horizontal + 4;
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (item.Available) itemsWidth += item.GetPreferredSize(Size.Empty).Width + item.Margin.Horizontal;
+            }
+            int width = Math.Max(itemsWidth, TextRenderer.MeasureText(group.Text, caption.Font).Width + 8);
             panel.Width = width + 4;
+            strip.Width = width;
             strip.PerformLayout();
             return panel;
         }

@@ -84,13 +84,25 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     if (row.Tag is int && (int)row.Tag == value && row.Cells.Count > 0)
                     {
+                        bool old = rendering;
                         rendering = true;
-                        grid.ClearSelection();
-                        row.Selected = true;
-                        rendering = false;
+                        try
+                        {
+                            grid.CurrentCell = row.Cells[0];
+                            grid.ClearSelection();
+                            row.Selected = true;
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
+                        finally
+                        {
+                            rendering = old;
+                        }
                         break;
                     }
                 }
+                if (value >= 0 && !rendering) ExpandMasterRow(value);
             }
         }
 
@@ -338,6 +350,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null || IsInitializing) return;
             int focused = focusedRowHandle;
+            // A cell being edited is committed first, so a refresh keeps what was typed or checked.
+            if (!rendering && grid.IsCurrentCellInEditMode) grid.EndEdit();
             rendering = true;
             try
             {
