@@ -159,6 +159,7 @@ namespace Tests.Scales
         [InlineData("MORSE")]
         [InlineData("PDQ-4+")]
         [InlineData("NOSIE", 1, "own")] // factors: NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference
+        [InlineData("PANSS")] // a factor with Include1: less the sum of those
         [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
         [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
@@ -170,7 +171,7 @@ namespace Tests.Scales
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores.Where(p => factorRule != "own"))
                 Assert.Equal(factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
-                    : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0), score.GetScore());
+                    : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0) - Sum(assessment, (score as Symptom.Tests.TestPanss.Assessment.Score)?.Include ?? new string[0]), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
 
