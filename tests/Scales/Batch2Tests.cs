@@ -9,6 +9,7 @@ using Common.TestQuestion;
 using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
+using Symptom.Tests;
 using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
@@ -104,6 +105,15 @@ namespace Tests.Scales
             return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
         }
 
+        /// <summary>A factor's score by its definition: the chosen scores of its items summed, with the scale's own arithmetic.</summary>
+        private static double Expected(AssessmentInfo assessment, AssessmentInfo.ScoreInfo score)
+        {
+            double sum = Sum(assessment, score.IncludeIds);
+            var faces = score as TestFaces.FacesAssessment.FacesScore;
+            if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
+        }
+
         /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
         private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, Patient patient = null)
         {
@@ -147,6 +157,12 @@ namespace Tests.Scales
         [InlineData("Leahy")]
         [InlineData("MBTI")]
         [InlineData("MCQ30")]
+        [InlineData("CMI")]
+        [InlineData("CONNERS")]
+        [InlineData("MHT")]
+        [InlineData("FACESII-CV")]
+        [InlineData("EPQ-1")]
+        [InlineData("EPQ-2")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -155,8 +171,54 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds), score.GetScore());
+                Assert.Equal(Expected(assessment, score), score.GetScore(), 6);
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void ConnersFactorIsTheMeanOverItsItems()
+        {
+            // items 1-6 answered with the choices scored 0,1,2,3,0,1: factor A (items 1-3) 3/3, factor B (items 4-6) 4/3
+            int n = 0;
+            var scores = TakeAndReport("CONNERS", q => n++ % 4).Scores;
+            Assert.Equal(1, scores[0].GetScore(), 6);
+            Assert.Equal(4.0 / 3, scores[1].GetScore(), 6);
+        }
+
+        [Fact]
+        public void FacesFactorTakesOffItsSecondItemsAndAddsItsConstant()
+        {
+            // items answered with the choices scored 1,2,3,4,5,1,2,3: A = (1+2) - (3+4) + 10, B = (5+1) - (2+3) + 10
+            int n = 0;
+            var scores = TakeAndReport("FACESII-CV", q => n++ % 5).Scores;
+            Assert.Equal(6, scores[0].GetScore());
+            Assert.Equal(11, scores[1].GetScore());
+        }
+
+        [Theory]
+        [InlineData("1", "00201", "00202")]
+        [InlineData("2", "00202", "00201")]
+        public void CmiAsksOnlyTheItemsOfThePatientsSex(string sex, string asked, string skipped)
+        {
+            var assessment = TakeAndReport("CMI", q => 1, AddPatient(sex));
+            var ids = assessment.Result.Select(p => p.QuestionChoseEntity.QuestionEntity.InternalId).ToList();
+            Assert.Contains(asked, ids);
+            Assert.DoesNotContain(skipped, ids);
+            Assert.Equal(7, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void EpqTScoreIsLookedUpInThePatientsSexTable()
+        {
+            // every factor has its first item answered 否 (0) and its second 是 (1): raw 1, T 50 for men and 55 for women
+            int n = 0;
+            var assessment = TakeAndReport("EPQ-1", q => n++ % 2, AddPatient("2"));
+            foreach (TestEPQ1.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(1, score.GetScore());
+                Assert.Equal(55, score.GetTScore(40, "女"));
+                Assert.Equal(50, score.GetTScore(40, "男"));
+            }
         }
     }
 }
