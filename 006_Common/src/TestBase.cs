@@ -22,7 +22,7 @@ namespace Common
     /// &lt;Scale Name="量表名称" Time="限时秒数(0=不限)" AllowReturn="true" AllowPartSave="true"
     ///        QuestionPrefix="题干前缀" QuestionSuffix="题干后缀"&gt;
     ///   &lt;Question InternalId="01" ItemNo="1" Name="题干" Picture="" Multiple="false" AsChoose="false"&gt;
-    ///     &lt;Choose Score="1" ItemNo="" Picture=""&gt;选项文字&lt;/Choose&gt;   选项按出现的次序编号（SerialCode 1,2,…）
+    ///     &lt;Choose Score="1" ItemNo="" Picture="" SerialCode=""&gt;选项文字&lt;/Choose&gt;   选项按出现的次序编号（SerialCode 1,2,…，或给出的 SerialCode）
     ///     &lt;Question ...&gt;…&lt;/Question&gt;                              子题，格式相同
     ///   &lt;/Question&gt;
     ///   &lt;Complex&gt;…&lt;/Complex&gt;             可选：复合题的选项（TestComplex 读写的格式）
@@ -407,7 +407,7 @@ namespace Common
                         Question = question.Id,
                         ChoseItem = choose.Value,
                         Score = (double?)choose.Attribute("Score") ?? 0,
-                        SerialCode = serialCode,
+                        SerialCode = (int?)choose.Attribute("SerialCode") ?? serialCode,
                         ItemNo = (string)choose.Attribute("ItemNo")
                     });
                 }
@@ -453,7 +453,7 @@ namespace Common
             foreach (var choose in chooses)
             {
                 var question = infos[choose.Question];
-                var element = elementOf[choose.Question].Elements("Choose").ElementAtOrDefault(choose.SerialCode - 1);
+                var element = elementOf[choose.Question].Elements("Choose").ElementAtOrDefault(question.Chooses.Count);
                 question.Chooses.Add(new ChooseInfo
                 {
                     ChooseId = choose.Id,

@@ -160,6 +160,11 @@ namespace Tests.Scales
         [InlineData("PDQ-4+")]
         [InlineData("NOSIE", 1, "own")] // factors: NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference
         [InlineData("PANSS")] // a factor with Include1: less the sum of those
+        [InlineData("MMPI-399", 1, "mmpi")] // factors: the answers coded 10 on Include_T, 20 on Include_F, 30 on Include_U
+        [InlineData("MMPI-399j", 1, "mmpi")]
+        [InlineData("MMPI-177", 1, "mmpi")]
+        [InlineData("MMPI-177j", 1, "mmpi")]
+        [InlineData("MMPI-566", 1, "mmpi")]
         [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
         [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
@@ -170,7 +175,9 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores.Where(p => factorRule != "own"))
-                Assert.Equal(factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
+                Assert.Equal(factorRule == "mmpi" ? assessment.Result.Count(p => ((string)score.GetType().GetProperty(new[] { "Include_T", "Include_F", "Include_U" }[p.QuestionChoseEntity.SerialCode / 10 - 1])
+                    .GetValue(score)).Split(',').Contains(p.QuestionChoseEntity.QuestionEntity.InternalId))
+                    : factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
                     : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0) - Sum(assessment, (score as Symptom.Tests.TestPanss.Assessment.Score)?.Include ?? new string[0]), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
         }
@@ -182,6 +189,15 @@ namespace Tests.Scales
             var assessment = TakeAndReport("NOSIE", q => 2);
             Assert.Equal(new double[] { 20, 22, 96 + 20 - 22 }, assessment.Scores.OrderBy(p => p.Name).Select(p => p.GetScore()));
             Assert.Equal(20, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void PsqiBandsItsNumbersAndCountsFactorFourAsTwo()
+        {
+            // each number left at 0 and each choice its first (score 0): Score3 bands 0 hours as 3, Score4 is 2
+            var assessment = TakeAndReport("PSQI", q => 0);
+            Assert.Equal(new double[] { 0, 0, 3, 2, 0, 0, 0 }, assessment.Scores.OrderBy(p => p.Name).Select(p => p.GetScore()));
+            Assert.Equal(0, assessment.TotalScore.GetTotalScore());
         }
     }
 }
