@@ -9,11 +9,11 @@ namespace SystemKernel.Services
     public static class FileUtility
     {
         /// <summary>
-        /// 应用程序根目录（程序所在的文件夹，末尾不带分隔符）
+        /// 应用程序根目录（程序所在的文件夹，末尾带分隔符：FormatSetting 从文件全名中去掉它得到相对路径）
         /// </summary>
         public static string ApplicationRootPath
         {
-            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); }
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
         }
 
         /// <summary>
