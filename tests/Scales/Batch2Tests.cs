@@ -111,6 +111,8 @@ namespace Tests.Scales
             double sum = Sum(assessment, score.IncludeIds);
             var faces = score as TestFaces.FacesAssessment.FacesScore;
             if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            var cpi = score as TestCpi.Assessment.Score;
+            if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
             return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
         }
 
@@ -163,6 +165,7 @@ namespace Tests.Scales
         [InlineData("FACESII-CV")]
         [InlineData("EPQ-1")]
         [InlineData("EPQ-2")]
+        [InlineData("CPI")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -218,6 +221,19 @@ namespace Tests.Scales
                 Assert.Equal(1, score.GetScore());
                 Assert.Equal(55, score.GetTScore(40, "女"));
                 Assert.Equal(50, score.GetTScore(40, "男"));
+            }
+        }
+
+        [Fact]
+        public void CpiCountsItsSecondItemsReversedAndLooksUpTheTScore()
+        {
+            // every factor: its item answered 否 (0), its reversed item answered 是 (1 point off): raw 0 + 1 - 1 = 0, T 30 for men
+            int n = 0;
+            var assessment = TakeAndReport("CPI", q => n++ % 2);
+            foreach (TestCpi.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(0, score.GetScore());
+                Assert.Equal(30, score.GetTScore("男"));
             }
         }
     }
