@@ -111,6 +111,8 @@ namespace Tests.Scales
             double sum = Sum(assessment, score.IncludeIds);
             var faces = score as TestFaces.FacesAssessment.FacesScore;
             if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            if (score is TestEpps.EppsAssessment.EppsScore)
+                return assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score);
             var cpi = score as TestCpi.Assessment.Score;
             if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
             return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
@@ -166,6 +168,8 @@ namespace Tests.Scales
         [InlineData("EPQ-1")]
         [InlineData("EPQ-2")]
         [InlineData("CPI")]
+        [InlineData("ICD")]
+        [InlineData("EPPS")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -235,6 +239,24 @@ namespace Tests.Scales
                 Assert.Equal(0, score.GetScore());
                 Assert.Equal(30, score.GetTScore("男"));
             }
+        }
+
+        [Fact]
+        public void IcdTScoreIsLookedUpBySexAndRawScore()
+        {
+            // both items of every factor answered 是: raw 2, T 60 in the women's rows
+            var woman = AddPatient("2");
+            foreach (TestIcd.IcdAssessment.IcdScore score in TakeAndReport("ICD", q => 1, woman).Scores)
+                Assert.Equal(60, score.GetTScore(new TestOfPatient { Modified = DateTime.Now }, woman));
+        }
+
+        [Fact]
+        public void EppsCountsEachChoiceForTheFactorItNamesAndComparesTheRepeatedItem()
+        {
+            // first choice everywhere: A in questions 1, 2 and 4, B in question 3; question 4 repeats question 1 alike
+            var assessment = TakeAndReport("EPPS", q => 0);
+            Assert.Equal(new double[] { 3, 1, 0 }, assessment.Scores.Select(p => p.GetScore()));
+            Assert.Equal(1, ((TestEpps.EppsAssessment.EppsSummaryScoreInfo)assessment.TotalScore).Consistency.GetConsistencyValue());
         }
     }
 }
