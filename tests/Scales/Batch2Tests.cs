@@ -258,5 +258,18 @@ namespace Tests.Scales
             Assert.Equal(new double[] { 3, 1, 0 }, assessment.Scores.Select(p => p.GetScore()));
             Assert.Equal(1, ((TestEpps.EppsAssessment.EppsSummaryScoreInfo)assessment.TotalScore).Consistency.GetConsistencyValue());
         }
+
+        [Fact]
+        public void GqoliFactorEvaluatesItsExpressionAndTheTotalIsRescaled()
+        {
+            // taken and reported here rather than in the theory: its total is not a sum of items
+            // items F1, F2, F3, F5 answered with the choices scored 1, 2, 3, 4: factor 1 = F1+F2 = 3, factor 2 = F3+F5 = 7
+            int n = 0;
+            var assessment = (TestGqoli.GqoliAssessment)TakeAndReport("GQOLI-74", q => n++ % 5);
+            foreach (var f in assessment.FS.Values) f.InitScore();
+            Assert.Equal(3, assessment.Scores[0].GetScore());
+            Assert.Equal(7, assessment.Scores[1].GetScore());
+            Assert.Equal((10 - 80) * 100 / 320.0, assessment.TotalScore.GetTotalScore());
+        }
     }
 }
