@@ -170,6 +170,7 @@ namespace Tests.Scales
         [InlineData("CPI")]
         [InlineData("ICD")]
         [InlineData("EPPS")]
+        [InlineData("16PF")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -270,6 +271,14 @@ namespace Tests.Scales
             Assert.Equal(3, assessment.Scores[0].GetScore());
             Assert.Equal(7, assessment.Scores[1].GetScore());
             Assert.Equal((10 - 80) * 100 / 320.0, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void CattellStandardScoreIsLookedUpByProfessionAndSex()
+        {
+            // every item answered with its second choice: raw 1, standard 5
+            foreach (TestCattell.CattellAssessment.CattellScore score in TakeAndReport("16PF", q => 1).Scores)
+                Assert.Equal(5, score.GetPersonal("其他").GetSexScore("男").GetConverter(score.GetScore()).Value);
         }
     }
 }
