@@ -171,6 +171,7 @@ namespace Tests.Scales
         [InlineData("ICD")]
         [InlineData("EPPS")]
         [InlineData("16PF")]
+        [InlineData("MAST")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -279,6 +280,16 @@ namespace Tests.Scales
             // every item answered with its second choice: raw 1, standard 5
             foreach (TestCattell.CattellAssessment.CattellScore score in TakeAndReport("16PF", q => 1).Scores)
                 Assert.Equal(5, score.GetPersonal("其他").GetSexScore("男").GetConverter(score.GetScore()).Value);
+        }
+
+        [Fact]
+        public void MastScoreIsConvertedByItsTable()
+        {
+            // items 3-6 answered 否, 是, 否, 是: Score1 raw 2, T 50
+            int n = 0;
+            var score = (TestMAST.Assessment.Score)TakeAndReport("MAST", q => n++ % 2).Scores[0];
+            Assert.Equal(2, score.GetScore());
+            Assert.Equal(50, score.GetTScore());
         }
     }
 }
