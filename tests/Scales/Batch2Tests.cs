@@ -111,6 +111,10 @@ namespace Tests.Scales
             double sum = Sum(assessment, score.IncludeIds);
             var faces = score as TestFaces.FacesAssessment.FacesScore;
             if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            if (score is TestEpps.EppsAssessment.EppsScore)
+                return assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score);
+            var cpi = score as TestCpi.Assessment.Score;
+            if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
             return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
         }
 
@@ -163,6 +167,9 @@ namespace Tests.Scales
         [InlineData("FACESII-CV")]
         [InlineData("EPQ-1")]
         [InlineData("EPQ-2")]
+        [InlineData("CPI")]
+        [InlineData("ICD")]
+        [InlineData("EPPS")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -219,6 +226,50 @@ namespace Tests.Scales
                 Assert.Equal(55, score.GetTScore(40, "女"));
                 Assert.Equal(50, score.GetTScore(40, "男"));
             }
+        }
+
+        [Fact]
+        public void CpiCountsItsSecondItemsReversedAndLooksUpTheTScore()
+        {
+            // every factor: its item answered 否 (0), its reversed item answered 是 (1 point off): raw 0 + 1 - 1 = 0, T 30 for men
+            int n = 0;
+            var assessment = TakeAndReport("CPI", q => n++ % 2);
+            foreach (TestCpi.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(0, score.GetScore());
+                Assert.Equal(30, score.GetTScore("男"));
+            }
+        }
+
+        [Fact]
+        public void IcdTScoreIsLookedUpBySexAndRawScore()
+        {
+            // both items of every factor answered 是: raw 2, T 60 in the women's rows
+            var woman = AddPatient("2");
+            foreach (TestIcd.IcdAssessment.IcdScore score in TakeAndReport("ICD", q => 1, woman).Scores)
+                Assert.Equal(60, score.GetTScore(new TestOfPatient { Modified = DateTime.Now }, woman));
+        }
+
+        [Fact]
+        public void EppsCountsEachChoiceForTheFactorItNamesAndComparesTheRepeatedItem()
+        {
+            // first choice everywhere: A in questions 1, 2 and 4, B in question 3; question 4 repeats question 1 alike
+            var assessment = TakeAndReport("EPPS", q => 0);
+            Assert.Equal(new double[] { 3, 1, 0 }, assessment.Scores.Select(p => p.GetScore()));
+            Assert.Equal(1, ((TestEpps.EppsAssessment.EppsSummaryScoreInfo)assessment.TotalScore).Consistency.GetConsistencyValue());
+        }
+
+        [Fact]
+        public void GqoliFactorEvaluatesItsExpressionAndTheTotalIsRescaled()
+        {
+            // taken and reported here rather than in the theory: its total is not a sum of items
+            // items F1, F2, F3, F5 answered with the choices scored 1, 2, 3, 4: factor 1 = F1+F2 = 3, factor 2 = F3+F5 = 7
+            int n = 0;
+            var assessment = (TestGqoli.GqoliAssessment)TakeAndReport("GQOLI-74", q => n++ % 5);
+            foreach (var f in assessment.FS.Values) f.InitScore();
+            Assert.Equal(3, assessment.Scores[0].GetScore());
+            Assert.Equal(7, assessment.Scores[1].GetScore());
+            Assert.Equal((10 - 80) * 100 / 320.0, assessment.TotalScore.GetTotalScore());
         }
     }
 }
