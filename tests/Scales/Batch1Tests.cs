@@ -309,5 +309,14 @@ namespace Tests.Scales
             Assert.Equal("01", assessment.OverLevel(null));
             Assert.Equal("02", assessment.LowLevel(null));
         }
+
+        [Fact]
+        public void BmEndsAfterTenNoInARow()
+        {
+            // YesNoContinuousAnswer finishes the test at the tenth "no" (score 0) in a row, out of 24 questions
+            var assessment = TakeAndReport("BM", q => 1);
+            Assert.Equal(10, assessment.Result.Count);
+            Assert.Equal(0, assessment.TotalScore.GetTotalScore());
+        }
     }
 }
