@@ -172,6 +172,8 @@ namespace Tests.Scales
         [InlineData("EPPS")]
         [InlineData("16PF")]
         [InlineData("MAST")]
+        [InlineData("CMS-I")]
+        [InlineData("CMS-II")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -290,6 +292,17 @@ namespace Tests.Scales
             var score = (TestMAST.Assessment.Score)TakeAndReport("MAST", q => n++ % 2).Scores[0];
             Assert.Equal(2, score.GetScore());
             Assert.Equal(50, score.GetTScore());
+        }
+
+        [Fact]
+        public void CmsMemoryQuotientComesFromTheSumOfTheTScores()
+        {
+            // every memory item answered with its last choice (2 points): raw 4 a subtest, T 10 each, T total 30, quotient 105
+            var assessment = TakeAndReport("CMS-I", q => q.Chooses.Count - 1);
+            var scores = assessment.Scores.Cast<TestCms_I.Assessment.Score>().ToList();
+            Assert.All(scores, p => Assert.Equal(4, p.GetScore()));
+            int total = (int)scores.Sum(p => p.GetTScore(false));
+            Assert.Equal(105, ((TestCms_I.Assessment.SummaryScore)assessment.TotalScore).GetEq(total, false, 40));
         }
     }
 }
