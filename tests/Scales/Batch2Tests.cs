@@ -10,6 +10,7 @@ using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 using Symptom.Tests;
+using Symptom.Views;
 using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
@@ -70,7 +71,7 @@ namespace Tests.Scales
 
         /// <summary>
         /// Takes the test in its answer window as a user does: for each question shown, the key of the choice that
-        /// pick gives (by the question and its choices), then Enter. Returns the sitting and the choice picked for each question.
+        /// pick gives (by the question and its choices; none for -1: pick answered it itself), then Enter. Returns the sitting and the choice picked for each question.
         /// </summary>
         private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
         {
@@ -88,8 +89,8 @@ namespace Tests.Scales
                     {
                         var question = window.TestObject.Current;
                         int index = pick(question);
-                        picked[question.QuestionId] = question.Chooses[index];
-                        key = index < 9 ? Keys.D1 + index : Keys.A + index;
+                        picked[question.QuestionId] = question.Chooses[Math.Max(index, 0)];
+                        key = index < 0 ? Keys.None : index < 9 ? Keys.D1 + index : Keys.A + index;
                     }
                     enter = !enter;
                     KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(key) });
@@ -174,6 +175,7 @@ namespace Tests.Scales
         [InlineData("MAST")]
         [InlineData("CMS-I")]
         [InlineData("CMS-II")]
+        [InlineData("LES")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -303,6 +305,31 @@ namespace Tests.Scales
             Assert.All(scores, p => Assert.Equal(4, p.GetScore()));
             int total = (int)scores.Sum(p => p.GetTScore(false));
             Assert.Equal(105, ((TestCms_I.Assessment.SummaryScore)assessment.TotalScore).GetEq(total, false, 40));
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(p => new[] { p }.Concat(Descendants(p)));
+        }
+
+        [Fact]
+        public void LesScoresEachEventByItsRatingsAndKeepsGoodAndBadApart()
+        {
+            // each event rated in its item: kind 2, good (1) or bad (-1) in turn, 2, 3: +12 or -12;
+            // a factor (two events) 24, the good and the bad events 36 each
+            var checks = typeof(LesChooseItem).GetField("_Checks", BindingFlags.Instance | BindingFlags.NonPublic);
+            int n = 0;
+            var assessment = (TestLes.Assessment)TakeAndReport("LES", q =>
+            {
+                var item = Descendants(Application.OpenForms.OfType<LesAnswer>().First()).OfType<LesChooseItem>().First(p => ((TestItem)p.Tag).Question == q);
+                var boxes = (CheckBox[])checks.GetValue(item);
+                foreach (int k in new[] { 2, 5, n++ % 2 == 0 ? 10 : 11, 14, 19 }) boxes[k].Checked = true;
+                return -1;
+            });
+            Assert.All(assessment.Scores, p => Assert.Equal(24, p.GetScore()));
+            double good, bad;
+            assessment.GetOtherScore(out good, out bad);
+            Assert.Equal(new[] { 36.0, 36.0, 72.0 }, new[] { good, bad, assessment.TotalScore.GetTotalScore() });
         }
     }
 }
