@@ -9,6 +9,7 @@ using Common.TestQuestion;
 using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
+using Symptom.Tests;
 using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
@@ -104,6 +105,19 @@ namespace Tests.Scales
             return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
         }
 
+        /// <summary>A factor's score by its definition: the chosen scores of its items summed, with the scale's own arithmetic.</summary>
+        private static double Expected(AssessmentInfo assessment, AssessmentInfo.ScoreInfo score)
+        {
+            double sum = Sum(assessment, score.IncludeIds);
+            var faces = score as TestFaces.FacesAssessment.FacesScore;
+            if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            if (score is TestEpps.EppsAssessment.EppsScore)
+                return assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score);
+            var cpi = score as TestCpi.Assessment.Score;
+            if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
+            return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
+        }
+
         /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
         private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, Patient patient = null)
         {
@@ -147,6 +161,19 @@ namespace Tests.Scales
         [InlineData("Leahy")]
         [InlineData("MBTI")]
         [InlineData("MCQ30")]
+        [InlineData("CMI")]
+        [InlineData("CONNERS")]
+        [InlineData("MHT")]
+        [InlineData("FACESII-CV")]
+        [InlineData("EPQ-1")]
+        [InlineData("EPQ-2")]
+        [InlineData("CPI")]
+        [InlineData("ICD")]
+        [InlineData("EPPS")]
+        [InlineData("16PF")]
+        [InlineData("MAST")]
+        [InlineData("CMS-I")]
+        [InlineData("CMS-II")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -155,8 +182,127 @@ namespace Tests.Scales
 
             Assert.NotEmpty(assessment.Result);
             foreach (var score in assessment.Scores)
-                Assert.Equal(Sum(assessment, score.IncludeIds), score.GetScore());
+                Assert.Equal(Expected(assessment, score), score.GetScore(), 6);
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void ConnersFactorIsTheMeanOverItsItems()
+        {
+            // items 1-6 answered with the choices scored 0,1,2,3,0,1: factor A (items 1-3) 3/3, factor B (items 4-6) 4/3
+            int n = 0;
+            var scores = TakeAndReport("CONNERS", q => n++ % 4).Scores;
+            Assert.Equal(1, scores[0].GetScore(), 6);
+            Assert.Equal(4.0 / 3, scores[1].GetScore(), 6);
+        }
+
+        [Fact]
+        public void FacesFactorTakesOffItsSecondItemsAndAddsItsConstant()
+        {
+            // items answered with the choices scored 1,2,3,4,5,1,2,3: A = (1+2) - (3+4) + 10, B = (5+1) - (2+3) + 10
+            int n = 0;
+            var scores = TakeAndReport("FACESII-CV", q => n++ % 5).Scores;
+            Assert.Equal(6, scores[0].GetScore());
+            Assert.Equal(11, scores[1].GetScore());
+        }
+
+        [Theory]
+        [InlineData("1", "00201", "00202")]
+        [InlineData("2", "00202", "00201")]
+        public void CmiAsksOnlyTheItemsOfThePatientsSex(string sex, string asked, string skipped)
+        {
+            var assessment = TakeAndReport("CMI", q => 1, AddPatient(sex));
+            var ids = assessment.Result.Select(p => p.QuestionChoseEntity.QuestionEntity.InternalId).ToList();
+            Assert.Contains(asked, ids);
+            Assert.DoesNotContain(skipped, ids);
+            Assert.Equal(7, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void EpqTScoreIsLookedUpInThePatientsSexTable()
+        {
+            // every factor has its first item answered 否 (0) and its second 是 (1): raw 1, T 50 for men and 55 for women
+            int n = 0;
+            var assessment = TakeAndReport("EPQ-1", q => n++ % 2, AddPatient("2"));
+            foreach (TestEPQ1.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(1, score.GetScore());
+                Assert.Equal(55, score.GetTScore(40, "女"));
+                Assert.Equal(50, score.GetTScore(40, "男"));
+            }
+        }
+
+        [Fact]
+        public void CpiCountsItsSecondItemsReversedAndLooksUpTheTScore()
+        {
+            // every factor: its item answered 否 (0), its reversed item answered 是 (1 point off): raw 0 + 1 - 1 = 0, T 30 for men
+            int n = 0;
+            var assessment = TakeAndReport("CPI", q => n++ % 2);
+            foreach (TestCpi.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(0, score.GetScore());
+                Assert.Equal(30, score.GetTScore("男"));
+            }
+        }
+
+        [Fact]
+        public void IcdTScoreIsLookedUpBySexAndRawScore()
+        {
+            // both items of every factor answered 是: raw 2, T 60 in the women's rows
+            var woman = AddPatient("2");
+            foreach (TestIcd.IcdAssessment.IcdScore score in TakeAndReport("ICD", q => 1, woman).Scores)
+                Assert.Equal(60, score.GetTScore(new TestOfPatient { Modified = DateTime.Now }, woman));
+        }
+
+        [Fact]
+        public void EppsCountsEachChoiceForTheFactorItNamesAndComparesTheRepeatedItem()
+        {
+            // first choice everywhere: A in questions 1, 2 and 4, B in question 3; question 4 repeats question 1 alike
+            var assessment = TakeAndReport("EPPS", q => 0);
+            Assert.Equal(new double[] { 3, 1, 0 }, assessment.Scores.Select(p => p.GetScore()));
+            Assert.Equal(1, ((TestEpps.EppsAssessment.EppsSummaryScoreInfo)assessment.TotalScore).Consistency.GetConsistencyValue());
+        }
+
+        [Fact]
+        public void GqoliFactorEvaluatesItsExpressionAndTheTotalIsRescaled()
+        {
+            // taken and reported here rather than in the theory: its total is not a sum of items
+            // items F1, F2, F3, F5 answered with the choices scored 1, 2, 3, 4: factor 1 = F1+F2 = 3, factor 2 = F3+F5 = 7
+            int n = 0;
+            var assessment = (TestGqoli.GqoliAssessment)TakeAndReport("GQOLI-74", q => n++ % 5);
+            foreach (var f in assessment.FS.Values) f.InitScore();
+            Assert.Equal(3, assessment.Scores[0].GetScore());
+            Assert.Equal(7, assessment.Scores[1].GetScore());
+            Assert.Equal((10 - 80) * 100 / 320.0, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void CattellStandardScoreIsLookedUpByProfessionAndSex()
+        {
+            // every item answered with its second choice: raw 1, standard 5
+            foreach (TestCattell.CattellAssessment.CattellScore score in TakeAndReport("16PF", q => 1).Scores)
+                Assert.Equal(5, score.GetPersonal("其他").GetSexScore("男").GetConverter(score.GetScore()).Value);
+        }
+
+        [Fact]
+        public void MastScoreIsConvertedByItsTable()
+        {
+            // items 3-6 answered 否, 是, 否, 是: Score1 raw 2, T 50
+            int n = 0;
+            var score = (TestMAST.Assessment.Score)TakeAndReport("MAST", q => n++ % 2).Scores[0];
+            Assert.Equal(2, score.GetScore());
+            Assert.Equal(50, score.GetTScore());
+        }
+
+        [Fact]
+        public void CmsMemoryQuotientComesFromTheSumOfTheTScores()
+        {
+            // every memory item answered with its last choice (2 points): raw 4 a subtest, T 10 each, T total 30, quotient 105
+            var assessment = TakeAndReport("CMS-I", q => q.Chooses.Count - 1);
+            var scores = assessment.Scores.Cast<TestCms_I.Assessment.Score>().ToList();
+            Assert.All(scores, p => Assert.Equal(4, p.GetScore()));
+            int total = (int)scores.Sum(p => p.GetTScore(false));
+            Assert.Equal(105, ((TestCms_I.Assessment.SummaryScore)assessment.TotalScore).GetEq(total, false, 40));
         }
     }
 }
