@@ -173,6 +173,9 @@ namespace Tests.Scales
         [InlineData("UPI")]
         [InlineData("Y-GT")]
         [InlineData("WORK")]
+        [InlineData("WMS-I")]
+        [InlineData("WMS-II")]
+        [InlineData("WCST")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factors = "sum")
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
