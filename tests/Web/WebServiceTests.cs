@@ -35,9 +35,7 @@ namespace Tests.Web
             string source = Regex.Match(config, @"Data Source=([^;""]+)").Groups[1].Value;
             string db = Path.GetFullPath(source.Replace("|DataDirectory|", Path.Combine(site, "App_Data")));
             Directory.CreateDirectory(Path.GetDirectoryName(db));
-            // seeded through Mono's own SQLite provider, so that this process needs none of the program's settings
-            var type = Type.GetType("Mono.Data.Sqlite.SqliteConnection, Mono.Data.Sqlite, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
-            using (var conn = (System.Data.IDbConnection)Activator.CreateInstance(type, "Data Source=" + db))
+            using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + db))
             {
                 conn.Open();
                 var cmd = conn.CreateCommand();
