@@ -217,5 +217,5 @@ INSERT INTO [TerminalCategory] ([CategoryCode],[CategoryName]) VALUES ('01','默
 INSERT INTO [Role] ([Id],[RoleName]) VALUES ('01','系统管理员');
 INSERT INTO [UserInfo] ([UserId],[FullName],[Password],[UserType],[Role]) VALUES ('admin','管理员','admin','01','01');
 -- 插件菜单(各插件 Menu.xml 的 MenuItem Id), 系统管理员角色拥有每个菜单
-INSERT INTO [MenuInfo] ([Id],[MenuName]) VALUES ('Scale.PatientPad','患者列表'),('ReadCard.ReadCard','读卡'),('ReadCard.SetBatch','批量量表'),('Terminal.TerminalList','终端管理');
+INSERT INTO [MenuInfo] ([Id],[MenuName]) VALUES ('Scale.PatientPad','患者列表'),('ReadCard.ReadCard','读卡'),('ReadCard.SetBatch','批量量表'),('Terminal.TerminalList','终端管理'),('Symptom.EditAssessment','评估设置');
 INSERT INTO [RoleMenu] ([Role],[Menu]) SELECT '01', [Id] FROM [MenuInfo];

@@ -14,6 +14,7 @@ namespace Symptom.Views.Scales
 	using DevExpress.XtraTab;
 	using System;
 	using System.Collections;
+	using System.Linq;
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using SystemKernel;
@@ -25,7 +26,7 @@ namespace Symptom.Views.Scales
     /// </summary>
     public class EditAssessmentFactor : RibbonChild
     {
-        private readonly AssessmentInfo assessment;
+        private AssessmentInfo assessment;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -71,9 +72,20 @@ namespace Symptom.Views.Scales
         public EditAssessmentFactor()
         {
             this.InitializeComponent();
-            // The form always edits the "ADULT" scale. The grids bind straight to its collections,
-            // so edits to Checked land on the same objects Save reads.
-            ITest objTest = TestHelper.GetTestObject("ADULT", true);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // The form edits the scale whose name its callers give it as Text before Show. The
+            // grids bind straight to its collections, so edits to Checked land on the same objects
+            // Save reads.
+            string testCode;
+            using (var db = Data.DataHelper.Database)
+            {
+                testCode = db.QuestionCategories.First(p => p.CategoryName == this.Text).TestCode;
+            }
+            ITest objTest = TestHelper.GetTestObject(testCode, true);
             this.assessment = objTest.GetAssessment();
             this.txtHospital.Text = this.assessment.Agency;
             this.txtTitle.Text = this.assessment.Title;

@@ -477,8 +477,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void GridCurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
+            if (grid.IsCurrentCellDirty) userEdited = true;
             if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
+
+        /// <summary>只有用户改过的单元格才写回数据行：Mono 的复选框单元格获得焦点时会提交一个未经编辑的 false。</summary>
+        private bool userEdited;
 
         /// <summary>Mono 的复选框单元格点击后停在编辑状态，要到下次点击或离开时才提交：点击时即提交。</summary>
         private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -488,7 +492,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (rendering || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (rendering || !userEdited || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            userEdited = false;
             var gridRow = grid.Rows[e.RowIndex];
             if (!(gridRow.Tag is int) || (int)gridRow.Tag < 0) return;
             var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
