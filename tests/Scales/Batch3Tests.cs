@@ -25,6 +25,7 @@ namespace Tests.Scales
         private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private XtraReport report;
 
         public Batch3Tests()
         {
@@ -122,7 +123,7 @@ namespace Tests.Scales
             Assert.Equal(picked.Values.Select(p => p.ChooseId).OrderBy(p => p), assessment.Result.Select(p => p.QuestionChose).OrderBy(p => p));
 
             var before = Directory.GetFiles(Path.Combine(resources, "webdata"), "B3_*.pdf");
-            var report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
+            report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
             string pdf = Directory.GetFiles(Path.Combine(resources, "webdata"), "B3_*.pdf").Except(before).SingleOrDefault();
             if (pdf == null)
             {
@@ -165,6 +166,7 @@ namespace Tests.Scales
         [InlineData("MMPI-177", 1, "mmpi")]
         [InlineData("MMPI-177j", 1, "mmpi")]
         [InlineData("MMPI-566", 1, "mmpi")]
+        [InlineData("PSQI", 1, "own")] // factors: PsqiBandsItsNumbersAndCountsFactorFourAsTwo
         [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
         [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
@@ -198,6 +200,16 @@ namespace Tests.Scales
             var assessment = TakeAndReport("PSQI", q => 0);
             Assert.Equal(new double[] { 0, 0, 3, 2, 0, 0, 0 }, assessment.Scores.OrderBy(p => p.Name).Select(p => p.GetScore()));
             Assert.Equal(0, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Theory]
+        [InlineData("PSWQ", "labelTotalScore", "总分：<u> 36 </u>")] // items 1, 2, 3, 10, 15 reversed (6 - 1) and 11 x 1
+        [InlineData("SDS", "labelTotalScore", "标准分：<u>25</u>")] // standard score: 20 x 1 x 1.25
+        [InlineData("MUSH", "labelResult", "T分：72")] // T: 24 x 2 + 24
+        public void ReportScoresItsFirstChoices(string code, string label, string text)
+        {
+            TakeAndReport(code, q => 0);
+            Assert.Contains(text, ((XRRichText)report.GetType().GetField(label, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report)).Html);
         }
     }
 }
