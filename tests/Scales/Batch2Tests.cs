@@ -60,7 +60,7 @@ namespace Tests.Scales
 
         private static Patient AddPatient(string sex = "1", int age = 40)
         {
-            var patient = new Patient { Id = "1", PatientNumber = "B2", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
+            var patient = new Patient { Id = "1", PatientNumber = "B2", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Source = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
             using (var db = DataHelper.Database)
             {
                 db.AddToPatients(patient);
@@ -176,6 +176,7 @@ namespace Tests.Scales
         [InlineData("CMS-I")]
         [InlineData("CMS-II")]
         [InlineData("LES")]
+        [InlineData("CRT")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -330,6 +331,17 @@ namespace Tests.Scales
             double good, bad;
             assessment.GetOtherScore(out good, out bad);
             Assert.Equal(new[] { 36.0, 36.0, 72.0 }, new[] { good, bad, assessment.TotalScore.GetTotalScore() });
+        }
+
+        [Fact]
+        public void CrtIqIsTheNormRowOfTheTotalOrTheNextAboveIt()
+        {
+            // each group answered with choices scored 0, 1, 0: total 2, IQ 90; a total of 3 takes the row of 4 (IQ 105)
+            int n = 0;
+            var summary = (TestCrt.CrtAssessment.CrtSummaryScoreInfo)TakeAndReport("CRT", q => n++ % 3).TotalScore;
+            Assert.Equal(2, summary.GetTotalScore());
+            Assert.Equal(90, summary.GetIQ("城市", 480, 2).IQValue);
+            Assert.Equal(105, summary.GetIQ("城市", 480, 3).IQValue);
         }
     }
 }
