@@ -159,17 +159,17 @@ namespace Tests.Scales
         [InlineData("SAPS")]
         [InlineData("MORSE")]
         [InlineData("PDQ-4+")]
-        [InlineData("NOSIE", 1, "own")] // factors: NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference
+        [InlineData("NOSIE", "own")] // factors: NosieFactorsTakeTheirConstantAndTheTotalFactorTheirDifference
         [InlineData("PANSS")] // a factor with Include1: less the sum of those
-        [InlineData("MMPI-399", 1, "mmpi")] // factors: the answers coded 10 on Include_T, 20 on Include_F, 30 on Include_U
-        [InlineData("MMPI-399j", 1, "mmpi")]
-        [InlineData("MMPI-177", 1, "mmpi")]
-        [InlineData("MMPI-177j", 1, "mmpi")]
-        [InlineData("MMPI-566", 1, "mmpi")]
-        [InlineData("PSQI", 1, "own")] // factors: PsqiBandsItsNumbersAndCountsFactorFourAsTwo
-        [InlineData("ENNEAGRAM", 1, "choice")] // factors: the chosen choices whose ItemNo is the factor's name
-        [InlineData("QIZHI", 1, "-45")] // factors: the sum less 45
-        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factorRule = null)
+        [InlineData("MMPI-399", "mmpi")] // factors: the answers coded 10 on Include_T, 20 on Include_F, 30 on Include_U
+        [InlineData("MMPI-399j", "mmpi")]
+        [InlineData("MMPI-177", "mmpi")]
+        [InlineData("MMPI-177j", "mmpi")]
+        [InlineData("MMPI-566", "mmpi")]
+        [InlineData("PSQI", "own")] // factors: PsqiBandsItsNumbersAndCountsFactorFourAsTwo
+        [InlineData("ENNEAGRAM", "choice")] // factors: the chosen choices whose ItemNo is the factor's name
+        [InlineData("QIZHI", "-45")] // factors: the sum less 45
+        public void ScaleIsAnsweredScoredAndReported(string code, string factorRule = null)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
             int n = 0;
@@ -181,7 +181,7 @@ namespace Tests.Scales
                     .GetValue(score)).Split(',').Contains(p.QuestionChoseEntity.QuestionEntity.InternalId))
                     : factorRule == "choice" ? assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score)
                     : Sum(assessment, score.IncludeIds) + (factorRule == "-45" ? -45 : 0) - Sum(assessment, (score as Symptom.Tests.TestPanss.Assessment.Score)?.Include ?? new string[0]), score.GetScore());
-            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds), assessment.TotalScore.GetTotalScore());
         }
 
         [Fact]
