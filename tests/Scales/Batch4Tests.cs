@@ -25,6 +25,7 @@ namespace Tests.Scales
         private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private string sitting;
 
         public Batch4Tests()
         {
@@ -122,7 +123,7 @@ namespace Tests.Scales
         {
             var test = TestHelper.GetTestObject(code, true);
             var picked = new Dictionary<string, ChooseInfo>();
-            string sitting = TakeTest(test, patient ?? AddPatient(), pick, picked);
+            sitting = TakeTest(test, patient ?? AddPatient(), pick, picked);
 
             Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
             var assessment = test.GetAssessment();
@@ -186,6 +187,71 @@ namespace Tests.Scales
             foreach (var score in assessment.Scores.Where(p => factors != "own"))
                 Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void Scl90CountsPositiveAndNegativeItems()
+        {
+            // questions alternate between score 1 (negative) and score 3 (positive): 45 of each
+            int n = 0;
+            var total = (Symptom.Tests.TestScl90.SCL90Assessment.SCL90SummaryScoreInfo)TakeAndReport("SCL90", q => n++ % 2 * 2).TotalScore;
+
+            Assert.Equal(45 + 45 * 3, total.GetTotalScore());
+            Assert.Equal(45, total.GetNegative(sitting));
+            Assert.Equal(45, total.GetPositive(sitting));
+            Assert.Equal(135, total.GetPositiveTotal(sitting));
+        }
+
+        [Fact]
+        public void UpiCountsYesAnswersAndSortsIntoACategory()
+        {
+            // every question answered yes (score 1): 60 in the total, 4 lie items, 61-63 and 64 yes
+            var assessment = (Symptom.Tests.TestUPI.Assessment)TakeAndReport("UPI", q => 1);
+
+            Assert.All(assessment.Scores, p => Assert.Equal(30, p.GetScore()));
+            Assert.Equal(4, ((Symptom.Tests.TestUPI.Assessment.SummaryScore)assessment.TotalScore).GetTotalScore2());
+            Assert.Equal(1, assessment.GetCategory());
+            Assert.Equal("可疑", assessment.GetAssessmentLevel(60, 4).Name);
+            Assert.Equal("有效", assessment.GetAssessmentLevel(60, 2).Name);
+        }
+
+        [Fact]
+        public void YgTScoresDependOnSex()
+        {
+            // every question answered with score 2: each factor 4, T 5 for men and 6 for women, P 5
+            var assessment = (Symptom.Tests.TestYG.Assessment)TakeAndReport("Y-GT", q => 2);
+
+            var score = (Symptom.Tests.TestYG.Assessment.Score)assessment.Scores[0];
+            Assert.Equal(4, score.GetScore());
+            Assert.Equal(5, score.GetTScore("男"));
+            Assert.Equal(6, score.GetTScore("女"));
+            Assert.Equal(5, score.GetPScore("男"));
+            Assert.Equal("有效", ((Symptom.Tests.TestYG.Assessment.SummaryScore)assessment.TotalScore).GetDescription("男"));
+            Assert.StartsWith("B型", assessment.GetLevelDescription("男"));
+        }
+
+        [Fact]
+        public void WmsMemoryQuotientComesFromTheAgeTScores()
+        {
+            // every question answered with score 2: each of 4 factors 4, T 15, total 60, quotient 120, percentile 90
+            var assessment = (Symptom.Tests.TestWms_I.Assessment)TakeAndReport("WMS-I", q => 2);
+            var total = (Symptom.Tests.TestWms_I.Assessment.SummaryScore)assessment.TotalScore;
+
+            Assert.Equal(60, assessment.GetTotalAgeScore(40, false));
+            Assert.Equal(120, total.GetEq(60, false, 40));
+            Assert.Equal(90, total.GetPercent(120));
+            Assert.Equal("正常", assessment.GetAssessmentLevel(120).Name);
+        }
+
+        [Fact]
+        public void WcstMarksErrorsAndPerseverativeErrors()
+        {
+            // always the first reference card: right where a card's first category is the current one (C)
+            var results = ((Symptom.Tests.TestWcst.Assessment)TakeAndReport("WCST", q => 0)).GetWcstResult();
+
+            Assert.Equal("CFNCCFNCCFNC", string.Concat(results.Select(p => p.ChooseAnswer)));
+            Assert.Equal(6, results.Count(p => p.HasError));
+            Assert.Equal(new[] { 5, 9 }, results.Select((p, i) => p.PerseverativeError ? i : -1).Where(i => i >= 0));
         }
     }
 }

@@ -316,6 +316,8 @@ namespace Symptom.Tests
             /// <returns>WcstResult array</returns>
             public WcstResult[] GetWcstResult()
             {
+                // 結果按題目次序（InternalId）排列：資料庫讀出的次序不一定是作答的次序
+                Result.Sort((x, y) => string.CompareOrdinal(x.QuestionChoseEntity.QuestionEntity.InternalId, y.QuestionChoseEntity.QuestionEntity.InternalId));
                 WcstResult[] results = new WcstResult[Result.Count];
 
                 for (int i = 0; i < Result.Count; i++)
