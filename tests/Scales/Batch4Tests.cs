@@ -26,6 +26,7 @@ namespace Tests.Scales
         private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
         private string sitting;
+        private XtraReport report;
 
         public Batch4Tests()
         {
@@ -131,7 +132,7 @@ namespace Tests.Scales
             Assert.Equal(picked.Values.Select(p => p.ChooseId).OrderBy(p => p), assessment.Result.Select(p => p.QuestionChose).OrderBy(p => p));
 
             var before = Directory.GetFiles(Path.Combine(resources, "webdata"), "B4_*.pdf");
-            var report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
+            report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
             string pdf = Directory.GetFiles(Path.Combine(resources, "webdata"), "B4_*.pdf").Except(before).SingleOrDefault();
             if (pdf == null)
             {
@@ -252,6 +253,20 @@ namespace Tests.Scales
             Assert.Equal("CFNCCFNCCFNC", string.Concat(results.Select(p => p.ChooseAnswer)));
             Assert.Equal(6, results.Count(p => p.HasError));
             Assert.Equal(new[] { 5, 9 }, results.Select((p, i) => p.PerseverativeError ? i : -1).Where(i => i >= 0));
+        }
+
+        [Theory]
+        [InlineData("UCLA", 9 * 3 + 11 * 2)] // 9 items reversed (5 - score)
+        [InlineData("TCQ", 3 * 3 + 27 * 2)] // 3 items reversed (5 - score)
+        [InlineData("TDL", 4 * 4 + 12 * 2)] // 4 items counted twice
+        [InlineData("YMRS", 4 * 2 + 7 * 1)] // 4 items counted twice
+        public void ReportTotalReversesOrWeighsItems(string code, int total)
+        {
+            // every question answered with its second choice (score 2; YMRS 1)
+            TakeAndReport(code, q => 1);
+
+            var label = (XRRichText)report.GetType().GetField("labelTotalScore", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+            Assert.StartsWith(string.Format("总分：<u> {0} </u> 分", total), label.Html);
         }
     }
 }
