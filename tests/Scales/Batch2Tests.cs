@@ -10,6 +10,7 @@ using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
 using Symptom.Tests;
+using Symptom.Views;
 using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
@@ -59,7 +60,7 @@ namespace Tests.Scales
 
         private static Patient AddPatient(string sex = "1", int age = 40)
         {
-            var patient = new Patient { Id = "1", PatientNumber = "B2", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
+            var patient = new Patient { Id = "1", PatientNumber = "B2", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Source = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
             using (var db = DataHelper.Database)
             {
                 db.AddToPatients(patient);
@@ -70,7 +71,7 @@ namespace Tests.Scales
 
         /// <summary>
         /// Takes the test in its answer window as a user does: for each question shown, the key of the choice that
-        /// pick gives (by the question and its choices), then Enter. Returns the sitting and the choice picked for each question.
+        /// pick gives (by the question and its choices; none for -1: pick answered it itself), then Enter. Returns the sitting and the choice picked for each question.
         /// </summary>
         private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
         {
@@ -88,8 +89,8 @@ namespace Tests.Scales
                     {
                         var question = window.TestObject.Current;
                         int index = pick(question);
-                        picked[question.QuestionId] = question.Chooses[index];
-                        key = index < 9 ? Keys.D1 + index : Keys.A + index;
+                        picked[question.QuestionId] = question.Chooses[Math.Max(index, 0)];
+                        key = index < 0 ? Keys.None : index < 9 ? Keys.D1 + index : Keys.A + index;
                     }
                     enter = !enter;
                     KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(key) });
@@ -111,6 +112,10 @@ namespace Tests.Scales
             double sum = Sum(assessment, score.IncludeIds);
             var faces = score as TestFaces.FacesAssessment.FacesScore;
             if (faces != null) return sum - Sum(assessment, faces.Include1) + faces.Const;
+            if (score is TestEpps.EppsAssessment.EppsScore)
+                return assessment.Result.Where(p => p.QuestionChoseEntity.ItemNo == score.Name).Sum(p => p.QuestionChoseEntity.Score);
+            var cpi = score as TestCpi.Assessment.Score;
+            if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
             return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
         }
 
@@ -163,6 +168,15 @@ namespace Tests.Scales
         [InlineData("FACESII-CV")]
         [InlineData("EPQ-1")]
         [InlineData("EPQ-2")]
+        [InlineData("CPI")]
+        [InlineData("ICD")]
+        [InlineData("EPPS")]
+        [InlineData("16PF")]
+        [InlineData("MAST")]
+        [InlineData("CMS-I")]
+        [InlineData("CMS-II")]
+        [InlineData("LES")]
+        [InlineData("CRT")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1)
         {
             // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
@@ -219,6 +233,115 @@ namespace Tests.Scales
                 Assert.Equal(55, score.GetTScore(40, "女"));
                 Assert.Equal(50, score.GetTScore(40, "男"));
             }
+        }
+
+        [Fact]
+        public void CpiCountsItsSecondItemsReversedAndLooksUpTheTScore()
+        {
+            // every factor: its item answered 否 (0), its reversed item answered 是 (1 point off): raw 0 + 1 - 1 = 0, T 30 for men
+            int n = 0;
+            var assessment = TakeAndReport("CPI", q => n++ % 2);
+            foreach (TestCpi.Assessment.Score score in assessment.Scores)
+            {
+                Assert.Equal(0, score.GetScore());
+                Assert.Equal(30, score.GetTScore("男"));
+            }
+        }
+
+        [Fact]
+        public void IcdTScoreIsLookedUpBySexAndRawScore()
+        {
+            // both items of every factor answered 是: raw 2, T 60 in the women's rows
+            var woman = AddPatient("2");
+            foreach (TestIcd.IcdAssessment.IcdScore score in TakeAndReport("ICD", q => 1, woman).Scores)
+                Assert.Equal(60, score.GetTScore(new TestOfPatient { Modified = DateTime.Now }, woman));
+        }
+
+        [Fact]
+        public void EppsCountsEachChoiceForTheFactorItNamesAndComparesTheRepeatedItem()
+        {
+            // first choice everywhere: A in questions 1, 2 and 4, B in question 3; question 4 repeats question 1 alike
+            var assessment = TakeAndReport("EPPS", q => 0);
+            Assert.Equal(new double[] { 3, 1, 0 }, assessment.Scores.Select(p => p.GetScore()));
+            Assert.Equal(1, ((TestEpps.EppsAssessment.EppsSummaryScoreInfo)assessment.TotalScore).Consistency.GetConsistencyValue());
+        }
+
+        [Fact]
+        public void GqoliFactorEvaluatesItsExpressionAndTheTotalIsRescaled()
+        {
+            // taken and reported here rather than in the theory: its total is not a sum of items
+            // items F1, F2, F3, F5 answered with the choices scored 1, 2, 3, 4: factor 1 = F1+F2 = 3, factor 2 = F3+F5 = 7
+            int n = 0;
+            var assessment = (TestGqoli.GqoliAssessment)TakeAndReport("GQOLI-74", q => n++ % 5);
+            foreach (var f in assessment.FS.Values) f.InitScore();
+            Assert.Equal(3, assessment.Scores[0].GetScore());
+            Assert.Equal(7, assessment.Scores[1].GetScore());
+            Assert.Equal((10 - 80) * 100 / 320.0, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void CattellStandardScoreIsLookedUpByProfessionAndSex()
+        {
+            // every item answered with its second choice: raw 1, standard 5
+            foreach (TestCattell.CattellAssessment.CattellScore score in TakeAndReport("16PF", q => 1).Scores)
+                Assert.Equal(5, score.GetPersonal("其他").GetSexScore("男").GetConverter(score.GetScore()).Value);
+        }
+
+        [Fact]
+        public void MastScoreIsConvertedByItsTable()
+        {
+            // items 3-6 answered 否, 是, 否, 是: Score1 raw 2, T 50
+            int n = 0;
+            var score = (TestMAST.Assessment.Score)TakeAndReport("MAST", q => n++ % 2).Scores[0];
+            Assert.Equal(2, score.GetScore());
+            Assert.Equal(50, score.GetTScore());
+        }
+
+        [Fact]
+        public void CmsMemoryQuotientComesFromTheSumOfTheTScores()
+        {
+            // every memory item answered with its last choice (2 points): raw 4 a subtest, T 10 each, T total 30, quotient 105
+            var assessment = TakeAndReport("CMS-I", q => q.Chooses.Count - 1);
+            var scores = assessment.Scores.Cast<TestCms_I.Assessment.Score>().ToList();
+            Assert.All(scores, p => Assert.Equal(4, p.GetScore()));
+            int total = (int)scores.Sum(p => p.GetTScore(false));
+            Assert.Equal(105, ((TestCms_I.Assessment.SummaryScore)assessment.TotalScore).GetEq(total, false, 40));
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(p => new[] { p }.Concat(Descendants(p)));
+        }
+
+        [Fact]
+        public void LesScoresEachEventByItsRatingsAndKeepsGoodAndBadApart()
+        {
+            // each event rated in its item: kind 2, good (1) or bad (-1) in turn, 2, 3: +12 or -12;
+            // a factor (two events) 24, the good and the bad events 36 each
+            var checks = typeof(LesChooseItem).GetField("_Checks", BindingFlags.Instance | BindingFlags.NonPublic);
+            int n = 0;
+            var assessment = (TestLes.Assessment)TakeAndReport("LES", q =>
+            {
+                var item = Descendants(Application.OpenForms.OfType<LesAnswer>().First()).OfType<LesChooseItem>().First(p => ((TestItem)p.Tag).Question == q);
+                var boxes = (CheckBox[])checks.GetValue(item);
+                foreach (int k in new[] { 2, 5, n++ % 2 == 0 ? 10 : 11, 14, 19 }) boxes[k].Checked = true;
+                return -1;
+            });
+            Assert.All(assessment.Scores, p => Assert.Equal(24, p.GetScore()));
+            double good, bad;
+            assessment.GetOtherScore(out good, out bad);
+            Assert.Equal(new[] { 36.0, 36.0, 72.0 }, new[] { good, bad, assessment.TotalScore.GetTotalScore() });
+        }
+
+        [Fact]
+        public void CrtIqIsTheNormRowOfTheTotalOrTheNextAboveIt()
+        {
+            // each group answered with choices scored 0, 1, 0: total 2, IQ 90; a total of 3 takes the row of 4 (IQ 105)
+            int n = 0;
+            var summary = (TestCrt.CrtAssessment.CrtSummaryScoreInfo)TakeAndReport("CRT", q => n++ % 3).TotalScore;
+            Assert.Equal(2, summary.GetTotalScore());
+            Assert.Equal(90, summary.GetIQ("城市", 480, 2).IQValue);
+            Assert.Equal(105, summary.GetIQ("城市", 480, 3).IQValue);
         }
     }
 }

@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using Common.TestQuestion;
+using Data;
+using Data.DataModel;
+using DevExpress.XtraReports.UI;
+using SystemKernel.Authorization.Member;
+using Tests.Data;
+using Xunit;
+
+namespace Tests.Scales
+{
+    /// <summary>
+    /// Scales of batch 4: each is found by its code, installed from its resource, answered in its own answer window,
+    /// scored by its own assessment and its report filled and exported to PDF.
+    /// </summary>
+    [Collection("Database")]
+    public class Batch4Tests : TempDatabase, IDisposable
+    {
+        private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
+        private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
+        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        private string sitting;
+        private XtraReport report;
+
+        public Batch4Tests()
+        {
+            LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
+            Assembly.Load("Symptom");
+            // the settings the reports read: the upload goes to a port where nothing listens on this machine
+            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"127.0.0.1:9\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
+            Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
+            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
+        }
+
+        private void Write(string name, string xml)
+        {
+            string file = Path.Combine(resources, name);
+            Directory.CreateDirectory(resources);
+            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
+        }
+
+        public new void Dispose()
+        {
+            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "B4_*.pdf"))
+                File.Delete(pdf);
+            foreach (var file in saved)
+            {
+                if (file.Value == null) File.Delete(file.Key);
+                else File.WriteAllText(file.Key, file.Value);
+            }
+            base.Dispose();
+        }
+
+        private static Patient AddPatient(string sex = "1", int age = 40)
+        {
+            var patient = new Patient { Id = "1", PatientNumber = "B4", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", SchoolNature = "01", Diagnosis = "01", FatherEducation = "01", FatherProfession = "01", MatherEducation = "01", MatherProfession = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
+            using (var db = DataHelper.Database)
+            {
+                db.AddToPatients(patient);
+                db.SaveChanges();
+            }
+            return patient;
+        }
+
+        /// <summary>Keys that pick the choice of the question shown: its number, in ComplexAnswer through the scale's options first.</summary>
+        private static IEnumerable<Keys> KeysFor(AnswerQuestions window, int index)
+        {
+            var complex = window.TestObject as Symptom.Tests.TestComplex;
+            if (complex != null)
+            {
+                var options = complex.Complex.Options;
+                int final = options.FindIndex(p => p.ChooseIndex == index);
+                yield return Keys.D1 + (final >= 0 ? final : options.FindIndex(p => p.ChooseIndex < 0));
+                if (final >= 0) yield break;
+            }
+            yield return index < 9 ? Keys.D1 + index : Keys.A + index;
+        }
+
+        /// <summary>
+        /// Takes the test in its answer window as a user does: for each question shown, the keys of the choice that
+        /// pick gives, then Enter. Returns the sitting; picked gets the choice picked for each question.
+        /// </summary>
+        private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
+        {
+            var keys = new Queue<Keys>();
+            var ticks = 0;
+            using (var timer = new Timer { Interval = 10 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var window = Application.OpenForms.OfType<AnswerQuestions>().FirstOrDefault(p => p.Visible);
+                    if (window == null || Application.OpenForms.OfType<WaitDialog>().Any()) return;
+                    if (++ticks > 5000) { window.Dispose(); return; }
+                    if (keys.Count == 0)
+                    {
+                        var question = window.TestObject.Current;
+                        int index = pick(question);
+                        picked[question.QuestionId] = question.Chooses[index];
+                        foreach (var key in KeysFor(window, index).Concat(new[] { Keys.Enter }))
+                            keys.Enqueue(key);
+                    }
+                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(keys.Dequeue()) });
+                };
+                timer.Start();
+                return test.StartTest(patient);
+            }
+        }
+
+        /// <summary>Sum of the chosen scores on the questions whose InternalId starts with one of the ids.</summary>
+        private static double Sum(AssessmentInfo assessment, string[] ids)
+        {
+            return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
+        }
+
+        /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
+        private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, Patient patient = null)
+        {
+            var test = TestHelper.GetTestObject(code, true);
+            var picked = new Dictionary<string, ChooseInfo>();
+            sitting = TakeTest(test, patient ?? AddPatient(), pick, picked);
+
+            Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
+            var assessment = test.GetAssessment();
+            assessment.InitResult(sitting);
+            Assert.Equal(picked.Values.Select(p => p.ChooseId).OrderBy(p => p), assessment.Result.Select(p => p.QuestionChose).OrderBy(p => p));
+
+            var before = Directory.GetFiles(Path.Combine(resources, "webdata"), "B4_*.pdf");
+            report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
+            string pdf = Directory.GetFiles(Path.Combine(resources, "webdata"), "B4_*.pdf").Except(before).SingleOrDefault();
+            if (pdf == null)
+            {
+                // a report with no export of its own: exported as the preview's export command does
+                pdf = Path.Combine(resources, "webdata", "B4_" + code + ".pdf");
+                report.ExportToPdf(pdf);
+            }
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            return assessment;
+        }
+
+        [Theory]
+        [InlineData("SJZ")]
+        [InlineData("SAS")]
+        [InlineData("SRRS")]
+        [InlineData("SCL90", 1, "mean")] // factors: the mean of their questions
+        [InlineData("Suicide")]
+        [InlineData("TCQ")]
+        [InlineData("TDL")]
+        [InlineData("UCLA")]
+        [InlineData("Wexner")]
+        [InlineData("YMRS")]
+        [InlineData("STAI")]
+        [InlineData("TESS")]
+        [InlineData("TABP")]
+        [InlineData("Tinetti")]
+        [InlineData("YJK")]
+        [InlineData("WHOQOL-100")]
+        [InlineData("MMSMHS")]
+        [InlineData("PRsexDq")]
+        [InlineData("DIS")]
+        [InlineData("ICP")]
+        [InlineData("Fpt")]
+        [InlineData("IADDS")]
+        [InlineData("Krawiecka")]
+        [InlineData("Method")]
+        [InlineData("Waterlow")]
+        [InlineData("WSQ")]
+        [InlineData("SHEQU")]
+        [InlineData("UPI")]
+        [InlineData("Y-GT")]
+        [InlineData("WORK")]
+        [InlineData("WMS-I")]
+        [InlineData("WMS-II")]
+        [InlineData("WCST")]
+        public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factors = "sum")
+        {
+            // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
+            int n = 0;
+            var assessment = TakeAndReport(code, q => n++ % q.Chooses.Count);
+
+            Assert.NotEmpty(assessment.Result);
+            foreach (var score in assessment.Scores.Where(p => factors != "own"))
+                Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
+            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void Scl90CountsPositiveAndNegativeItems()
+        {
+            // questions alternate between score 1 (negative) and score 3 (positive): 45 of each
+            int n = 0;
+            var total = (Symptom.Tests.TestScl90.SCL90Assessment.SCL90SummaryScoreInfo)TakeAndReport("SCL90", q => n++ % 2 * 2).TotalScore;
+
+            Assert.Equal(45 + 45 * 3, total.GetTotalScore());
+            Assert.Equal(45, total.GetNegative(sitting));
+            Assert.Equal(45, total.GetPositive(sitting));
+            Assert.Equal(135, total.GetPositiveTotal(sitting));
+        }
+
+        [Fact]
+        public void UpiCountsYesAnswersAndSortsIntoACategory()
+        {
+            // every question answered yes (score 1): 60 in the total, 4 lie items, 61-63 and 64 yes
+            var assessment = (Symptom.Tests.TestUPI.Assessment)TakeAndReport("UPI", q => 1);
+
+            Assert.All(assessment.Scores, p => Assert.Equal(30, p.GetScore()));
+            Assert.Equal(4, ((Symptom.Tests.TestUPI.Assessment.SummaryScore)assessment.TotalScore).GetTotalScore2());
+            Assert.Equal(1, assessment.GetCategory());
+            Assert.Equal("可疑", assessment.GetAssessmentLevel(60, 4).Name);
+            Assert.Equal("有效", assessment.GetAssessmentLevel(60, 2).Name);
+        }
+
+        [Fact]
+        public void YgTScoresDependOnSex()
+        {
+            // every question answered with score 2: each factor 4, T 5 for men and 6 for women, P 5
+            var assessment = (Symptom.Tests.TestYG.Assessment)TakeAndReport("Y-GT", q => 2);
+
+            var score = (Symptom.Tests.TestYG.Assessment.Score)assessment.Scores[0];
+            Assert.Equal(4, score.GetScore());
+            Assert.Equal(5, score.GetTScore("男"));
+            Assert.Equal(6, score.GetTScore("女"));
+            Assert.Equal(5, score.GetPScore("男"));
+            Assert.Equal("有效", ((Symptom.Tests.TestYG.Assessment.SummaryScore)assessment.TotalScore).GetDescription("男"));
+            Assert.StartsWith("B型", assessment.GetLevelDescription("男"));
+        }
+
+        [Fact]
+        public void WmsMemoryQuotientComesFromTheAgeTScores()
+        {
+            // every question answered with score 2: each of 4 factors 4, T 15, total 60, quotient 120, percentile 90
+            var assessment = (Symptom.Tests.TestWms_I.Assessment)TakeAndReport("WMS-I", q => 2);
+            var total = (Symptom.Tests.TestWms_I.Assessment.SummaryScore)assessment.TotalScore;
+
+            Assert.Equal(60, assessment.GetTotalAgeScore(40, false));
+            Assert.Equal(120, total.GetEq(60, false, 40));
+            Assert.Equal(90, total.GetPercent(120));
+            Assert.Equal("正常", assessment.GetAssessmentLevel(120).Name);
+        }
+
+        [Fact]
+        public void WcstMarksErrorsAndPerseverativeErrors()
+        {
+            // always the first reference card: right where a card's first category is the current one (C)
+            var results = ((Symptom.Tests.TestWcst.Assessment)TakeAndReport("WCST", q => 0)).GetWcstResult();
+
+            Assert.Equal("CFNCCFNCCFNC", string.Concat(results.Select(p => p.ChooseAnswer)));
+            Assert.Equal(6, results.Count(p => p.HasError));
+            Assert.Equal(new[] { 5, 9 }, results.Select((p, i) => p.PerseverativeError ? i : -1).Where(i => i >= 0));
+        }
+
+        [Theory]
+        [InlineData("UCLA", 9 * 3 + 11 * 2)] // 9 items reversed (5 - score)
+        [InlineData("TCQ", 3 * 3 + 27 * 2)] // 3 items reversed (5 - score)
+        [InlineData("TDL", 4 * 4 + 12 * 2)] // 4 items counted twice
+        [InlineData("YMRS", 4 * 2 + 7 * 1)] // 4 items counted twice
+        public void ReportTotalReversesOrWeighsItems(string code, int total)
+        {
+            // every question answered with its second choice (score 2; YMRS 1)
+            TakeAndReport(code, q => 1);
+
+            var label = (XRRichText)report.GetType().GetField("labelTotalScore", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+            Assert.StartsWith(string.Format("总分：<u> {0} </u> 分", total), label.Html);
+        }
+    }
+}
