@@ -21,17 +21,13 @@ namespace Tests.Reports
     /// The SAS scale taken for a patient, then its report filled as TestBase.PreviewReport fills it: the PDF in
     /// Resources\webdata beside the program, and its row in pdf_lists.
     /// </summary>
-    [Collection("Database")]
-    public class SasReportTests : Tests.Data.TempDatabase, IDisposable
+    public class SasReportTests : Tests.Scales.ScaleTests, IDisposable
     {
-        private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
-        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
-        private readonly bool ownResources;
         private readonly string site = Path.Combine(Path.GetTempPath(), "reporttest-" + Guid.NewGuid().ToString("N"));
         private readonly Process server;
         private readonly string host;
 
-        public SasReportTests()
+        public SasReportTests() : base("P0001")
         {
             // the web service the reports upload to: 014's page on XspHost, as tests/Web starts it
             string repo = AppDomain.CurrentDomain.BaseDirectory;
@@ -55,56 +51,17 @@ namespace Tests.Reports
                 catch (SocketException) { if (DateTime.Now > end) throw; }
             }
 
-            // the program's settings files, where the reports read them
-            ownResources = !Directory.Exists(resources);
+            // the reports upload to it
             Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"" + host + "\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
-            Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
-            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
-            SystemKernel.Authorization.Member.LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
-            // the Symptom plug-in, loaded as the program's plug-in manager loads it, so that TestHelper finds its scales
-            Assembly.Load("Symptom");
-        }
-
-        private void Write(string name, string xml)
-        {
-            string file = Path.Combine(resources, name);
-            Directory.CreateDirectory(resources);
-            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
         }
 
         public new void Dispose()
         {
-            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_*.pdf"))
-                File.Delete(pdf);
-            foreach (var file in saved)
-            {
-                if (file.Value == null) File.Delete(file.Key);
-                else File.WriteAllText(file.Key, file.Value);
-            }
-            if (ownResources)
-                Directory.Delete(resources, true);
             if (!server.HasExited)
                 server.Kill();
             server.WaitForExit(10000);
             Directory.Delete(site, true);
             base.Dispose();
-        }
-
-        /// <summary>Fills the report as TestBase.PreviewReport does before it shows it.</summary>
-        private static XtraReport Fill(ITest test, string sitting)
-        {
-            return (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
-        }
-
-        private static IEnumerable<string> Texts(IEnumerable<XRControl> controls)
-        {
-            foreach (XRControl control in controls)
-            {
-                yield return control.Text;
-                foreach (string text in Texts(control.Controls))
-                    yield return text;
-            }
         }
 
         /// <summary>Runs SQL on the program's database file.</summary>

@@ -19,133 +19,10 @@ namespace Tests.Scales
     /// Scales of batch 1: each is found by its code, installed from its resource, answered in its own answer window,
     /// scored by its own assessment and its report filled and exported to PDF.
     /// </summary>
-    [Collection("Database")]
-    public class Batch1Tests : TempDatabase, IDisposable
+    public class Batch1Tests : ScaleTests
     {
-        private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
-        private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
-        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
-
-        public Batch1Tests()
+        public Batch1Tests() : base("B1")
         {
-            LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
-            Assembly.Load("Symptom");
-            // the settings the reports read: the upload goes to a port where nothing listens on this machine
-            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"127.0.0.1:9\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
-            Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
-            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
-        }
-
-        private void Write(string name, string xml)
-        {
-            string file = Path.Combine(resources, name);
-            Directory.CreateDirectory(resources);
-            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
-        }
-
-        public new void Dispose()
-        {
-            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "B1_*.pdf"))
-                File.Delete(pdf);
-            foreach (var file in saved)
-            {
-                if (file.Value == null) File.Delete(file.Key);
-                else File.WriteAllText(file.Key, file.Value);
-            }
-            base.Dispose();
-        }
-
-        private static Patient AddPatient(string sex = "1", int age = 40)
-        {
-            var patient = new Patient { Id = "1", PatientNumber = "B1", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", SchoolNature = "01", Diagnosis = "01", FatherEducation = "01", FatherProfession = "01", MatherEducation = "01", MatherProfession = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
-            using (var db = DataHelper.Database)
-            {
-                db.AddToPatients(patient);
-                db.SaveChanges();
-            }
-            return patient;
-        }
-
-        /// <summary>Keys that pick the choice of the question shown: its number, in ComplexAnswer through the scale's options first.</summary>
-        private static IEnumerable<Keys> KeysFor(AnswerQuestions window, int index)
-        {
-            var complex = window.TestObject as Symptom.Tests.TestComplex;
-            if (complex != null)
-            {
-                var options = complex.Complex.Options;
-                int final = options.FindIndex(p => p.ChooseIndex == index);
-                yield return Keys.D1 + (final >= 0 ? final : options.FindIndex(p => p.ChooseIndex < 0));
-                if (final >= 0) yield break;
-            }
-            yield return index < 9 ? Keys.D1 + index : Keys.A + index;
-        }
-
-        /// <summary>
-        /// Takes the test in its answer window as a user does: for each question shown, the keys of the choice that
-        /// pick gives, then Enter. Returns the sitting; picked gets the choice picked for each question.
-        /// </summary>
-        private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
-        {
-            var keys = new Queue<Keys>();
-            var ticks = 0;
-            using (var timer = new Timer { Interval = 10 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var window = Application.OpenForms.OfType<AnswerQuestions>().FirstOrDefault(p => p.Visible);
-                    if (window == null || Application.OpenForms.OfType<WaitDialog>().Any()) return;
-                    if (++ticks > 5000) { window.Dispose(); return; }
-                    if (keys.Count == 0)
-                    {
-                        var question = window.TestObject.Current;
-                        int index = pick(question);
-                        picked[question.QuestionId] = question.Chooses[index];
-                        foreach (var key in KeysFor(window, index).Concat(new[] { Keys.Enter }))
-                            keys.Enqueue(key);
-                    }
-                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(keys.Dequeue()) });
-                };
-                timer.Start();
-                return test.StartTest(patient);
-            }
-        }
-
-        /// <summary>Sum of the chosen scores on the questions whose InternalId starts with one of the ids.</summary>
-        private static double Sum(AssessmentInfo assessment, string[] ids)
-        {
-            return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
-        }
-
-        /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
-        private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, Patient patient = null)
-        {
-            XtraReport report;
-            return TakeAndReport(code, pick, out report, patient);
-        }
-
-        private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, out XtraReport report, Patient patient = null)
-        {
-            var test = TestHelper.GetTestObject(code, true);
-            var picked = new Dictionary<string, ChooseInfo>();
-            string sitting = TakeTest(test, patient ?? AddPatient(), pick, picked);
-
-            Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
-            var assessment = test.GetAssessment();
-            assessment.InitResult(sitting);
-            Assert.Equal(picked.Values.Select(p => p.ChooseId).OrderBy(p => p), assessment.Result.Select(p => p.QuestionChose).OrderBy(p => p));
-
-            var before = Directory.GetFiles(Path.Combine(resources, "webdata"), "B1_*.pdf");
-            report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
-            string pdf = Directory.GetFiles(Path.Combine(resources, "webdata"), "B1_*.pdf").Except(before).SingleOrDefault();
-            if (pdf == null)
-            {
-                // a report with no export of its own: exported as the preview's export command does
-                pdf = Path.Combine(resources, "webdata", "B1_" + code + ".pdf");
-                report.ExportToPdf(pdf);
-            }
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-            return assessment;
         }
 
         [Theory]
@@ -192,16 +69,6 @@ namespace Tests.Scales
             foreach (var score in assessment.Scores.Where(p => factors != "own"))
                 Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
             Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
-        }
-
-        private static IEnumerable<string> Texts(IEnumerable<XRControl> controls)
-        {
-            foreach (XRControl control in controls)
-            {
-                yield return control.Text;
-                foreach (string text in Texts(control.Controls))
-                    yield return text;
-            }
         }
 
         /// <summary>Picks the choice by the question's InternalId, the first choice for the others.</summary>
@@ -260,8 +127,7 @@ namespace Tests.Scales
         public void FiveTScoresFollowTheSexOfThePatient()
         {
             // every question yes (1): each factor's raw score is 4, its T score 75 in the women's norms, 70 in the men's
-            XtraReport report;
-            var assessment = TakeAndReport("FIVE", q => 0, out report, AddPatient("2"));
+            var assessment = TakeAndReport("FIVE", q => 0, AddPatient("2"));
             var factor = (Symptom.Tests.TestFive.FiveAssessment.FiveScore)assessment.Scores[0];
             Assert.Equal(75, factor.GetTScore("女"));
             Assert.Equal(70, factor.GetTScore("男"));
@@ -273,8 +139,7 @@ namespace Tests.Scales
         [Fact]
         public void CbclShowsTheBehaviourFactorsOfThePatientsSex()
         {
-            XtraReport report;
-            TakeAndReport("CBCL", q => 2, out report, AddPatient("2", 10));
+            TakeAndReport("CBCL", q => 2, AddPatient("2", 10));
             var texts = Texts(report.Controls).ToList();
             Assert.Contains("行为因子1(女)", texts);
             Assert.DoesNotContain("行为因子1(男)", texts);

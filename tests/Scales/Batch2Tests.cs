@@ -21,89 +21,10 @@ namespace Tests.Scales
     /// Scales of batch 2: each is found by its code, installed from its resource, answered in its own answer window,
     /// scored by its own assessment and its report filled and exported to PDF.
     /// </summary>
-    [Collection("Database")]
-    public class Batch2Tests : TempDatabase, IDisposable
+    public class Batch2Tests : ScaleTests
     {
-        private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
-        private readonly string resources = Path.Combine(Application.StartupPath, "Resources");
-        private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
-
-        public Batch2Tests()
+        public Batch2Tests() : base("B2")
         {
-            LoginUserInfo.LoginUser = new UserInfo { UserId = "admin", FullName = "管理员" };
-            Assembly.Load("Symptom");
-            // the settings the reports read: the upload goes to a port where nothing listens on this machine
-            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"127.0.0.1:9\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
-            Write("best.xml", "<config><checkBox name=\"names\" value=\"示例制作\"/></config>");
-            Directory.CreateDirectory(Path.Combine(resources, "webdata"));
-        }
-
-        private void Write(string name, string xml)
-        {
-            string file = Path.Combine(resources, name);
-            Directory.CreateDirectory(resources);
-            saved[file] = File.Exists(file) ? File.ReadAllText(file) : null;
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + xml);
-        }
-
-        public new void Dispose()
-        {
-            foreach (string pdf in Directory.GetFiles(Path.Combine(resources, "webdata"), "B2_*.pdf"))
-                File.Delete(pdf);
-            foreach (var file in saved)
-            {
-                if (file.Value == null) File.Delete(file.Key);
-                else File.WriteAllText(file.Key, file.Value);
-            }
-            base.Dispose();
-        }
-
-        private static Patient AddPatient(string sex = "1", int age = 40)
-        {
-            var patient = new Patient { Id = "1", PatientNumber = "B2", PatientName = "被测者", Sex = sex, People = "01", Marital = "01", Education = "01", Profession = "01", Treatment = "01", Source = "01", Address = age.ToString(), Birthday = DateTime.Today.AddYears(-age).AddDays(-1), RegistDate = DateTime.Now, EvaluateDate = DateTime.Now };
-            using (var db = DataHelper.Database)
-            {
-                db.AddToPatients(patient);
-                db.SaveChanges();
-            }
-            return patient;
-        }
-
-        /// <summary>
-        /// Takes the test in its answer window as a user does: for each question shown, the key of the choice that
-        /// pick gives (by the question and its choices; none for -1: pick answered it itself), then Enter. Returns the sitting and the choice picked for each question.
-        /// </summary>
-        private static string TakeTest(ITest test, Patient patient, Func<QuestionInfo, int> pick, Dictionary<string, ChooseInfo> picked)
-        {
-            var enter = false;
-            var ticks = 0;
-            using (var timer = new Timer { Interval = 10 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var window = Application.OpenForms.OfType<AnswerQuestions>().FirstOrDefault(p => p.Visible);
-                    if (window == null || Application.OpenForms.OfType<WaitDialog>().Any()) return;
-                    if (++ticks > 5000) { window.Dispose(); return; }
-                    var key = Keys.Enter;
-                    if (!enter)
-                    {
-                        var question = window.TestObject.Current;
-                        int index = pick(question);
-                        picked[question.QuestionId] = question.Chooses[Math.Max(index, 0)];
-                        key = index < 0 ? Keys.None : index < 9 ? Keys.D1 + index : Keys.A + index;
-                    }
-                    enter = !enter;
-                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(key) });
-                };
-                timer.Start();
-                return test.StartTest(patient);
-            }
-        }
-
-        /// <summary>Sum of the chosen scores on the questions whose InternalId starts with one of the ids.</summary>
-        private static double Sum(AssessmentInfo assessment, string[] ids)
-        {
-            return assessment.Result.Where(p => ids.Any(id => p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
         }
 
         /// <summary>A factor's score by its definition: the chosen scores of its items summed, with the scale's own arithmetic.</summary>
@@ -117,31 +38,6 @@ namespace Tests.Scales
             var cpi = score as TestCpi.Assessment.Score;
             if (cpi != null) return sum + cpi.Include2.Length - Sum(assessment, cpi.Include2);
             return score is TestConners.ConnersAssessment.ConnersScore ? sum / score.IncludeIds.Length : sum;
-        }
-
-        /// <summary>Takes the scale, then fills its report as TestBase.PreviewReport does; returns its assessment.</summary>
-        private AssessmentInfo TakeAndReport(string code, Func<QuestionInfo, int> pick, Patient patient = null)
-        {
-            var test = TestHelper.GetTestObject(code, true);
-            var picked = new Dictionary<string, ChooseInfo>();
-            string sitting = TakeTest(test, patient ?? AddPatient(), pick, picked);
-
-            Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
-            var assessment = test.GetAssessment();
-            assessment.InitResult(sitting);
-            Assert.Equal(picked.Values.Select(p => p.ChooseId).OrderBy(p => p), assessment.Result.Select(p => p.QuestionChose).OrderBy(p => p));
-
-            var before = Directory.GetFiles(Path.Combine(resources, "webdata"), "B2_*.pdf");
-            var report = (XtraReport)typeof(TestBase).GetMethod("CreateReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(test, new object[] { sitting });
-            string pdf = Directory.GetFiles(Path.Combine(resources, "webdata"), "B2_*.pdf").Except(before).SingleOrDefault();
-            if (pdf == null)
-            {
-                // a report with no export of its own: exported as the preview's export command does
-                pdf = Path.Combine(resources, "webdata", "B2_" + code + ".pdf");
-                report.ExportToPdf(pdf);
-            }
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-            return assessment;
         }
 
         [Theory]

@@ -43,7 +43,6 @@ namespace Tests.SymptomPlugin
             var saved = TestHelper.GetTestObject("SAS", false).GetAssessment();
             Assert.Equal("改过的说明", saved.Levels[0].Description);
             Assert.Equal("改过的标题", saved.Title);
-            Assert.Equal("改过的说明", saved.Levels[0].Description);
             Assert.Equal(20, saved.TotalScore.IncludeIds.Length);
         }
 
