@@ -8,17 +8,17 @@ namespace DataUtils {
         /// </summary>
         /// <returns></returns>
         public override string ToPredicate() {
-            // An empty list would produce "in ()", so rendering is refused outright.
+            // An empty list would produce "in {}", so rendering is refused outright.
             if (Parameters.Count == 0) throw new Exception("未找到任何可用参数。");
             var sbPredicate = new StringBuilder();
             // The column name comes from the first parameter only; FieldName on later parameters
             // is not used.
-            sbPredicate.AppendFormat("it.{0} in (", Parameters[0].FieldName);
+            sbPredicate.AppendFormat("it.{0} in {{", Parameters[0].FieldName);
             foreach (PredicateParameter pParameter in Parameters) {
                 sbPredicate.AppendFormat("@{0},", pParameter.ParameterName);
             }
-            // Drops the trailing comma. For example, parameters a, b give "it.Id in (@a,@b)".
-            return sbPredicate.ToString().Substring(0, sbPredicate.Length - 1) + ")";
+            // Drops the trailing comma. For example, parameters a, b give "it.Id in {@a,@b}".
+            return sbPredicate.ToString().Substring(0, sbPredicate.Length - 1) + "}";
         }
 
         /// <summary>

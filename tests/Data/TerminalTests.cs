@@ -56,5 +56,20 @@ namespace Tests.Data
             Terminal.Delete(recovered);
             Assert.Empty(Terminal.GetTerminals(util));
         }
+
+        [Fact]
+        public void AnInPredicateSelectsTheTerminalsOfTheStatusesAskedFor()
+        {
+            new Terminal { TerminalName = "终端1", Category = "01", Status = "01" }.Update();
+            new Terminal { TerminalName = "终端2", Category = "01", Status = "02" }.Update();
+            new Terminal { TerminalName = "终端3", Category = "01", Status = "03" }.Update();
+            var statuses = new InPredicate();
+            statuses.AddParameter("Status", "s1", "01");
+            statuses.AddParameter("Status", "s3", "03");
+            var util = new PredicateUtil();
+            util.Add(statuses);
+
+            Assert.Equal(new[] { "终端1", "终端3" }, Terminal.GetTerminals(util).Select(p => p.TerminalName).OrderBy(p => p));
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace Tests.Small
             p.And(statuses);
             p.Or(new NotEqualPredicate("Memo", "memo", typeof(string), null) { Group = 2 });
 
-            Assert.Equal("(it.Sex = @sex Or it.Name like @name) And (it.Age between @a1 and @a2 And it.Status in (@s1,@s2)) Or (it.Memo  IS NOT  NULL)",
+            Assert.Equal("(it.Sex = @sex Or it.Name like @name) And (it.Age between @a1 and @a2 And it.Status in {@s1,@s2}) Or (it.Memo  IS NOT  NULL)",
                 p.ToPredicate());
             Assert.Equal(new[] { "sex", "name", "a1", "a2", "s1", "s2" }, p.Parameters.Select(x => x.Name).ToArray());
             Assert.Equal(20, p.Parameters[3].Value);

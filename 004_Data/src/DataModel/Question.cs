@@ -18,7 +18,7 @@ namespace Data.DataModel
     {
         #region 本地化方法
         /// <summary>
-        /// 内部标识前两位在 prefixes 中的题目的满分合计(每题取最高选项分值)
+        /// 内部标识前两位在 prefixes 中的题目的满分合计(每题取最高选项分值)；题目取自所有量表，前缀须只属一个量表
         /// </summary>
         /// <param name="prefixes">题目内部标识的前两位</param>
         public static int GetQuestionTotalScore(string[] prefixes)
