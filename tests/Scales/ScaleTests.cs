@@ -23,7 +23,7 @@ namespace Tests.Scales
     [Collection("Database")]
     public abstract class ScaleTests : TempDatabase, IDisposable
     {
-        private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo OnKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
         protected readonly string resources = Path.Combine(Application.StartupPath, "Resources");
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
         private readonly bool ownResources;
@@ -119,7 +119,7 @@ namespace Tests.Scales
                         foreach (var key in KeysFor(window, index).Concat(new[] { Keys.Enter }))
                             keys.Enqueue(key);
                     }
-                    KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(keys.Dequeue()) });
+                    OnKeyUp.Invoke(window, new object[] { new KeyEventArgs(keys.Dequeue()) });
                 };
                 timer.Start();
                 return test.StartTest(patient);
