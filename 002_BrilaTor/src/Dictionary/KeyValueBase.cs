@@ -41,11 +41,24 @@ namespace BrilaTor.Dictionary
         }
 
         /// <summary>
-        /// 按键查找一项，找不到时返回 null
+        /// 空项：键为空或字典中没有该键时由 FindByKey 返回，显示为空白
+        /// </summary>
+        public static readonly KeyValueItem EMPTY = new KeyValueItem(string.Empty, string.Empty);
+
+        /// <summary>
+        /// 按键查找一项，键为空或找不到时返回空项 EMPTY
         /// </summary>
         public KeyValueItem FindByKey(string key)
         {
-            return Properties.FirstOrDefault(p => p.Key == key);
+            return Properties.FirstOrDefault(p => p.Key == key) ?? EMPTY;
+        }
+
+        /// <summary>
+        /// 按键查找一项，同 FindByKey
+        /// </summary>
+        public KeyValueItem this[string key]
+        {
+            get { return FindByKey(key); }
         }
 
         public void AddItem(KeyValueItem item)

@@ -104,8 +104,8 @@ private XRLabel labelPatientNumber;
             labelHeardTest.Text ="心测号："+ string.Format("{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is filled only when the treatment key maps to "住院".
-            // Otherwise xrLabel4 keeps its empty designer text. FindByKey must find the key, or
-            // ValueAsString is read from its result regardless.
+            // Otherwise xrLabel4 keeps its empty designer text. An empty or unknown key gives
+            // FindByKey's empty item, so the line stays empty.
             if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
                 xrLabel4.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);

@@ -389,7 +389,7 @@ namespace Symptom.Reports
         }
 
         /// <summary>
-        /// Each dictionary lookup assumes FindByKey returns an entry for the stored key. The test
+        /// Each dictionary lookup gives a blank cell when the stored key is empty or unknown. The test
         /// date uses the current culture's long date pattern.
         /// </summary>
         protected override void OnSetPatientInfo(TestOfPatient data)

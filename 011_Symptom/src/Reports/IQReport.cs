@@ -125,8 +125,8 @@ namespace Symptom.Reports
         }
 
         /// <summary>
-        /// Each dictionary lookup reads ValueAsString straight off the FindByKey result, so every
-        /// key must resolve to an entry.
+        /// Each dictionary lookup reads ValueAsString straight off the FindByKey result; an empty
+        /// or unknown key gives the empty item, so its cell stays blank.
         /// </summary>
         protected override void OnSetPatientInfo(TestOfPatient data)
         {

@@ -38,20 +38,20 @@ namespace Symptom.Reports
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for inpatients. Otherwise it keeps its
             // designer text, which is empty.
-            if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
+            if (TreatmentModelKeys.Instance[data.PatientEntity.Treatment].ValueAsString == "住院")
                 this.xrLabel4.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);
         }
 
         protected override void OnSetPatientInfo(TestOfPatient data)
         {
             this.cellPatientName.Text = data.PatientEntity.PatientName;
-            this.cellSex.Text = DictionarySex.Instance.FindByKey(data.PatientEntity.Sex).ValueAsString;
-            this.cellPeople.Text = PeopleKeys.Instance.FindByKey(data.PatientEntity.People).ValueAsString;
-            this.cellMarital.Text = MaritalKeys.Instance.FindByKey(data.PatientEntity.Marital).ValueAsString;
-            this.cellEducation.Text = EducationKeys.Instance.FindByKey(data.PatientEntity.Education).ValueAsString;
+            this.cellSex.Text = DictionarySex.Instance[data.PatientEntity.Sex].ValueAsString;
+            this.cellPeople.Text = PeopleKeys.Instance[data.PatientEntity.People].ValueAsString;
+            this.cellMarital.Text = MaritalKeys.Instance[data.PatientEntity.Marital].ValueAsString;
+            this.cellEducation.Text = EducationKeys.Instance[data.PatientEntity.Education].ValueAsString;
 
             this.cellAge.Text = data.PatientEntity.Address + "岁";
-            this.cellProfession.Text = ProfessionKeys.Instance.FindByKey(data.PatientEntity.Profession).ValueAsString;
+            this.cellProfession.Text = ProfessionKeys.Instance[data.PatientEntity.Profession].ValueAsString;
             this.cellRegion.Text = data.PatientEntity.Region;
             // "D" is the long date pattern of the current culture. The body step parses this text
             // back.

@@ -178,8 +178,8 @@ namespace Symptom.Reports
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             ixteza ixteza = new ixteza();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
-            // FindByKey's result is dereferenced directly, so a treatment key missing from the
-            // dictionary makes this line throw.
+            // A treatment key missing from the dictionary gives FindByKey's empty item, so the
+            // hospital number line stays empty.
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
                 this. xrLabel5.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);
