@@ -13,6 +13,8 @@ namespace Common.Controls
         private readonly NumericUpDown numberInput;
         private bool isChecked;
         private bool settingValue;
+        private bool focusWanted;
+        private Form window;
 
         public InputNumberControl()
         {
@@ -58,9 +60,40 @@ namespace Common.Controls
             numberInput.Select(0, numberInput.Text.Length);
         }
 
+        /// <summary>
+        /// 使输入框获得焦点；窗口尚未显示时，在可以获得焦点（显示）后再获得
+        /// </summary>
         public new void Focus()
         {
+            focusWanted = !numberInput.CanFocus;
             numberInput.Focus();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (focusWanted && numberInput.CanFocus)
+            {
+                focusWanted = false;
+                numberInput.Focus();
+            }
+        }
+
+        /// <summary>
+        /// 带着焦点被移出窗口时，把焦点交还窗口，使窗口的快捷键仍然有效
+        /// （窗口在移除之后才另选活动控件，故稍后再交还）
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                window = FindForm();
+            }
+            else if (window != null && ContainsFocus)
+            {
+                window.BeginInvoke(new Action(() => window.Focus()));
+            }
         }
 
         /// <summary>
