@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -9,6 +10,7 @@ using Common.Controls;
 using Data;
 using Data.DataModel;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SystemKernel.Services;
 using Terminal.View;
@@ -43,9 +45,9 @@ namespace Tests.TerminalView
             base.Dispose();
         }
 
-        private static void AddTerminal(string name, string category, string status)
+        private static void AddTerminal(string name, string category, string status, string mac = "00:1a:2b:3c:4d:5e")
         {
-            new TerminalEntity { TerminalName = name, Category = category, Status = status, IpAddress = "127.0.0.7", Mac = "00:1a:2b:3c:4d:5e" }.Update();
+            new TerminalEntity { TerminalName = name, Category = category, Status = status, IpAddress = "127.0.0.7", Mac = mac }.Update();
         }
 
         private static T Field<T>(object owner, string name)
@@ -58,15 +60,32 @@ namespace Tests.TerminalView
             return Field<List<TerminalEntity>>(list, "terminals");
         }
 
-        /// <summary>Ticks the check mark of each terminal, as a click in the grid does, then clicks the ribbon button.</summary>
+        /// <summary>The grid the list shows (the stand-in draws the view on a DataGridView).</summary>
+        private static DataGridView Grid(TerminalList list)
+        {
+            list.Show();
+            return Field<GridControl>(list, "gridControl1").Controls.OfType<DataGridView>().First();
+        }
+
+        /// <summary>A left click at the middle of an area of a shown control, as mouse messages to it.</summary>
+        internal static void Click(Control control, Rectangle area)
+        {
+            var at = (IntPtr)((area.Y + area.Height / 2) << 16 | (area.X + area.Width / 2));
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x201, (IntPtr)1, at) });
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x202, IntPtr.Zero, at) });
+        }
+
+        /// <summary>Ticks the check mark of each terminal with a click on the shown grid, then clicks the ribbon button.</summary>
         private static void CheckAndClick(TerminalList list, string button, params string[] names)
         {
+            var grid = Grid(list);
+            var check = Field<GridCheckMarksSelection<TerminalEntity>>(list, "selection").CheckMarkColumn;
             var view = Field<GridView>(list, "gridView1");
-            var selection = Field<GridCheckMarksSelection<TerminalEntity>>(list, "selection");
-            for (int handle = 0; handle < view.DataRowCount; handle++)
+            foreach (DataGridViewRow row in grid.Rows)
             {
-                if (names.Contains(((TerminalEntity)view.GetRow(handle)).TerminalName))
-                    view.SetRowCellValue(handle, selection.CheckMarkColumn, true);
+                if (row.Tag is int && (int)row.Tag >= 0 && names.Contains(((TerminalEntity)view.GetRow((int)row.Tag)).TerminalName))
+                    Click(grid, grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(p => p.Tag == check).Index, row.Index, false));
             }
             using (var closer = new Timer { Interval = 200 })
             {
@@ -161,20 +180,42 @@ namespace Tests.TerminalView
         }
 
         [Fact]
-        public void PowerOnSendsTheMagicPacketToTheTerminalsNetwork()
+        public void PowerOnSendsTheMagicPacketToTheTickedTerminalOnly()
         {
-            AddTerminal("pc", "01", "01");
+            AddTerminal("T11", "01", "01", "00:1a:2b:3c:4d:11");
+            AddTerminal("T12", "01", "02", "00:1a:2b:3c:4d:12");
+            AddTerminal("T13", "01", "05", "00:1a:2b:3c:4d:13");
             using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.255"), 9090)))
             using (var list = new TerminalList())
             {
                 receiver.Client.ReceiveTimeout = 5000;
-                CheckAndClick(list, "btnOpen", "pc");
+                CheckAndClick(list, "btnOpen", "T11");
                 var from = new IPEndPoint(IPAddress.Any, 0);
                 var packet = receiver.Receive(ref from);
                 Assert.Equal(102, packet.Length);
                 Assert.All(packet.Take(6), b => Assert.Equal(0xff, b));
-                var mac = new byte[] { 0x00, 0x1a, 0x2b, 0x3c, 0x4d, 0x5e };
+                var mac = new byte[] { 0x00, 0x1a, 0x2b, 0x3c, 0x4d, 0x11 };
                 for (int i = 1; i <= 16; i++) Assert.Equal(mac, packet.Skip(i * 6).Take(6));
+                Assert.Equal(0, receiver.Available);
+            }
+        }
+
+        [Fact]
+        public void RefreshShowsThePatientAndScaleOfATestStartedElsewhere()
+        {
+            AddTerminal("T11", "01", "02");
+            using (var list = new TerminalList())
+            {
+                var grid = Grid(list);
+                using (var db = DataHelper.Database)
+                {
+                    db.AddToTestOfPatients(new TestOfPatient { Id = "TP1", Patient = "P1", QuestionCategory = "C1", Modified = DateTime.Now });
+                    db.AddToTerminalOfPatients(new TerminalOfPatient { Id = "1", Patient = "P1", TestCategory = "C1", Terminal = Rows(list).Single().Id, PatientTest = "TP1" });
+                    db.SaveChanges();
+                }
+                CheckAndClick(list, "btnRefresh");
+                var shown = grid.Rows.Cast<DataGridViewRow>().Single(p => (int)p.Tag >= 0).Cells.Cast<DataGridViewCell>().ToDictionary(p => p.OwningColumn.HeaderText, p => p.Value);
+                Assert.Equal(new object[] { "被测者", "量表", "TP1" }, new[] { shown["患者"], shown["测量量表"], shown["心测号"] });
             }
         }
 

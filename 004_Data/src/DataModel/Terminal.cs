@@ -149,9 +149,25 @@ namespace Data.DataModel
         public QuestionCategory CurrentTest { get; set; }
 
         /// <summary>
-        /// 当前测量
+        /// 当前测量; 设为一次测量时, 当前被测者与量表也取自这次测量
         /// </summary>
-        public TestOfPatient CurrentPatientTest { get; set; }
+        public TestOfPatient CurrentPatientTest
+        {
+            get
+            {
+                return this._CurrentPatientTest;
+            }
+            set
+            {
+                this._CurrentPatientTest = value;
+                if (value != null)
+                {
+                    this.CurrentPatient = value.PatientEntity ?? this.CurrentPatient;
+                    this.CurrentTest = value.QuestionCategoryEntity ?? this.CurrentTest;
+                }
+            }
+        }
+        private TestOfPatient _CurrentPatientTest;
         #endregion
         #region 简单属性
         /// <summary>

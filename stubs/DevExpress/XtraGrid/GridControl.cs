@@ -22,6 +22,7 @@ namespace DevExpress.XtraGrid
         private object dataSource;
         private BaseView mainView;
         private int initCount;
+        private GridView shownDetail;
 
         public GridControl()
         {
@@ -128,6 +129,9 @@ namespace DevExpress.XtraGrid
             detailPanel.Visible = detail != null;
             if (detail == null) return;
             detailCaption.Text = detail.ViewCaption;
+            // Only the shown detail hears the detail grid: an edit there belongs to its rows alone.
+            if (shownDetail != null && shownDetail != detail) shownDetail.Detach();
+            shownDetail = detail;
             detail.Attach(DetailGrid);
             detail.Render();
         }

@@ -326,6 +326,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != null) Detach();
             grid = target;
             grid.CurrentCellDirtyStateChanged += GridCurrentCellDirtyStateChanged;
+            grid.CellBeginEdit += GridCellBeginEdit;
+            grid.EditingControlShowing += GridEditingControlShowing;
             grid.CellContentClick += GridCellContentClick;
             grid.CellValueChanged += GridCellValueChanged;
             grid.SelectionChanged += GridSelectionChanged;
@@ -334,9 +336,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.DataError += GridDataError;
         }
 
-        private void Detach()
+        internal void Detach()
         {
+            if (grid.IsCurrentCellInEditMode) grid.EndEdit(DataGridViewDataErrorContexts.LeaveControl);
             grid.CurrentCellDirtyStateChanged -= GridCurrentCellDirtyStateChanged;
+            grid.CellBeginEdit -= GridCellBeginEdit;
+            grid.EditingControlShowing -= GridEditingControlShowing;
             grid.CellContentClick -= GridCellContentClick;
             grid.CellValueChanged -= GridCellValueChanged;
             grid.SelectionChanged -= GridSelectionChanged;
@@ -350,8 +355,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null || IsInitializing) return;
             int focused = focusedRowHandle;
-            // A cell being edited is committed first, so a refresh keeps what was typed or checked.
-            if (!rendering && grid.IsCurrentCellInEditMode) grid.EndEdit();
+            // A cell being edited is committed first, so a refresh keeps what was typed or checked; committed
+            // as on leaving the grid, which does not take the focus from where the user is typing.
+            if (!rendering && grid.IsCurrentCellInEditMode) grid.EndEdit(DataGridViewDataErrorContexts.LeaveControl);
             rendering = true;
             try
             {
@@ -404,8 +410,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                         values[c] = isCheck[c] ? (object)(value is bool && (bool)value) : GetDisplayText(shown[c], value);
                     }
                     if (shown.Count == 0) continue;
-                    int added = grid.Rows.Add(values);
-                    grid.Rows[added].Tag = handle;
+                    // The cells get their values before the row is added: Mono starts editing the first row's
+                    // first cell as it is added, and would otherwise keep (and later commit and draw) an empty value.
+                    var gridRow = new DataGridViewRow { Tag = handle };
+                    gridRow.CreateCells(grid, values);
+                    grid.Rows.Add(gridRow);
                 }
             }
             finally
@@ -477,12 +486,37 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void GridCurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
-            if (grid.IsCurrentCellDirty) userEdited = true;
             if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
-        /// <summary>只有用户改过的单元格才写回数据行：Mono 的复选框单元格获得焦点时会提交一个未经编辑的 false。</summary>
-        private bool userEdited;
+        /// <summary>
+        /// 开始编辑时单元格的值。Mono 不报告 CurrentCellDirtyStateChanged，而且离开一个未经编辑的单元格时也提交它，
+        /// 所以提交的值与此不同时才是用户的改动，才写回数据行。
+        /// </summary>
+        private object valueBeforeEdit;
+
+        private void GridCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            valueBeforeEdit = grid[e.ColumnIndex, e.RowIndex].Value;
+        }
+
+        /// <summary>正在键入：写回出错时不提示，离开单元格提交时再提示。</summary>
+        private bool typing;
+
+        /// <summary>键入的文字随即写回数据行：功能区的按钮不取得焦点，点它时单元格还在编辑中。</summary>
+        private void GridEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.TextChanged -= EditingControlTextChanged;
+            e.Control.TextChanged += EditingControlTextChanged;
+        }
+
+        private void EditingControlTextChanged(object sender, EventArgs e)
+        {
+            if (grid == null || rendering || grid.EditingControl != sender) return;
+            typing = true;
+            grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            typing = false;
+        }
 
         /// <summary>Mono 的复选框单元格点击后停在编辑状态，要到下次点击或离开时才提交：点击时即提交。</summary>
         private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -492,20 +526,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (rendering || !userEdited || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            userEdited = false;
+            if (rendering || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var gridRow = grid.Rows[e.RowIndex];
-            if (!(gridRow.Tag is int) || (int)gridRow.Tag < 0) return;
+            var value = gridRow.Cells[e.ColumnIndex].Value;
             var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null) return;
+            if (Convert.ToString(value) == Convert.ToString(valueBeforeEdit) || !(gridRow.Tag is int) || (int)gridRow.Tag < 0 || column == null) return;
             rendering = true;
             try
             {
-                SetRowCellValue((int)gridRow.Tag, column, gridRow.Cells[e.ColumnIndex].Value);
+                SetRowCellValue((int)gridRow.Tag, column, value);
+                valueBeforeEdit = value;
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                if (!typing) MessageBox.Show(ex.Message);
             }
             finally
             {
