@@ -239,7 +239,9 @@ namespace DevExpress.XtraBars.Ribbon
             BeginInvoke(new MethodInvoker(() =>
                                           {
                                               rebuildPosted = false;
-                                              if (dirty) Rebuild();
+                                              // Disposed meanwhile (its form closed): a rebuild would make new strips whose
+                                              // drop-downs reach for the closed main form.
+                                              if (dirty && !IsDisposed) Rebuild();
                                           }));
         }
 
