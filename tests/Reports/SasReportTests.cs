@@ -1,14 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
-using System.Windows.Forms;
 using Common;
 using Data;
 using Data.DataModel;

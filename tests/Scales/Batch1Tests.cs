@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Common;
-using Common.TestQuestion;
 using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;

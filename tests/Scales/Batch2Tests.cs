@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
-using Common.TestQuestion;
 using Data;
 using Data.DataModel;
-using DevExpress.XtraReports.UI;
 using Symptom.Tests;
 using Symptom.Views;
-using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
 

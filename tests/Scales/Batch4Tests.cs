@@ -1,15 +1,12 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using Common;
 using Common.TestQuestion;
 using Data;
 using Data.DataModel;
 using DevExpress.XtraReports.UI;
-using SystemKernel.Authorization.Member;
 using Tests.Data;
 using Xunit;
 
