@@ -34,7 +34,7 @@ namespace Tests.SymptomPlugin
             Field<GridControl>(editor, name).Controls.OfType<DataGridView>().First();
 
         [Fact]
-        public void ATypedLevelTextAndAnUntickedQuestionAreSaved()
+        public void ATypedTitleAndLevelTextAndAnUntickedQuestionAreSaved()
         {
             var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             using (var frame = new Form { IsMdiContainer = true, Width = 900, Height = 700 })
@@ -56,6 +56,9 @@ namespace Tests.SymptomPlugin
                 TerminalListTests.Click(levels, levels.GetCellDisplayRectangle(3, 1, false));
                 foreach (var key in "新的说明")
                     wndProc.Invoke(levels.EditingControl, new object[] { Message.Create(levels.EditingControl.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+                var title = Field<DevExpress.XtraEditors.TextEdit>(editor, "txtTitle");
+                foreach (var key in "改过")
+                    wndProc.Invoke(title, new object[] { Message.Create(title.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
                 Field<BarButtonItem>(editor, "btnSave").PerformClick();
             }
 
@@ -67,6 +70,7 @@ namespace Tests.SymptomPlugin
                 var included = saved.Element("SummaryScore").Attribute("Include").Value.Split(',');
                 Assert.Equal(Enumerable.Range(1, 20).Where(p => p != 3).Select(p => p.ToString("00")), included);
             }
+            Assert.StartsWith("改过", TestHelper.GetTestObject("SAS", false).GetAssessment().Title);
         }
     }
 }

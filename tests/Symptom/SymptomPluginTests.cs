@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Common;
 using Common.Options;
 using Data.DataModel;
-using global::Symptom.Views.Scales;
 using SystemKernel.Authorization.Member;
 using Tests.Data;
 using WinForms.Controls;
@@ -13,7 +12,7 @@ using Xunit;
 
 namespace Tests.SymptomPlugin
 {
-    /// <summary>The Symptom plug-in's jobs: a scale's assessment edited in its editor, the answer options, the font dialog.</summary>
+    /// <summary>The Symptom plug-in's jobs: the answer options, the font dialog (the assessment editor: AssessmentEditorTests).</summary>
     [Collection("Database")]
     public class SymptomPluginTests : TempDatabase
     {
@@ -25,26 +24,6 @@ namespace Tests.SymptomPlugin
 
         private static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-
-        [Fact]
-        public void TheAssessmentEditorSavesTheScaleItWasOpenedFor()
-        {
-            var test = (TestBase)TestHelper.GetTestObject("SAS", true);
-            using (var frame = new Form { IsMdiContainer = true })
-            {
-                frame.Show();
-                test.ShowAssessmentEditor(frame);
-                var editor = frame.MdiChildren.OfType<EditAssessmentFactor>().Single();
-                Field<DevExpress.XtraEditors.TextEdit>(editor, "txtTitle").Text = "改过的标题";
-                Field<AssessmentInfo>(editor, "assessment").Levels[0].Description = "改过的说明";
-                editor.GetType().GetMethod("btnSave_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { null, null });
-            }
-
-            var saved = TestHelper.GetTestObject("SAS", false).GetAssessment();
-            Assert.Equal("改过的说明", saved.Levels[0].Description);
-            Assert.Equal("改过的标题", saved.Title);
-            Assert.Equal(20, saved.TotalScore.IncludeIds.Length);
-        }
 
         [Fact]
         public void AnAnswerOptionAppliedIsReadBack()
