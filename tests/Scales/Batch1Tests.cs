@@ -58,14 +58,7 @@ namespace Tests.Scales
         [InlineData("ASLEC")]
         public void ScaleIsAnsweredScoredAndReported(string code, float totalWeight = 1, string factors = "sum")
         {
-            // question k (counting from 0 in the order shown) is answered with its choice k % (number of choices)
-            int n = 0;
-            var assessment = TakeAndReport(code, q => n++ % q.Chooses.Count);
-
-            Assert.NotEmpty(assessment.Result);
-            foreach (var score in assessment.Scores.Where(p => factors != "own"))
-                Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
-            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+            AnsweredScoredAndReported(code, totalWeight, factors);
         }
 
         /// <summary>Picks the choice by the question's InternalId, the first choice for the others.</summary>

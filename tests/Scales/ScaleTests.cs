@@ -178,5 +178,21 @@ namespace Tests.Scales
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             return assessment;
         }
+
+        /// <summary>
+        /// Takes the scale with question k (from 0, in the order shown) answered by its choice k % (number of choices),
+        /// then checks each factor (factors: "sum", "mean" of its questions, or "own" rules checked elsewhere) and the
+        /// total, the sum of its questions times totalWeight.
+        /// </summary>
+        protected void AnsweredScoredAndReported(string code, float totalWeight, string factors)
+        {
+            int n = 0;
+            var assessment = TakeAndReport(code, q => n++ % q.Chooses.Count);
+
+            Assert.NotEmpty(assessment.Result);
+            foreach (var score in assessment.Scores.Where(p => factors != "own"))
+                Assert.Equal(Sum(assessment, score.IncludeIds) / (factors == "mean" ? score.IncludeIds.Length : 1), score.GetScore());
+            Assert.Equal(Sum(assessment, assessment.TotalScore.IncludeIds) * totalWeight, assessment.TotalScore.GetTotalScore());
+        }
     }
 }
