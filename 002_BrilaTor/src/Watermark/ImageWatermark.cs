@@ -89,8 +89,11 @@ namespace BrilaTor.Watermark {
                         } while (readBytes > 0);
                         // An empty Image element leaves any earlier WaterImage in place.
                         if (bmpStream.Length > 0) {
-                            // The stream is disposed after the Bitmap is built from it.
-                            this.WaterImage = new Bitmap(bmpStream);
+                            // A Bitmap built from a stream needs that stream, which is disposed here, so a
+                            // copy is kept.
+                            using (Bitmap streamBitmap = new Bitmap(bmpStream)) {
+                                this.WaterImage = new Bitmap(streamBitmap);
+                            }
                         }
                     }
 
