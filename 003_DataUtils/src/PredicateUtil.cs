@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace DataUtils {
@@ -81,7 +82,14 @@ namespace DataUtils {
             var sbGroup = new StringBuilder();
 
             // Sorting by Group brings the items of each group next to each other.
-            predicateItems.Sort((p1, p2) => p1.Group - p2.Group);
+            // Each item keeps the operator that preceded it when it was added.
+            var order = Enumerable.Range(0, this.predicateItems.Count).OrderBy(k => this.predicateItems[k].Group).ToList();
+            var sortedItems = order.Select(k => this.predicateItems[k]).ToList();
+            var sortedLogics = order.Skip(1).Select(k => k == 0 ? LogicOperator.And : this.logics[k - 1]).ToList();
+            this.predicateItems.Clear();
+            this.predicateItems.AddRange(sortedItems);
+            this.logics.Clear();
+            this.logics.AddRange(sortedLogics);
             var lastGroup = this.predicateItems[0].Group;
             for (int i = 0; i < this.predicateItems.Count; i++) {
                 var tempPredicate = this.predicateItems[i].ToPredicate();
