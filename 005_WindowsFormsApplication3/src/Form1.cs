@@ -24,8 +24,9 @@ namespace WindowsFormsApplication3
         {
             using (HeartDiagnosisEntities ent = new HeartDiagnosisEntities())
             {
-                // EditValue is null until a category is chosen, and ToString would then throw. The
+                // EditValue is null until a category is chosen, and nothing is deleted then. The
                 // Id comparison also needs the key to come in as a string.
+                if (lookUpEdit1.EditValue == null) return;
                 string id = lookUpEdit1.EditValue.ToString();
                 var category = ent.QuestionCategory.FirstOrDefault(p => p.Id.Equals(id));
                 // Results hang off each patient test, so they are marked for deletion before the

@@ -60,6 +60,29 @@ namespace Tests.App3
         }
 
         [Fact]
+        public void DeleteWithNoScaleChosenRemovesNothing()
+        {
+            using (var db = DataHelper.Database)
+            {
+                db.AddToPatients(new Patient { Id = "P1", PatientName = "被测者", RegistDate = DateTime.Now, Birthday = DateTime.Today, EvaluateDate = DateTime.Today });
+                AddScale(db, "C1");
+                db.SaveChanges();
+            }
+
+            using (var form = new Form1())
+            {
+                Assert.Null(Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUpEdit1").EditValue);
+                typeof(Form1).GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+
+            using (var db = DataHelper.Database)
+            {
+                Assert.Equal("C1", db.QuestionCategories.Single().Id);
+                Assert.Equal("C1F", db.TestFactors.Single().Id);
+            }
+        }
+
+        [Fact]
         public void NEChartMarksThePointOfTheScores()
         {
             using (var image = (Bitmap)Form1.GetNEImage(626, 461, 30, 90))
