@@ -143,10 +143,10 @@ namespace Common.TestQuestion
             if (!string.IsNullOrWhiteSpace(patientTest))
             {
                 var unFinishTest = TestOfPatient.GetTestOfPatient(patientTest);
-                // On resume the stored AnswerTimes is in seconds: elapsed mode uses it as-is,
-                // countdown mode subtracts it scaled by ten from the remaining tenths. Example:
+                // On resume the stored AnswerTimes is in seconds: elapsed mode scales it by ten into
+                // tenths, countdown mode subtracts it scaled by ten from the remaining tenths. Example:
                 // Time 600 and 90 seconds answered gives 6000 - 900 = 5100 tenths left.
-                TestTime = TimerType == TimerMode.Normal ? unFinishTest.AnswerTimes : TestTime - unFinishTest.AnswerTimes * 10;
+                TestTime = TimerType == TimerMode.Normal ? unFinishTest.AnswerTimes * 10 : TestTime - unFinishTest.AnswerTimes * 10;
                 var unFinishTestResult = TestResult.GetUnFinishTestChooses(patientTest);
                 OnLoadUnFinishTestResult(unFinishTestResult);
             }
@@ -447,8 +447,11 @@ namespace Common.TestQuestion
                 Finish(false);
                 // F2 saves a partial result through Finish(false), then marks the form finished so
                 // the following Close does not ask to cancel.
-                _finished = true;
-                Close();
+                if (DialogResult == DialogResult.OK)
+                {
+                    _finished = true;
+                    Close();
+                }
             }
             else if (e.KeyValue == 8)
             {
@@ -580,6 +583,11 @@ namespace Common.TestQuestion
             {
                 Answers.Pop();
             }
+            if (_finished)
+            {
+                _finished = false;
+                btnNext.Text = "下一题(回车)";
+            }
             AnswerEnabled = true;
         }
 
@@ -651,8 +659,8 @@ namespace Common.TestQuestion
         /// </summary>
         protected void Finish(bool finish)
         {
-            // Finish closes the form after the wait dialog returns; _finished is set first so
-            // OnClosing does not prompt unless a cancel is pending.
+            // Finish closes the form after the wait dialog returns with a saved result; Save sets
+            // _finished with it so OnClosing does not prompt unless a cancel is pending.
             EndWaiting();
             //并保存结果
             using (var wait = new WaitDialog(TestObject))
@@ -660,7 +668,11 @@ namespace Common.TestQuestion
                 wait.SaveHandle = Save;
                 wait.Start(finish,TestObject.CategoryName);
                 wait.ShowDialog();
-                _finished = finish;
+                if (DialogResult != DialogResult.OK)
+                {
+                    timer1.Start();
+                    return;
+                }
                 Close();
             }
         }
@@ -702,6 +714,7 @@ namespace Common.TestQuestion
                     PatientTest = QuestionCategory.SaveResult(PatientTest,time, isFinished, results.ToArray(), reportProgress);
 
                     Answers.Clear();
+                    _finished = true;
                     DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
@@ -849,7 +862,7 @@ namespace Common.TestQuestion
             {
                 layoutPanel.Dock = DockStyle.None;
                 layoutPanel.RowCount = Rows;
-                if (layoutPanel.RowStyles.Count < Rows)
+                while (layoutPanel.RowStyles.Count < Rows)
                 {
                     layoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 100));
                     layoutPanel.RowStyles[1].Height = 100;
@@ -910,11 +923,11 @@ namespace Common.TestQuestion
                 for (int j = columns; j < layoutPanel.ColumnStyles.Count; j++)
                 {
                     layoutPanel.ColumnStyles[j].Width = 0;
-                    if (layoutPanel.Controls[j] != null)
+                    if (j < layoutPanel.Controls.Count && layoutPanel.Controls[j] != null)
                     {
                         layoutPanel.Controls[j].Enabled = false;
                     }
-                    if (layoutPanel.Controls[columns + j] == null) continue;
+                    if (columns + j >= layoutPanel.Controls.Count || layoutPanel.Controls[columns + j] == null) continue;
                     var control = layoutPanel.Controls[j];
                     if (control != null) control.Enabled = false;
                 }
