@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.ComponentModel;
 
@@ -58,7 +59,7 @@ namespace Reports.Controls
                     double h = this.UmPerPix * Image.Height * this.ScaleRate * 3.78;
                     // Each call builds a new bitmap, so every read of this property returns a
                     // separate image.
-                    Bitmap image = new Bitmap((int)(w/1000d), (int)(h/1000d));
+                    Bitmap image = new Bitmap(Math.Max(1, (int)(w/1000d)), Math.Max(1, (int)(h/1000d)));
                     Graphics g = Graphics.FromImage(image);
                     try
                     {                     
