@@ -52,14 +52,14 @@ namespace Reports.Controls
                 int scaleRate=RuleService.ScaleRate;
                 // A pixel length of 0 passes this check, but RealImage then returns the image
                 // unscaled.
-                if (umPerPix >= 0 && scaleRate > 0)
+                if (umPerPix >= 0 && scaleRate > 0 && value is Bitmap)
                 {                    
                     base.Image = new PhysicsImageInfo(umPerPix, scaleRate, value as Bitmap).RealImage;
                 }
                 else
                 {
-                    // A magnification of 0 or less, or a negative pixel length, keeps the image as
-                    // given.
+                    // A magnification of 0 or less, a negative pixel length or an image that is not
+                    // a bitmap is kept as given.
                     base.Image = value;
                 }                
             }
@@ -92,6 +92,7 @@ namespace Reports.Controls
                     imageUrl = value;
                     // Goes through the Image setter, so an image loaded from a URL is rescaled
                     // like one that is set directly.
+                    base.Image = null;
                     this.Image = GetImage(imageUrl);
                 }
             }
