@@ -101,13 +101,14 @@ namespace Reports.Service
             }
             // The stored value is an array copy, so it never equals the incoming collection unless
             // both are null; the event therefore fires on almost every call.
-            if (reportDataSource != dataSource)
-            {
-                OnDataSourceChanged(EventArgs.Empty);
-            }
+            bool changed = reportDataSource != dataSource;
             // Copied to an array so later changes to the caller's collection do not alter printed
             // data.
             reportDataSource = dataSource == null ? null : dataSource.ToArray();
+            if (changed)
+            {
+                OnDataSourceChanged(EventArgs.Empty);
+            }
         }
 
         public object GetReportDataSource()
