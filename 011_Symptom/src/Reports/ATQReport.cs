@@ -458,7 +458,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
             // This read happens outside the try block. A missing file, a missing sqlconn node or a
             // missing conn attribute throws out of this method instead of being shown in a message
             // box.
@@ -480,9 +480,11 @@ namespace Symptom.Reports
                 // the message and nothing is uploaded or recorded.
                 string cardNumber = code.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string departmentNumber = code.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The boolean result is not checked, so the URL is recorded even when the upload
-                // returns false.
-                uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName);
+                // The URL is recorded only when the upload returns true.
+                if (!uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName))
+                {
+                    return;
+                }
                 string fileUrl = "http://" + serverAddress + "/webdata/" + fileName;
                 try
                 {
