@@ -127,7 +127,10 @@ namespace Symptom.Reports
 
 
                     string FStrs = "http://" + conn + "/webdata/" + namessss;
-                    uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + namessss);
+                    if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + namessss))
+                    {
+                        return;
+                    }
                     #endregion
                     try
                     {
