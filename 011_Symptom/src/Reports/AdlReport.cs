@@ -101,7 +101,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             XmlDocument xmls = new XmlDocument();
             // The "conn" attribute of the sqlconn node named 'sql' is used as the host for both
             // the upload page and the public link.
@@ -116,7 +116,10 @@ namespace Symptom.Reports
             // The export must come before the upload, because the upload reads this local file.
             base.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + url_aname);
             string myUrl = "http://" + myConnection + "/webdata/" + url_aname;
-            uploadFileByHttp("http://" + myConnection + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + url_aname);
+            if (!uploadFileByHttp("http://" + myConnection + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + url_aname))
+            {
+                return;
+            }
             // Both lookups need an existing Patient row for this number, otherwise Rows[0] throws
             // before the PDF link is recorded.
             string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
