@@ -96,7 +96,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             #endregion
             #region 上传到服务器
             //服务器地址
@@ -119,7 +119,10 @@ namespace Symptom.Reports
             // This stored link assumes the server keeps the uploaded file under /webdata/ with the
             // same name.
             string sqlCmdPath = "http://" + conn + "/webdata/" + sqlwebfile;
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + sqlwebfile);
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + sqlwebfile))
+            {
+                return;
+            }
             string jiuzhenkahao = gh.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string deptnum = gh.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             //分析数据
