@@ -141,8 +141,7 @@ namespace Symptom.Reports
             this.ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             this.ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
             this.ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 are written to the PDF.
-            this.ExportOptions.Pdf.PageRange = "1, 3-5";
+            this.ExportOptions.Pdf.PageRange = "";
 
             System.Xml.XmlDocument webdoc = new System.Xml.XmlDocument();
             // With no resolver, the config load fetches no external DTDs or entities.
@@ -160,7 +159,10 @@ namespace Symptom.Reports
             // The file must be written before the upload, which reads it back from the same path.
             this.ExportToPdf(System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + filename);
             string url = "http://" + conn_web + "/webdata/" + filename;
-            uploadFileByHttp("http://" + conn_web + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + filename);
+            if (!uploadFileByHttp("http://" + conn_web + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + filename))
+            {
+                return;
+            }
             // Rows[0] throws if no Patient row has this number. This lookup sits outside the try,
             // so that exception leaves the method after the PDF has already been exported and
             // uploaded.
