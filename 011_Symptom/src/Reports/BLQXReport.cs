@@ -108,7 +108,7 @@ namespace Symptom.Reports
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // Only patients whose treatment model reads "住院" get the hospital number shown.
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
-            { xrLabel4.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber); }
+            { xrLabel7.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber); }
         }
 
         protected override void OnSetPatientInfo(TestOfPatient data)
