@@ -230,8 +230,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 go into the exported PDF.
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = string.Empty;
 
 
             XmlDocument xmlDoc1 = new XmlDocument();
