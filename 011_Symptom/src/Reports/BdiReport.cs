@@ -140,8 +140,7 @@ namespace Symptom.Reports
             opt.DocumentOptions.Subject = "Test Subject";      
             // 嵌入标题。
             opt.DocumentOptions.Title = "Test Title";       
-            // 仅导出第 1 和 3-5 页。
-            opt.PageRange = "1, 3-5";    
+            opt.PageRange = "";    
 
 
             XmlDocument xmldoc = new XmlDocument();
