@@ -144,12 +144,11 @@ namespace Symptom.Reports
             string result = "";
             string values = "";
             // The age is parsed from the Address field, the same field shown in the age cell with
-            // "岁" appended; a non-integer value throws here. Because ageYears is an int, the band
-            // test ageYears >= 0.5 behaves as ageYears >= 1, so the first band never matches and
-            // age 0 falls through every band, leaving result and values empty.
+            // "岁" appended; a non-integer value throws here. Because ageYears is an int, an age
+            // under one year is stored as 0 and uses the first band.
             ageYears = int.Parse(data.PatientEntity.Address);
 
-            if (ageYears >= 0.5 && ageYears < 1)
+            if (ageYears >= 0 && ageYears < 1)
             {
 
                 // The checks within a band run in sequence with no else, so when ranges share a
@@ -418,7 +417,10 @@ namespace Symptom.Reports
             string pactiial = "http://" + DataBase + "/webdata/" + pdffile;
 
             // Upload files from the local disk to the server.
-            uploadFileByHttp("http://" + DataBase + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdffile);
+            if (!uploadFileByHttp("http://" + DataBase + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdffile))
+            {
+                return;
+            }
             // Rows[0] throws when the patient number has no Patient row, which stops the report
             // before anything is written to pdf_lists.
             string changhaokouhao = hala.tcdataTable("select * from [Patient] where PatientNumber = '"
