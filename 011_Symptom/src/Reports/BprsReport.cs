@@ -212,7 +212,7 @@ namespace Symptom.Reports
 			pdfOptions.DocumentOptions.Title = "Test Title";
 
 			// Specify the pages to be exported.
-			pdfOptions.PageRange = "1, 3-5";
+			pdfOptions.PageRange = "";
 			System.Xml.XmlDocument ssDoc = new System.Xml.XmlDocument();
 			ssDoc.Load(Application.StartupPath + @"\Resources\DataConn.xml");
 			System.Xml.XmlNode node1 = ssDoc.SelectSingleNode("//sqlconn[@name='sql']");
@@ -227,7 +227,10 @@ namespace Symptom.Reports
 			// The "conn" attribute from DataConn.xml is used as the web host, for both the link
 			// and the upload address.
 			string PdfUrl = @"http://"+ strConn1 + "/webdata/" + path;
-			uploadFileByHttp(@"http://" + strConn1 +"/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + path);
+			if (!uploadFileByHttp(@"http://" + strConn1 +"/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + path))
+			{
+				return;
+			}
 			// Rows[0] expects exactly one matching patient record. With none, it throws before the
 			// PDF link is stored, although the file has already been exported and uploaded.
 			string jiuzhen = hc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
