@@ -148,7 +148,10 @@ namespace Symptom.Reports
             // The public link points to the same file name under /webdata/ on the host read from
             // the config attribute, so it only resolves once the upload has placed the file there.
             string urls = "http://" + mm + "/webdata/" + maiurl;
-            this.uploadFileByHttp("http://" + mm + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + maiurl);
+            if (!this.uploadFileByHttp("http://" + mm + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + maiurl))
+            {
+                return;
+            }
             // Both lookups require the patient row to exist, because Rows[0] throws on an empty
             // result before the try block is reached.
             string jiuzhenkahao = ht.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
