@@ -177,8 +177,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 are written to the PDF.
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             // With a null resolver, external entities and DTDs named in the file are not fetched.
