@@ -236,7 +236,7 @@ namespace Symptom.Reports
             defaultOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             defaultOptions.DocumentOptions.Subject = "Test Subject";
             defaultOptions.DocumentOptions.Title = "Test Title";
-            defaultOptions.PageRange = "1, 3-5";
+            defaultOptions.PageRange = string.Empty;
             #endregion
             #region 上传PDF+数据库更新
             //创建XmlDocument对象
@@ -259,9 +259,11 @@ namespace Symptom.Reports
             // The link stored in the database assumes the server serves the uploaded files under
             // /webdata/ with the same file name.
             string localPathNew = "http://" + localpath + "/webdata/" + fileName;
-            // The upload result is ignored, so the database link is written even when the upload
-            // failed.
-            uploadFileByHttp("http://" + localpath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            // The database link is written only when the upload succeeded.
+            if (!uploadFileByHttp("http://" + localpath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
 
             // Rows[0] throws if the patient number has no row in [Patient]. That stops the method
             // before pdf_lists is touched, though the PDF has already been exported and uploaded.
