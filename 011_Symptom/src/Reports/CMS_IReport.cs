@@ -146,7 +146,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = string.Empty;
             //保存到服务器
             //导出到PDF，保存到本地
             System.Xml.XmlDocument xdoc = new System.Xml.XmlDocument();
