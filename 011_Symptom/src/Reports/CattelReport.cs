@@ -310,7 +310,7 @@ namespace Symptom.Reports {
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             Torvivan.ixteza hasd = new Torvivan.ixteza();
             System.Xml.XmlDocument AXmlDoc = new System.Xml.XmlDocument();
@@ -330,7 +330,8 @@ namespace Symptom.Reports {
             // The stored link assumes the server exposes the uploaded file under /webdata/ with
             // the same file name.
             string urlstrs = "http://" + conn + "/webdata/" + @pdfNames;
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + @pdfNames);
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + @pdfNames))
+                return;
             // These two lookups sit outside the try. If no patient row is found, the method stops
             // after the PDF has already been exported and uploaded.
             string patientcards = hasd.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
