@@ -162,7 +162,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             //创建xml对象
             XmlDocument xmlDoc = new XmlDocument();
@@ -208,6 +208,7 @@ namespace Symptom.Reports
                         + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)
                         + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(printDate.Text).ToShortDateString()
                         + "','" + SqlText(todata) + "','" + SqlText(jzzh) + "','" + SqlText(ks) + "')");
+                return;
             }
             hc.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('儿童行为量表结果分析报告','"
                 + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)
