@@ -205,9 +205,11 @@ namespace Symptom.Reports
             this.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + file_names);
             url_str = @"http://" + IPsstr + "/webdata/" + file_names;
             
-            // The upload result is not checked, so the link below is stored whether or not the
-            // upload succeeded.
-            uploadFileByHttp("http://" + IPsstr + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_names);
+            // The link below is stored only when the upload succeeded.
+            if (!uploadFileByHttp("http://" + IPsstr + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_names))
+            {
+                return;
+            }
             
             //jiuzhen kahao
             string jiuzhenkahao = h.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
