@@ -205,7 +205,7 @@ namespace Symptom.Reports
             PDF.DocumentOptions.Title = "Test Title";
 
             // Specify pages to export. 
-            PDF.PageRange = "1, 3-5";
+            PDF.PageRange = "";
             //导出pdf
             XmlDocument doc = new XmlDocument();        //读取XMLDocument,先创建一个XmlDocument对象
             doc.Load(Application.StartupPath + @"\Resources\DataConn.xml");  //Load方法将指定的URL的XML数据加载到XmlDocument中
