@@ -171,8 +171,7 @@ namespace Symptom.Reports
 			options.DocumentOptions.Subject = "Test Subject";
 			options.DocumentOptions.Title = "Test Title";
 
-			// Only these pages go into the exported file.
-			options.PageRange = "1, 3-5";
+			options.PageRange = string.Empty;
 
 			XmlDocument doc = new XmlDocument();
 			doc.Load(Application.StartupPath + "\\" + "Resources" + "\\" + "DataConn.xml");
@@ -191,8 +190,11 @@ namespace Symptom.Reports
 			// the file under /webdata/ with the same name.
 			string url = "http://" + data_xml + "/webdata/" + test_file_name;
 			//文件转存
-			uploadFileByHttp("http://" + data_xml + "/updatas.aspx",
-			 Application.StartupPath + "\\" + "Resources" + "\\" + "webdata" + "\\" + test_file_name);
+			if (!uploadFileByHttp("http://" + data_xml + "/updatas.aspx",
+			 Application.StartupPath + "\\" + "Resources" + "\\" + "webdata" + "\\" + test_file_name))
+			{
+				return;
+			}
 			// Throws if the patient number has no row in Patient; this runs after the PDF is
 			// written and uploaded, so no database record is made in that case.
 			string hospitalnumber = hk.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
