@@ -199,7 +199,7 @@ namespace Symptom.Reports {
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             System.Xml.XmlDocument XmlConn = new System.Xml.XmlDocument();
             XmlConn.XmlResolver = null;
@@ -219,7 +219,9 @@ namespace Symptom.Reports {
             // The connection attribute read from DataConn.xml is used here as the host part of the
             // URL.
             server_URL = "http://" + strConn + "/webdata/" + execPath;
-            uploadFileByHttp("http://"+strConn+"/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + execPath);
+            if (!uploadFileByHttp("http://"+strConn+"/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + execPath)) {
+                return;
+            }
             #endregion
 
             #region 将记录存储到后台数据库中
