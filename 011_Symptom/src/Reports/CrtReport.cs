@@ -163,6 +163,9 @@ namespace Symptom.Reports
             AssessmentInfo.LevelInfo l = assessment.GetAssessmentLevel(iq.IQValue);
           
             // 计算比率
+            int age;
+            if (int.TryParse(data.PatientEntity.Address, out age))
+            {
             if (int.Parse(data.PatientEntity.Address) >= 0 && int.Parse(data.PatientEntity.Address) < 6)
             {
                 // In this bracket every total from 0 to 3 maps to the lowest IQ in the table.
@@ -6293,6 +6296,7 @@ namespace Symptom.Reports
                     iq.IQValue = 139;
                     iq.Percent = 97.8;
                 }
+            }
             }
 
             // The grade is decided again from the IQ after the age tables have run, so it always
