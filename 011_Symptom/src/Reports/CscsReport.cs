@@ -106,12 +106,12 @@ namespace Symptom.Reports
             pdfOptions.Compressed = true;
             pdfOptions.ImageQuality = PdfJpegImageQuality.Low;
             pdfOptions.NeverEmbeddedFonts = "Tahoma;Courier New";
-            pdfOptions.DocumentOptions.Application = "Test Application";
-            pdfOptions.DocumentOptions.Author = "DX Documentation Team";
-            pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
-            pdfOptions.DocumentOptions.Subject = "Test Subject";
-            pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.DocumentOptions.Application = "";
+            pdfOptions.DocumentOptions.Author = "";
+            pdfOptions.DocumentOptions.Keywords = "";
+            pdfOptions.DocumentOptions.Subject = "";
+            pdfOptions.DocumentOptions.Title = this.DisplayName;
+            pdfOptions.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
@@ -130,9 +130,11 @@ namespace Symptom.Reports
             // is expected to hold a host name or address, not a full connection string.
             string path_url = "http://" + conn + "/webdata/" + path_name;
 
-            // The return value is ignored, so a failed upload still records the link in the
-            // database.
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + path_name);
+            // A failed upload stops here, so no link is recorded in the database.
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + path_name))
+            {
+                return;
+            }
 
             // Rows[0] throws when no Patient row matches the number, which aborts the method
             // before the pdf_lists record is written, though the PDF has already been exported and
