@@ -173,12 +173,12 @@ namespace Symptom.Reports
             scores.Sort(new Comparison<AssessmentInfo.ScoreInfo>(
                  delegate(AssessmentInfo.ScoreInfo x, AssessmentInfo.ScoreInfo y)
                  {
-                     return (int)(x.GetScore() - y.GetScore());
+                     return x.GetScore().CompareTo(y.GetScore());
                  }));
             childScores.Sort(new Comparison<DsqAssessment.DsqScore.Child>(
                 delegate(DsqAssessment.DsqScore.Child x, DsqAssessment.DsqScore.Child y)
                 {
-                    return (int)(x.Score - y.Score);
+                    return y.Score.CompareTo(x.Score);
                 }));
             strResult1.Append("因子得分顺序:\n\u3000\u3000");
             foreach (AssessmentInfo.ScoreInfo s in scores)
@@ -214,7 +214,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             #endregion
 
             var fileXml = new System.Xml.XmlDocument();
