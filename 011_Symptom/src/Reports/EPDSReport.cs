@@ -285,8 +285,9 @@ namespace Symptom.Reports
                 // throws and the outer catch shows the error, so no upload happens.
                 string jiuzhenkahao = har.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlEscape(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string noc = har.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlEscape(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The return value is ignored, so a failed upload still records the link below.
-                uploadFileByHttp("http://" + ur + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + time); //上传主服务器
+                // A failed upload stops here, so no link is recorded below.
+                if (!uploadFileByHttp("http://" + ur + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + time)) //上传主服务器
+                    return;
                 string urls = "http://" + ur + "/webdata/" + time; //获取PDF路径
 
                 try //判断是否更新已经存在数据，更新写入服务器pdf数据
