@@ -155,8 +155,7 @@ namespace Symptom.Reports {
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 are written to the PDF file.
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             // The "conn" attribute of the sqlconn node named "sql" is used below as the host part
