@@ -1797,14 +1797,12 @@ namespace Symptom.Reports
             pdfOptions.NeverEmbeddedFonts = "Tahoma;Courier New";
             // These document properties go into the PDF metadata only and do not change the page
             // content.
-            pdfOptions.DocumentOptions.Application = "Test Application";
-            pdfOptions.DocumentOptions.Author = "DX Documentation Team";
-            pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
-            pdfOptions.DocumentOptions.Subject = "Test Subject";
-            pdfOptions.DocumentOptions.Title = "Test Title";
-            // PageRange limits the export to page 1 and pages 3 to 5. Page 2 and any page after 5
-            // are not in the file written below.
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.DocumentOptions.Application = string.Empty;
+            pdfOptions.DocumentOptions.Author = string.Empty;
+            pdfOptions.DocumentOptions.Keywords = string.Empty;
+            pdfOptions.DocumentOptions.Subject = string.Empty;
+            pdfOptions.DocumentOptions.Title = "艾森克人格问卷-成人结果报告单";
+            pdfOptions.PageRange = string.Empty;
             #endregion
 
             // The server host comes from the conn attribute of the sqlconn element named sql in
@@ -1859,8 +1857,7 @@ namespace Symptom.Reports
                 // If several rows match, only the first returned row's pid is updated.
                 pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='艾森克人格问卷-成人结果报告单' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                 sollalix.Update("update [pdf_lists] set urls = '" + SqlText(datacl) + "' where pid = " + pid + "");
-                // Leaving here skips both inserts below. Only the path that found and updated an
-                // existing row returns early.
+                // Leaving here skips the inserts below.
                 return;
             }
             catch
@@ -1870,9 +1867,10 @@ namespace Symptom.Reports
                 // row written. Otherwise the new row stores the test date in short format, which
                 // is the format the lookup above compares against.
                 sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                return;
             }
-            // Reached only after the catch above has run, because the update path returns first.
-            // It adds one more row with the same values, except that times holds DateTime.Now in
+            // Not reached, because both the update path and the catch above return first.
+            // It would add one more row with the same values, except that times holds DateTime.Now in
             // the current culture's long date format rather than the test date in short format.
             sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
         }
