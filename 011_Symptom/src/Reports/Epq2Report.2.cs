@@ -1528,9 +1528,7 @@ namespace Symptom.Reports {
             ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
             ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 go into the exported PDF. Any second page of the report, and
-            // anything past page 5, is left out of the uploaded file.
-            ExportOptions.Pdf.PageRange = "1, 3-5";
+            ExportOptions.Pdf.PageRange = string.Empty;
 
 
             //添加上传至网站指令
