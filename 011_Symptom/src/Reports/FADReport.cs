@@ -227,7 +227,7 @@ namespace Symptom.Reports
 
 
             // This is the raw sum of all sixty scored items, so it ranges from 60 to 240. The 角色
-            // paragraph below prints this sum as it stands.
+            // paragraph below prints the 角色 subscale score from xrTableCell22 instead.
             var aaa = (AF45 + AF05 + AF18 + AF27 + AF31 + AF37 + AF50 + AF58 + AF09 + AF13 + AF20 + AF26 + AF39 + AF42 + AF43 + AF51 + AF23 + AF06 + AF10 + AF15 + AF22 + AF29 + AF38 + AF48 + AF55 + AF01 + AF56 + AF03 + AF08 + AF14 + AF19 + AF25 + AF30 + AF36 + AF41 + AF47 + AF52 + AF12 + AF04 + AF17 + AF32 + AF46 + AF57 + AF34 + AF59 + AF02 + AF07 + AF16 + AF24 + AF28 + AF35 + AF40 + AF49 + AF54 + AF60 + AF11 + AF21 + AF33 + AF44 + AF53);
 
 
@@ -237,7 +237,7 @@ namespace Symptom.Reports
             this.labelTotalScore.Html = string.Format("总分：<u> {0} </u> 分", (Math.Round((aaa / 60), 1))) + @"</br></br>";
 
             // The interpretive paragraphs are fixed text and do not change with the scores. Only
-            // the inserted sum varies.
+            // the inserted 角色 score varies.
             this.labelResultDescription.Html = @"总评得分结果:</br>" + @"家庭的基本功能是为家庭成员" + @"生理、心理、社会性等方面的健康发展提供一定的环境条件,适应并促进家庭及其成员各方面的发育和发展。家庭要实现其基本功能,必需完成6个方面的任务并具备相应的能力:问题解决、沟通、角色、情感反应、情感介入、行为控制。家庭关系较融洽的个体在家庭环境发生改变或者出现问题时趋向于真心关怀、相互理解支持、分工合作、集思广益、尝试用新的方法解决问题。家庭成员之间的情感关系越好、家庭出现问题时做出改变的能力越强，心理健康程度越高、对能力和情感的自我评价越客观一致、自我概念越灵活，家庭功能越好，越健康。</br></br>" +
             "各角色结果分数:</br>" +
             "情感介入(AFFECTIVE INVOLVENT，Al)：评定家庭成员相互之间对对方的活动和一些事情关心</br>和重视的程度。</br>" +
@@ -251,7 +251,7 @@ namespace Symptom.Reports
             "问题解决(Problemsolving，PS):指在维持有效的家庭功能水平时，这个家庭解决问题（指威胁到家庭完整和功能容量的问题）的能力。</br>" +
             "你的家庭在家庭问题解决方面家庭功能比较健康。该因子的得分在1-4之间，得分越低家庭的问题解决的能力越好，低分表明问题解决的能力好。</br></br>" +
             "情感反应(Affective Responsiveness，AR)：评定家庭成员对刺激的情感反应的程度</br></br></br>" +
-            "角色(Roles，RL)：这里指家庭是否建立了完成一系列家庭功能的行为模式，如提供生活来源，营养和支持，支持个人发展，管理家庭，提供成人性的满足。此外，还包括任务分工是否明确和公平及家庭成员是否认真地完成了任务。 得分:" + aaa + @"</br></br>" +
+            "角色(Roles，RL)：这里指家庭是否建立了完成一系列家庭功能的行为模式，如提供生活来源，营养和支持，支持个人发展，管理家庭，提供成人性的满足。此外，还包括任务分工是否明确和公平及家庭成员是否认真地完成了任务。 得分:" + this.xrTableCell22.Text + @"</br></br>" +
              "你的家庭在角色分工与家庭任务完成方面家庭功能问题较多。该因子的得分在1-4之间，得分越低家庭成员完成家庭任务越好。低分表明家庭成员完成家庭任务好。";
 
             this.labelResultDescription.Font = new Font("宋体", 12);
@@ -301,7 +301,7 @@ namespace Symptom.Reports
             /* PRINTING */
 
             // Specify the pages to be printed.    
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             // A null resolver stops the loader from fetching external DTDs or entities named in
@@ -337,9 +337,9 @@ namespace Symptom.Reports
                 patientId = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 ksids = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The upload result is ignored, so the link below is recorded even if the upload
-                // returned false.
-                uploadFileByHttp("http://" + connecttoi + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + timenames);
+                // When the upload returns false, no link is recorded.
+                if (!uploadFileByHttp("http://" + connecttoi + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + timenames))
+                    return;
 
 
                 urlstring = "http://" + connecttoi + "/webdata/" + timenames;
