@@ -214,7 +214,10 @@ namespace Symptom.Reports
             string reurl = "http://" + page + "/webdata/" + fileName;
             
             //上传
-            uploadFileByHttp("http://" + page + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            if (!uploadFileByHttp("http://" + page + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
 
             // This throws if the patient number has no row in [Patient], before anything is
             // recorded. The PDF has already been exported and uploaded by then.
