@@ -229,7 +229,6 @@ namespace Symptom.Reports
             this.OnSetReportFooter();
             #region PDF输出
             // These options change the report's own PDF settings used by ExportToPdf below.
-            // PageRange "1, 3-5" exports only those pages.
             PdfExportOptions options = base.ExportOptions.Pdf;
             options.Compressed = true;
             options.ImageQuality = PdfJpegImageQuality.Low;
@@ -239,7 +238,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
             XmlDocument doc = new XmlDocument();
             // With no resolver, external entities and DTDs in the config file are not fetched.
             doc.XmlResolver = null;
@@ -256,7 +255,10 @@ namespace Symptom.Reports
             // The PDF must be written locally first, because the upload reads this same file.
             this.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + fs);
             string training = "http://" + filepath + "/webdata/" + fs;
-            this.uploadFileByHttp("http://" + filepath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fs);
+            if (!this.uploadFileByHttp("http://" + filepath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fs))
+            {
+                return;
+            }
             //获取病历卡号,科室
             string jhao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ksnum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
