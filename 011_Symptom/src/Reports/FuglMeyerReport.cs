@@ -106,7 +106,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             XmlDocument root = new XmlDocument();
             root.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode xmlNode = root.SelectSingleNode("//sqlconn[@name='sql']");
@@ -121,7 +121,10 @@ namespace Symptom.Reports
             string pdf_url = "http://" + cconn + "/webdata/" + pdf_names;
             // The upload returns false instead of throwing when the file is missing or the POST
             // fails.
-            this.uploadFileByHttp(@"http://" + cconn + "/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + pdf_names);
+            if (!this.uploadFileByHttp(@"http://" + cconn + "/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + pdf_names))
+            {
+                return;
+            }
             // This assumes a Patient row exists for the patient number, since Rows[0] is read
             // without a check.
             DataTable dt = dod.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'");
