@@ -148,7 +148,7 @@ namespace Symptom.Reports
             this.ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
 
             //Range(Pages)
-            this.ExportOptions.Pdf.PageRange = "1, 3-5";
+            this.ExportOptions.Pdf.PageRange = "";
 
             System.Xml.XmlDocument document = new System.Xml.XmlDocument();
             // The "conn" attribute of the sqlconn node named "sql" is used as the web host for
@@ -167,7 +167,10 @@ namespace Symptom.Reports
             string pdfurl = "http://" + st + "/webdata/" + aa;
 
             //上传文件
-            this.uploadFileByHttp("http://" + st + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + aa);
+            if (!this.uploadFileByHttp("http://" + st + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + aa))
+            {
+                return;
+            }
 
             //查找病例号
             string num = d0.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();//病例号
@@ -181,14 +184,15 @@ namespace Symptom.Reports
                 // culture reading back its own long date format.
                 int pid = Convert.ToInt32(d0.tcdataTable("select * from [pdf_lists] where names ='老年抑郁量表（GDS）' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                 d0.Update("update [pdf_lists] set urls = '" + EscapeSql(pdfurl) + "' where pid = " + pid);
-                // The update path returns here, so the insert below runs only after the catch.
+                // The update path returns here, and the catch returns after its insert.
                 return;
             }
             catch (Exception)
             {
                 d0.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('老年抑郁量表（GDS）','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(pdfurl) + "','" + EscapeSql(num) + "','" + EscapeSql(ks_num) + "')");
+                return;
             }
-            // Reached only when no existing row was found.
+            // Not reached, as both paths above return.
             d0.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('老年抑郁量表（GDS）','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + EscapeSql(pdfurl) + "','" + EscapeSql(num) + "','" + EscapeSql(ks_num) + "')");
             #endregion
         }
