@@ -252,7 +252,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = string.Empty;
 
             //读取服务器地址
             XmlDocument config = new XmlDocument();
@@ -277,11 +277,13 @@ namespace Symptom.Reports
                 DateTime.Now.ToShortTimeString().Replace(":", "-"),
                 ".pdf"
             });
-            // The file must exist locally before upload. The upload's result is ignored, and the
-            // url is stored even if the upload fails.
+            // The file must exist locally before upload. If the upload fails, no url is stored.
             ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + fileName);
             string url = "http://" + server + "/webdata/" + fileName;
-            uploadFileByHttp("http://" + server + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            if (!uploadFileByHttp("http://" + server + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
 
             //保存报告记录
             string patientNumber = SqlText(data.PatientEntity.PatientNumber);
