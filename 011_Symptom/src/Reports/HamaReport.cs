@@ -473,7 +473,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = string.Empty;
             XmlDocument document = new XmlDocument();
             // With no resolver, loading this file never fetches external entities or DTDs.
             document.XmlResolver = null;
@@ -492,9 +492,11 @@ namespace Symptom.Reports
             // missing file.
             base.ExportToPdf(Application.StartupPath + @"\Resources\webdata\" + argName);
             string pdfUrl = "http://" + host + "/webdata/" + argName;
-            // The upload's true/false result is not checked, so the database record below is
-            // written either way.
-            this.uploadFileByHttp("http://" + host + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + argName);
+            // When the upload fails, the database record below is not written.
+            if (!this.uploadFileByHttp("http://" + host + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + argName))
+            {
+                return;
+            }
             // Rows[0] throws if no Patient row matches the number, and that stops the method
             // before any pdf_lists write.
             string cardNumber = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
