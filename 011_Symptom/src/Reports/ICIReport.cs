@@ -105,7 +105,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = string.Empty;
 
             System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
             xDoc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
@@ -124,8 +124,11 @@ namespace Symptom.Reports
 
             string wenjianlujin = "http://" + conn + "/webdata/" + filename;
 
-            // The link below is recorded whether or not the upload returns true.
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);
+            // The link below is recorded only when the upload returns true.
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))
+            {
+                return;
+            }
 
             // Both lookups take Rows[0] outside the try, so a patient number with no Patient row
             // throws before anything is recorded.
