@@ -1253,8 +1253,7 @@ namespace Symptom.Reports
             //pdf导出
 
             DevExpress.XtraPrinting.PdfExportOptions Pdf = this.ExportOptions.Pdf;
-            // These PDF options must be set before ExportToPdf below. PageRange limits the PDF to
-            // pages 1 and 3 to 5.
+            // These PDF options must be set before ExportToPdf below.
             Pdf.Compressed = true;
             Pdf.ImageQuality = DevExpress.XtraPrinting.PdfJpegImageQuality.Low;
             Pdf.NeverEmbeddedFonts = "Tahoma;Courier New";
@@ -1263,7 +1262,7 @@ namespace Symptom.Reports
             Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             Pdf.DocumentOptions.Subject = "Test Subject";
             Pdf.DocumentOptions.Title = "Test Title";
-            Pdf.PageRange = "1, 3-5";
+            Pdf.PageRange = "";
 
 
 
@@ -1296,9 +1295,11 @@ namespace Symptom.Reports
                 // the error, and no upload or record takes place.
                 String jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 String ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The bool result of the upload is not checked, so the URL is recorded even when
-                // the upload returned false.
-                uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + namepdf);
+                // The URL is recorded only when the upload returns true.
+                if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + namepdf))
+                {
+                    return;
+                }
                 String url = "http://" + conn + "/webdata/" + namepdf;
 
                 // This looks for an existing row with the same report name, patient number and
