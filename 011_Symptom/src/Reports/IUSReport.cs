@@ -76,8 +76,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 go into the exported file.
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
             XmlDocument xmldoc = new XmlDocument();
             // This lookup of the server host runs outside the try block, so a missing file, node
             // or attribute propagates to the caller instead of showing a message box.
@@ -97,8 +96,11 @@ namespace Symptom.Reports
                 // outer catch shows the message, and the PDF already written stays on disk.
                 jiuzhenkahao = c.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 ks = c.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The upload returns false on failure, but the link below is recorded either way.
-                uploadFileByHttp("http://" + hosts + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);
+                // The upload returns false on failure; the link below is then not recorded.
+                if (!uploadFileByHttp("http://" + hosts + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))
+                {
+                    return;
+                }
                 string urls = "http://" + hosts + "/webdata/" + filename;
                 try
                 {
