@@ -150,7 +150,7 @@ namespace Symptom.Reports
             exOptions.DocumentOptions.Title = "Test Title";
 
             // Specify the page range to export.
-            exOptions.PageRange = "1, 3-5";
+            exOptions.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
@@ -175,7 +175,10 @@ namespace Symptom.Reports
             string jiuzhenkahao = ha.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ks_num = ha.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             string real_url_path = "http://" + conn_ip + "/webdata/" + pdf_file_name;
-            uploadFileByHttp("http://" + conn_ip + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdf_file_name);
+            if (!uploadFileByHttp("http://" + conn_ip + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdf_file_name))
+            {
+                return;
+            }
 
 
             //判断是咋插入还是更新数据库
