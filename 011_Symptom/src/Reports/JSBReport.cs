@@ -209,8 +209,7 @@ namespace Symptom.Reports
             printPdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             printPdfOptions.DocumentOptions.Subject = "Test Subject";
             printPdfOptions.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 go into the exported file.
-            printPdfOptions.PageRange = "1, 3-5";
+            printPdfOptions.PageRange = "";
 
             XmlDocument xmlRecord = new XmlDocument();
 
@@ -236,7 +235,10 @@ namespace Symptom.Reports
             string ks = xxx.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             string url = "http://" + ceshi11 + "/webdata/" + name;
 
-            this.uploadFileByHttp("http://" + ceshi11 + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + name);
+            if (!this.uploadFileByHttp("http://" + ceshi11 + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + name))
+            {
+                return;
+            }
 
             try
             {
