@@ -272,7 +272,7 @@ namespace Symptom.Reports
             option.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             option.DocumentOptions.Subject = "Test Subject";
             option.DocumentOptions.Title = "Test Title";
-            option.PageRange = "1, 3-5";
+            option.PageRange = "";
             #endregion
             #region 上传
             System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
@@ -297,9 +297,11 @@ namespace Symptom.Reports
                 System.Data.DataTable dt = ha1.tcdataTable(@"select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'");
                 string jzkh = dt.Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = dt.Rows[0]["ks_num"].ToString();
-                // The return value is ignored, so the link below is recorded even when the upload
-                // fails.
-                uploadFileByHttp("http://" + ips + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + names);
+                // When the upload fails, the link below is not recorded.
+                if (!uploadFileByHttp("http://" + ips + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + names))
+                {
+                    return;
+                }
                 string pdfUrl = "http://" + ips + "/webdata/" + names;
                 try
                 {
