@@ -124,7 +124,7 @@ namespace Symptom.Reports
             pdfExportOptions1.DocumentOptions.Keywords = @"XtraReports, XtraPrinting";
             pdfExportOptions1.DocumentOptions.Subject = @"Test Subject";
             pdfExportOptions1.DocumentOptions.Title = @"Test Title";
-            pdfExportOptions1.PageRange = @"1, 3-5";
+            pdfExportOptions1.PageRange = string.Empty;
 
             XmlDocument CONNSTRXML = new XmlDocument();
             // With no resolver, external DTDs and entities in the config file are not fetched.
@@ -142,9 +142,11 @@ namespace Symptom.Reports
             // The link is built from the same names value as the exported file, so the stored url
             // points at the uploaded copy. connStr is used here as a host name.
             string url2 = "http://" + connStr + "/webdata/" + names;
-            // The boolean result is not checked, so the database row is written even when the
-            // upload fails.
-            this.uploadFileByHttp("http://"+connStr+"/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + names);
+            // When the upload fails, no database row is written.
+            if (!this.uploadFileByHttp("http://"+connStr+"/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + names))
+            {
+                return;
+            }
             string jiuzhenkahao;
             // Both patient lookups sit outside the try. If no Patient row matches, Rows[0] throws
             // and nothing is recorded in pdf_lists, although the PDF has already been written.
