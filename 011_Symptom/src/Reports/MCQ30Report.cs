@@ -258,7 +258,7 @@ namespace Symptom.Reports
             pdfOp.DocumentOptions.Subject = "Test Subject";
             pdfOp.DocumentOptions.Title = "Test Title";
 
-            pdfOp.PageRange = "1, 3-5";
+            pdfOp.PageRange = "";
 
             XmlDocument xmldoc = new XmlDocument();
             xmldoc.XmlResolver = null;
@@ -286,9 +286,11 @@ namespace Symptom.Reports
                 jiuzhenkahao = ds.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 ks_num = ds.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The return value is not checked, so the link below is built and stored whether
-                // or not the upload succeeded.
-                uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_name);
+                // If the upload fails, no link is built or stored.
+                if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_name))
+                {
+                    return;
+                }
                 String url = "http://" + conn + "/webdata/" + file_name;
 
                 try
