@@ -146,7 +146,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             //配置文件抓取数据
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -169,7 +169,10 @@ namespace Symptom.Reports
             // The "conn" attribute from the config file is used as the host of both the report URL
             // and the upload URL.
             string url = "http://" + sqlconn + "/webdata/" + b;
-            this.uploadFileByHttp("http://" + sqlconn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + b);
+            if (!this.uploadFileByHttp("http://" + sqlconn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + b))
+            {
+                return;
+            }
             
             // This throws if the Patient table has no row for this patient number.
             string zcsj = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
