@@ -239,7 +239,7 @@ namespace Symptom.Reports
 
             // Hardcode the PDF export options.
             // Specify which pages to export.
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
@@ -252,7 +252,10 @@ namespace Symptom.Reports
                 ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + pdflujing);
                 string jiuzhenkahao = harfgyit.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = harfgyit.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdflujing);//上传到网站
+                if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdflujing))//上传到网站
+                {
+                    return;
+                }
                 string urls = "http://" + conn + "/webdata/" + pdflujing;//网站网址
                 try
                 {
