@@ -167,7 +167,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
             #region 导出pdf文档提交给webServer
             //导出pdf文档
             XmlDocument doc = new XmlDocument();
@@ -196,7 +196,10 @@ namespace Symptom.Reports
             web = "http://" + conn + "/webdata/" + file_name;   //网页路径
             fuleip = "http://" + conn + "/updatas.aspx";              //ip路径 
             //http传递
-            uploadFileByHttp(fuleip, System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + file_name);
+            if (!uploadFileByHttp(fuleip, System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + file_name))
+            {
+                return;
+            }
 
             DataTable dt = new DataTable();
             // Rows[0] below throws when no Patient row matches this patient number.
