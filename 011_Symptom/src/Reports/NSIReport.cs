@@ -109,7 +109,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             // The "conn" attribute of this node is used as the web host for upload and links. A
@@ -133,9 +133,11 @@ namespace Symptom.Reports
             // The link assumes the server publishes uploads under /webdata/ with the same file
             // name.
             string url = "http://" + webUrl + "/webdata/" + filename;
-            // The return value is ignored, so the link below is recorded even when the upload
-            // failed.
-            uploadFileByHttp("http://" + webUrl + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);
+            // When the upload fails, nothing is recorded and no link is stored.
+            if (!uploadFileByHttp("http://" + webUrl + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))
+            {
+                return;
+            }
             try
             {
                 // The lookup is by scale name, patient and test date. When no row exists, Rows[0]
