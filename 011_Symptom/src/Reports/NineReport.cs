@@ -201,7 +201,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
           
             XmlDocument doc = new XmlDocument();
@@ -230,7 +230,10 @@ namespace Symptom.Reports
             // file just posted to the server's webdata folder.
             string url1 = "http://" + url + "/webdata/" + fileName;
 
-            uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            if (!uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
            
             try
             {
