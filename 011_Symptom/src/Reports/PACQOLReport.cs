@@ -791,12 +791,12 @@ namespace Symptom.Reports
             pdfExportOptions.Compressed = true;
             pdfExportOptions.ImageQuality = DevExpress.XtraPrinting.PdfJpegImageQuality.Low;
             pdfExportOptions.NeverEmbeddedFonts = "Tahoma;Courier New";
-            pdfExportOptions.DocumentOptions.Application = "Test Application";
-            pdfExportOptions.DocumentOptions.Author = "DX Documentation Team";
-            pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
-            pdfExportOptions.DocumentOptions.Subject = "Test Subject";
-            pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.DocumentOptions.Application = string.Empty;
+            pdfExportOptions.DocumentOptions.Author = SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName;
+            pdfExportOptions.DocumentOptions.Keywords = string.Empty;
+            pdfExportOptions.DocumentOptions.Subject = base.DisplayName;
+            pdfExportOptions.DocumentOptions.Title = base.DisplayName;
+            pdfExportOptions.PageRange = string.Empty;
             // The server address is read from the conn attribute of the sqlconn node named "sql"
             // in DataConn.xml. If the node is missing, this throws outside the try block below.
             XmlDocument xml = new XmlDocument();
@@ -820,9 +820,11 @@ namespace Symptom.Reports
                 // catch. In that case nothing is uploaded or recorded.
                 string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString(); ;
                 string ksnum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString(); ;
-                // The boolean result is not checked. The link below is built from the same server
-                // address and file name either way.
-                uploadFileByHttp("http://" + ip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + pdfname);
+                // When the upload fails, nothing is recorded.
+                if (!uploadFileByHttp("http://" + ip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + pdfname))
+                {
+                    return;
+                }
                 // The link assumes the server exposes uploaded files under /webdata/ with the same
                 // file name.
                 string urls = "http://" + ip + "/webdata/" + pdfname;
