@@ -149,9 +149,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 are exported. A one-page report therefore yields just its
-            // first page.
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
             XmlDocument document = new XmlDocument();
             document.Load(Application.StartupPath + @"\Resources\DataConn.xml");
             XmlNode node = document.SelectSingleNode("//sqlconn[@name='sql']");
@@ -171,9 +169,11 @@ namespace Symptom.Reports
                 // message, and the PDF already written stays on disk without being uploaded.
                 string num6 = code.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string num4 = code.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The return value is ignored, so the database row is written with the URL even
-                // when the upload failed.
-                this.uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + str2);
+                // The database row is written with the URL only when the upload succeeded.
+                if (!this.uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + str2))
+                {
+                    return;
+                }
                 string str3 = "http://" + conn + "/webdata/" + str2;
                 try
                 {
