@@ -106,14 +106,14 @@ namespace Symptom.Reports
             int num1 = 0;
             if (s1.Contains<int>(1))
             {
-                for (int i = 0; i <= 2; i++)
+                for (int i = 0; i <= 3; i++)
                 {
                     if (s1[i].Equals(1))
                     {
                         num1++;
                     }
                 }
-                // num1 counts only positions 0 to 2, so it is at most 3.
+                // num1 counts positions 0 to 3, so it is at most 4.
                 if (num1.Equals(4))
                 {
                     xrTableCell10.Text = string.Format("轻度或无功能损害 ：只有熟悉的人能够觉察到");
@@ -280,7 +280,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             XmlDocument xdoc = new System.Xml.XmlDocument();
             // With no resolver, loading the XML does not fetch external DTDs or entities.
@@ -300,9 +300,11 @@ namespace Symptom.Reports
             //在网上的URL路径
             string urlpath = @"http://" + conn + "/webdata/" + fileName;
             // Upload must follow the export, since uploadFileByHttp returns false when the local
-            // file does not exist yet. Its result is not checked, so the link is recorded either
-            // way.
-            this.uploadFileByHttp(@"http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName);
+            // file does not exist yet. The link is recorded only when it returns true.
+            if (!this.uploadFileByHttp(@"http://" + conn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName))
+            {
+                return;
+            }
             // Rows[0] throws if no patient row matches the number.
             string agency = cc.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string num_5 = cc.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
