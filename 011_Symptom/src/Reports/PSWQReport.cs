@@ -332,7 +332,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title"; 
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             // The server host comes from the conn attribute of sqlconn[@name='sql']. This read is
             // outside the try, so a missing file or node is not caught here.
@@ -358,9 +358,9 @@ namespace Symptom.Reports
                 string pp_ip = hh.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_nums = hh.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The upload result is not checked, so the link below is recorded whether or not
-                // the upload returned true.
-                this.uploadFileByHttp("http://" + hosts + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + names);
+                // The link below is recorded only when the upload returned true.
+                if (!this.uploadFileByHttp("http://" + hosts + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + names))
+                    return;
                 string urls = "http://" + hosts + "/webdata/" + names;
                 try
                 {
