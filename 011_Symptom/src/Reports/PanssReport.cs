@@ -976,7 +976,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             #endregion
 
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -1004,10 +1004,12 @@ namespace Symptom.Reports
             // Changing the folder or the name in only one place gives a link that points at no
             // file.
             string tui2 = "http://" + sqlstr + "/webdata/" + pdfname;
-            // The returned bool is not checked, so the link row below is written whether or not
-            // the upload succeeded. The local path must match the path passed to ExportToPdf, or
-            // the upload reports a missing file.
-            uploadFileByHttp("http://" + sqlstr + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\" + "Resources\\webdata\\" + pdfname);//上传服务器
+            // The link row below is written only when the upload succeeded. The local path must
+            // match the path passed to ExportToPdf, or the upload reports a missing file.
+            if (!uploadFileByHttp("http://" + sqlstr + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\" + "Resources\\webdata\\" + pdfname))//上传服务器
+            {
+                return;
+            }
             try
             {
                 // The lookup is keyed on report name, patient number and test date. If no row
