@@ -139,15 +139,9 @@ namespace Symptom.Reports {
                 tableScore.Rows[1].Cells[i + 1].Text = tScore.ToString("N0");
                 scoreTotal += tScore;
             }
-            // This runs after the loop, so it replaces whatever score the loop wrote into the
-            // fourth score cell.
-            cellScore4.Text = "2";
-            // The level is looked up from the sum before the decrement below. The printed total is
-            // therefore one less than the value the level was chosen from. For example, a sum of 8
-            // picks the level for 8 and prints 7.
+            // The level is looked up from the same sum that is printed as the total.
             AssessmentInfo.LevelInfo level = assessment.GetAssessmentLevel(scoreTotal);
 
-            scoreTotal = scoreTotal - 1;
             labelTotalScore.Html = string.Format("总分：<u> {0} </u> 分", scoreTotal);
             labelResultDescription.Text = level.Description;
             labelTotalScore.Font = new Font("宋体", 12);
@@ -165,7 +159,7 @@ namespace Symptom.Reports {
             opts.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             opts.DocumentOptions.Subject = "Test Subject";
             opts.DocumentOptions.Title = "Test Title";
-            opts.PageRange = "1, 3-5";
+            opts.PageRange = "";
 
 
             XmlDocument xmlsql = new XmlDocument();
@@ -188,9 +182,9 @@ namespace Symptom.Reports {
             
             String web_filename = "http://" + conn + "/webdata/" + filename;
             
-            // The bool result is not checked, so the database link below is written even if the
-            // upload failed.
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);                     //上传文件
+            // The database link below is written only if the upload succeeded.
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))                     //上传文件
+                return;
 
             //判断这个病人今天是否做过本次测试，如果做过则更新原来pdf表中的那条记录，如果没做过则新加载入pdf表中一条新的记录
             try {
