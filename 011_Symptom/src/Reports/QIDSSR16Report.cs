@@ -342,7 +342,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
             #region cs
             // A null XmlResolver stops the config load from fetching external entities or DTDs.
             XmlDocument xdoc = new XmlDocument();
@@ -364,7 +364,10 @@ namespace Symptom.Reports
                 // that point.
                 string dsads = h.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string a_num = h.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                uploadFileByHttp("http://" + localhosts + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfname);
+                if (!uploadFileByHttp("http://" + localhosts + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfname))
+                {
+                    return;
+                }
                 string urls = "http://" + localhosts + "/webdata/" + pdfname;
                 #region
                 // Update-or-insert: the lookup throws when no row exists for this scale, patient
