@@ -219,8 +219,8 @@ namespace Symptom.Reports {
 
                 DevExpress.XtraPrinting.PdfExportOptions pdfExportOptions;
                 // These options change the report's shared ExportOptions.Pdf, so they also apply
-                // to any later PDF export of this instance. PageRange limits the exported file to
-                // pages 1 and 3–5.
+                // to any later PDF export of this instance. An empty PageRange exports every
+                // page.
                 pdfExportOptions = this.ExportOptions.Pdf;
                 pdfExportOptions.Compressed = true;
                 pdfExportOptions.ImageQuality = DevExpress.XtraPrinting.PdfJpegImageQuality.Low;
@@ -230,7 +230,7 @@ namespace Symptom.Reports {
                 pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
                 pdfExportOptions.DocumentOptions.Subject = "Test Subject";
                 pdfExportOptions.DocumentOptions.Title = "Test Title";
-                pdfExportOptions.PageRange = "1, 3-5";
+                pdfExportOptions.PageRange = string.Empty;
 
 
                 XmlDocument xdoc = new XmlDocument();
@@ -256,9 +256,11 @@ namespace Symptom.Reports {
                 string jiuzhenkahao = dx.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = dx.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 string pdfurl = "http://" + text + "/webdata/" + fname;
-                // The upload result is ignored. The link is stored in the database even if the
-                // upload failed.
-                this.uploadFileByHttp("http://"+ text + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fname);
+                // The link is stored in the database only if the upload succeeded.
+                if (!this.uploadFileByHttp("http://"+ text + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fname))
+                {
+                    return;
+                }
                 try
                 {
                     int pid = Convert.ToInt32(dx.tcdataTable("select * from [pdf_lists] where names ='" + "耶鲁－布朗强迫症严重程度量表" + "' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
