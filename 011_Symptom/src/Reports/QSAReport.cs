@@ -167,7 +167,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
 
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             XmlDocument xmlDocument = new XmlDocument();
             // The host name comes from the "conn" attribute of the sqlconn node named "sql". This
@@ -196,9 +196,11 @@ namespace Symptom.Reports
                 string jiuzhenkahaonum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string keshinum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The upload result is not checked, so the link below is recorded whether or not
-                // the upload succeeded.
-                uploadFileByHttp("http://" + sqlConn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + dateee);//上传文件
+                // The link below is recorded only when the upload succeeded.
+                if (!uploadFileByHttp("http://" + sqlConn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + dateee))//上传文件
+                {
+                    return;
+                }
                 string fileurl = "http://" + sqlConn + "/webdata/" + dateee;
 
                 try
