@@ -117,9 +117,8 @@ namespace Symptom.Reports
                         result[i].Description);
                 }
 
-                // result holds at least one entry in this branch, so the suffix follows every
-                // list, even a single name.
-                if (result.Length > 0)
+                // The suffix follows only a list of two or more names.
+                if (result.Length > 1)
                 {
                     resultDescription.Append("的混合型");
                 }
@@ -141,7 +140,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             string webUri1;
 
@@ -167,7 +166,10 @@ namespace Symptom.Reports
 
             // The upload reads the file just written by ExportToPdf, so it must come after the
             // export. It returns false when the file is missing or the request throws.
-            uploadFileByHttp("http://" + webip + @"/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName);
+            if (!uploadFileByHttp("http://" + webip + @"/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + fileName))
+            {
+                return;
+            }
             // Rows[0] throws when no Patient row matches the patient number.
             string jiuzhenkahao = a.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ks_num = a.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
