@@ -123,7 +123,7 @@ namespace Symptom.Reports {
             op.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             op.DocumentOptions.Subject = "Test Subject";
             op.DocumentOptions.Title = "Test Title";
-            op.PageRange = "1, 3-5";
+            op.PageRange = "";
 
             System.Xml.XmlDocument doc = new XmlDocument();
             // With no resolver, loading never fetches external DTDs or entities.
@@ -148,8 +148,11 @@ namespace Symptom.Reports {
             string ks_num = ss.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             string urls = "http://" + service + "/webdata/" + xin_url;
 
-            // The upload result is ignored, so the link below is saved even when the upload fails.
-            uploadFileByHttp("http://" + service + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + xin_url);
+            // The link below is saved only when the upload succeeded.
+            if (!uploadFileByHttp("http://" + service + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + xin_url))
+            {
+                return;
+            }
 
             // If a matching row exists, its URL is updated. If the lookup finds no row, Rows[0]
             // throws and the catch inserts a new row instead.
@@ -157,13 +160,13 @@ namespace Symptom.Reports {
             {
                 // The date key is parsed back from cellTestDate, so OnSetPatientInfo must have run
                 // first. The "D" format it wrote must also parse under the current culture.
-                int id = Convert.ToInt32(ss.tcdataTable("select * from [pdf_lists] where names ='精神病筛选量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                int id = Convert.ToInt32(ss.tcdataTable("select * from [pdf_lists] where names ='亲属应激量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
 
                 ss.Update("update [pdf_lists] set urls = '" + SqlText(urls) + "' where pid = " + id + "");
             }
             catch (Exception ex)
             {
-                ss.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('精神病筛选量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                ss.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('亲属应激量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
             }
         }
 
