@@ -83,7 +83,7 @@ namespace Symptom.Reports {
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = string.Empty;
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode xmlNode;
@@ -97,7 +97,10 @@ namespace Symptom.Reports {
             path = FileNameText(data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf");
             ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + path);
             weburl = @"http://" + conn + "/webdata/" + path;
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + path);
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + path))
+            {
+                return;
+            }
             jiuzhenkahao = ixteZa.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             ks_num = ixteZa.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             try
