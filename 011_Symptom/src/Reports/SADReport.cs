@@ -183,7 +183,7 @@ namespace Symptom.Reports
             ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
             ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-            ExportOptions.Pdf.PageRange = "1, 3-5";
+            ExportOptions.Pdf.PageRange = "";
 
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             // The sqlconn "conn" value is used as the upload host. This read sits outside the try,
@@ -210,9 +210,11 @@ namespace Symptom.Reports
                 string jiudianum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ksname = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The upload result is ignored, so the link below is recorded even when the upload
-                // returned false.
-                uploadFileByHttp("http://" + coo + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + wname);
+                // The link below is recorded only when the upload succeeded.
+                if (!uploadFileByHttp("http://" + coo + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + wname))
+                {
+                    return;
+                }
                 string surl = "http://" + coo + "/webdata/" + wname;
 
 
