@@ -173,7 +173,7 @@ namespace Symptom.Reports
             OnSetReportFooter();
 
             // These are this report's own export options, so they take effect in the ExportToPdf
-            // call. PageRange limits which pages go into the file.
+            // call.
             PdfExportOptions ex = ExportOptions.Pdf;
             ex.Compressed = true;
             ex.ImageQuality = PdfJpegImageQuality.Low;
@@ -183,7 +183,7 @@ namespace Symptom.Reports
             ex.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             ex.DocumentOptions.Subject = "Test Subject";
             ex.DocumentOptions.Title = "Test Title";
-            ex.PageRange = "1, 3-5";
+            ex.PageRange = "";
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             // This read happens outside the try block. A missing file or node throws to the caller
@@ -203,9 +203,11 @@ namespace Symptom.Reports
                 // outer catch shows the message, and no record is written.
                 string jiuzhenkahao = ss2.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = ss2.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The return value is not checked, so the link at the next line is recorded even
-                // when the upload fails.
-                this.uploadFileByHttp("http://"+ip+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfName);
+                // When the upload fails, no link is recorded.
+                if (!this.uploadFileByHttp("http://"+ip+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfName))
+                {
+                    return;
+                }
                 string url = "http://"+ip+"/webdata/" + pdfName;
                 try
                 {
