@@ -223,7 +223,7 @@ namespace Symptom.Reports
             OnSetReportFooter();
             #region 导出为pdf
             // These options change the report's shared ExportOptions.Pdf instance, which
-            // ExportToPdf below uses. PageRange limits the output to the listed pages.
+            // ExportToPdf below uses.
             PdfExportOptions pdfOptions = ExportOptions.Pdf;
             pdfOptions.Compressed = true;
             pdfOptions.ImageQuality = PdfJpegImageQuality.Low;
@@ -233,7 +233,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             //--------------------------------------------------------------------------------------本地服务器IP
             //获取调用存放pdf的服务器IP
@@ -263,7 +263,10 @@ namespace Symptom.Reports
             string bgdz = "http://" + WebUrl + "/webdata/" + cc;//报告地址
 
             //传递pdf文件到pdf
-            uploadFileByHttp("http://" + WebUrl + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + cc);
+            if (!uploadFileByHttp("http://" + WebUrl + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + cc))
+            {
+                return;
+            }
 
 
             //获取就诊卡号
