@@ -133,7 +133,7 @@ namespace Symptom.Reports
             this.ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             this.ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
             this.ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-            this.ExportOptions.Pdf.PageRange = "1, 3-5";
+            this.ExportOptions.Pdf.PageRange = "";
 
             // The "conn" attribute of the "sql" node is used below as the web host, not as a
             // database string. Setting XmlResolver to null stops the file from resolving external
@@ -157,7 +157,10 @@ namespace Symptom.Reports
             string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
             string url = @"http://" + strConn + "/webdata/" + nameurl;
-            this.uploadFileByHttp(@"http://" + strConn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + nameurl);
+            if (!this.uploadFileByHttp(@"http://" + strConn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + nameurl))
+            {
+                return;
+            }
             try
             {
                 // A row is matched by scale name, patient number and test date. The date is parsed
