@@ -512,7 +512,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             System.Xml.XmlDocument min1doc = new System.Xml.XmlDocument();
             min1doc.XmlResolver = null;
@@ -532,10 +532,12 @@ namespace Symptom.Reports
             // The PDF must be written to disk before the upload, because uploadFileByHttp reads it
             // from this same path.
             this.ExportToPdf(System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + filename);
-            // The link is stored in the database even when the upload returns false, since the
-            // return value is not checked.
+            // The link is stored in the database only when the upload succeeded.
             string url = "http://" + ip + @"/webdata/" + filename;
-            uploadFileByHttp("http://" + ip + @"/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + filename);
+            if (!uploadFileByHttp("http://" + ip + @"/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + filename))
+            {
+                return;
+            }
 
             // Rows[0] throws if the Patient table has no row with this patient number.
             string jiuzhenka = har.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSqlValue(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
