@@ -586,7 +586,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = string.Empty;
             XmlDocument xml = new XmlDocument();
             // DataConn.xml must contain an sqlconn element named "sql". Its conn attribute is used
             // as the host part of the upload URL and the stored link. If the node is missing, n is
@@ -604,7 +604,10 @@ namespace Symptom.Reports
           // from that same path.
           base.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + name1);
             string names = "http://" + path + "/webdata/" + name1;
-            uploadFileByHttp("http://" + path + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + name1);
+            if (!uploadFileByHttp("http://" + path + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + name1))
+            {
+                return;
+            }
          
 
             //卡号
