@@ -312,7 +312,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
             #endregion
             XmlDocument xml = new XmlDocument();
             // The host for the upload and link URLs comes from the "conn" attribute of the sqlconn
@@ -330,7 +330,10 @@ namespace Symptom.Reports
             // points at the same file name on the server.
             this.ExportToPdf(Application.StartupPath + @"\Resources\webdata\" + filename);
             string url = @"http://" + connStr_11 + @"/webdata/" + filename;
-            uploadFileByHttp("http://" + connStr_11 + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename);
+            if (!uploadFileByHttp("http://" + connStr_11 + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename))
+            {
+                return;
+            }
             // Rows[0] throws if no Patient row matches the patient number.
             string HosptialMedical = sollalix_interface.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ks_num = sollalix_interface.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
