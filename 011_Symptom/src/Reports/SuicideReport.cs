@@ -70,7 +70,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = string.Empty;
 
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
@@ -89,9 +89,11 @@ namespace Symptom.Reports
             // The export has to come first, because the upload reads this local file.
             ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + namess);
             var filenamesc = "http://" + conn + "/webdata/" + namess;
-            // The return value is ignored, so the link is stored in the database even if the
-            // upload failed.
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + namess);
+            // The link is stored in the database only if the upload succeeded.
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + namess))
+            {
+                return;
+            }
             // This lookup sits outside the try, so a patient number with no Patient row throws out
             // of this method before any pdf_lists row is written.
             string jiuzhenkahao = ksquliss.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
