@@ -255,9 +255,8 @@ namespace Symptom.Reports
              OnSetReportFooter();
  
             #region export options
-            // These settings change the report's own PDF options. PageRange limits the export to
-            // pages 1 and 3 to 5, so a one-page report exports one page and a two-page report
-            // exports neither page 2 nor anything after page 5.
+            // These settings change the report's own PDF options. An empty PageRange exports
+            // every page of the report.
             PdfExportOptions pdfexportoption = ExportOptions.Pdf;
             pdfexportoption.Compressed = true;
             pdfexportoption.ImageQuality = PdfJpegImageQuality.Low;
@@ -267,7 +266,7 @@ namespace Symptom.Reports
             pdfexportoption.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfexportoption.DocumentOptions.Subject = "Test Subject";
             pdfexportoption.DocumentOptions.Title = "Test Title";
-            pdfexportoption.PageRange = "1, 3-5";
+            pdfexportoption.PageRange = "";
             XmlDocument xml = new XmlDocument();
             // A null resolver stops the XML loader from fetching external resources named in the
             // file.
@@ -295,7 +294,10 @@ namespace Symptom.Reports
                 string ks_num = haraoodaiko.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 // The server is expected to serve uploaded files under /webdata/ with the same
                 // name, which the link below relies on.
-                uploadFileByHttp("http://" + faf2  + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName);
+                if (!uploadFileByHttp("http://" + faf2  + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName))
+                {
+                    return;
+                }
                 string url1 = "http://" + faf2  + "/webdata/" + fileName;
 
                 try
@@ -305,7 +307,7 @@ namespace Symptom.Reports
                     // date. cellTestDate was written with the "D" format and is parsed back here,
                     // so both steps need the same culture. When no row matches, Rows[0] throws,
                     // and the catch below inserts a new record.
-                    int ids = Convert.ToInt32(haraoodaiko.tcdataTable("select * from [pdf_lists] where names ='自动思维问卷30' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                    int ids = Convert.ToInt32(haraoodaiko.tcdataTable("select * from [pdf_lists] where names ='" + EscapeSql(DisplayName) + "' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                     
                     // Running the report again on the same test date only replaces the link, so
                     // there stays at most one record per patient and date through this path.
@@ -315,7 +317,7 @@ namespace Symptom.Reports
                 {
                     // The new record stores the patient, the logged-in user as doctor, the test
                     // date, the link and the two patient fields read above.
-                    haraoodaiko.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('自动思维问卷30','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url1) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
+                    haraoodaiko.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('" + EscapeSql(DisplayName) + "','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url1) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
                     
                 }
             }
