@@ -167,7 +167,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = string.Empty;
 
             // The server host for the upload and the link comes from the "sql" entry's conn
             // attribute. If the node is missing, the code fails here, outside the try block.
@@ -189,9 +189,11 @@ namespace Symptom.Reports
                 string jiuzhenkahao = ixteZa.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = ixteZa.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The result of the upload is not checked, so the link is recorded whether or not
-                // the upload succeeded.
-                uploadFileByHttp("http://" + sql + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName);
+                // The link is recorded only when the upload succeeded.
+                if (!uploadFileByHttp("http://" + sql + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName))
+                {
+                    return;
+                }
                 string urls = "http://" + sql + "/webdata/" + fileName;
 
                 // The lookup is by report name, patient and test date. When a row matches, its URL
