@@ -261,8 +261,8 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 go into the exported file.
-            pdfOptions.PageRange = "1, 3-5";
+            // All pages go into the exported file.
+            pdfOptions.PageRange = "";
 
             #endregion
 
@@ -291,7 +291,10 @@ namespace Symptom.Reports
                 string bingliCode = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string d_namecode = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 //上报到指定服务器
-                uploadFileByHttp("http://" + txtPath + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + urls);
+                if (!uploadFileByHttp("http://" + txtPath + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + urls))
+                {
+                    return;
+                }
                 string urls2 = "http://" + txtPath + "/webdata/" + urls;
                 int curr_times = 0;
                 try
