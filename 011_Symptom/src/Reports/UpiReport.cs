@@ -197,8 +197,7 @@ namespace Symptom.Reports
             this.OnSetReportFooter();
 
             // These settings change the shared Pdf options, so they also apply to any later PDF
-            // export of this report. PageRange "1, 3-5" limits the export to those pages, which
-            // leaves out page 2.
+            // export of this report. An empty PageRange exports every page.
             PdfExportOptions pdfExportOptions = base.ExportOptions.Pdf;
             pdfExportOptions.Compressed = true;
             pdfExportOptions.ImageQuality = PdfJpegImageQuality.Low;
@@ -208,7 +207,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             //读取配置，方便转移
             XmlDocument xml = new XmlDocument();
@@ -230,9 +229,11 @@ namespace Symptom.Reports
             // This is the public address of the uploaded file under /webdata/. It assumes the
             // server keeps the posted file under the same name.
             string urls = "http://" + IP + "/webdata/" + filename;
-            // The upload result is ignored, so the link in urls is stored even when the POST
-            // failed.
-            uploadFileByHttp("http://"+IP+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);
+            // The link in urls is stored only when the POST succeeded.
+            if (!uploadFileByHttp("http://"+IP+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))
+            {
+                return;
+            }
 
 
             // Both values come from the first Patient row with this patient number, so a missing
