@@ -197,7 +197,7 @@ namespace Symptom.Reports {
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
 
 
             XmlDocument connDocument = new XmlDocument();
@@ -215,9 +215,11 @@ namespace Symptom.Reports {
             string pdfFileName = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
             base.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + pdfFileName);
             string pdfUrl = "http://" + serverAddress + "/webdata/" + pdfFileName;
-            // The upload result is not checked, so pdfUrl is recorded even when the upload
-            // returned false.
-            uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfFileName);
+            // pdfUrl is recorded only when the upload succeeded.
+            if (!uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + pdfFileName))
+            {
+                return;
+            }
 
             #region 取出就诊卡号存到数据库
 
