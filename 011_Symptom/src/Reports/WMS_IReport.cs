@@ -152,7 +152,7 @@ namespace Symptom.Reports
             opts.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             opts.DocumentOptions.Subject = "Test Subject";
             opts.DocumentOptions.Title = "Test Title";
-            opts.PageRange = "1, 3-5";
+            opts.PageRange = "";
 
             System.Xml.XmlDocument xd = new XmlDocument();
             xd.Load(Application.StartupPath + @"\Resources\DataConn.xml");//加载文件
@@ -171,9 +171,11 @@ namespace Symptom.Reports
             // The public URL assumes the server stores uploads under /webdata/ with the same file
             // name.
             string urls = "http://" + dd + "/webdata/" + name;
-            // The returned success flag is not checked, so the database URL is recorded whether or
-            // not the upload succeeded.
-            this.uploadFileByHttp("http://" + dd + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + name);
+            // The database URL is recorded only when the upload succeeded.
+            if (!this.uploadFileByHttp("http://" + dd + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + name))
+            {
+                return;
+            }
             // Update-or-insert. If no pdf_lists row matches this report name, patient and test
             // date, Rows[0] throws and the catch inserts a new row instead. So a report
             // regenerated on the same day overwrites the stored URL.
