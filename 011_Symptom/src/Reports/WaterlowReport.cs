@@ -158,7 +158,7 @@ namespace Symptom.Reports {
             options.DocumentOptions.Title = "Test Title";
 
             //设置导出页的范围
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             // Builds the file name as number_name_examiner_ plus the long date and short time.
             // Colons are turned into dashes because they cannot appear in a Windows file name; for
@@ -179,7 +179,9 @@ namespace Symptom.Reports {
             // The stored link points at the webdata folder on the same host that receives the
             // upload.
             string lujing = "http://" + url + "/webdata/" + reportFileName;            
-            uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + reportFileName);            
+            if (!uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + reportFileName)) {
+                return;
+            }
             var Prefix = new Torvivan.ixteza();
             // Expects the patient number to match a Patient row. With no row, Rows[0] throws
             // before the pdf_lists step.
