@@ -237,7 +237,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
 
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = string.Empty;
 
             // DataConn.xml must exist and hold an sqlconn node named "sql". Its conn value is used
             // as the web host. These reads sit outside the try, so a missing file or node throws
@@ -262,7 +262,10 @@ namespace Symptom.Reports
                 string jiuzhenkahao = kaore.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = kaore.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + bd_name);
+                if (!uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + bd_name))
+                {
+                    return;
+                }
                 // The stored link assumes the server keeps the file under /webdata/ with the same
                 // name.
                 string url_2 = "http://" + url + "/webdata/" + bd_name;
