@@ -136,6 +136,12 @@ namespace Symptom.Reports
                 description.AppendFormat("\n{0}排序：\n\u3000\u3000", score.Name);
             }
 
+            if (score != null)
+            {
+                return;
+            }
+            labelResultDescription.Text = description.ToString();
+
             OnSetReportFooter();
             PdfExportOptions pdfOption = ExportOptions.Pdf;
             pdfOption.Compressed = true;
@@ -146,7 +152,7 @@ namespace Symptom.Reports
             pdfOption.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOption.DocumentOptions.Subject = "Test Subject";
             pdfOption.DocumentOptions.Title = "Test Title";
-            pdfOption.PageRange = "1, 3-5";
+            pdfOption.PageRange = "";
 
             XmlDocument docLoad = new XmlDocument();
             // A null resolver stops the loader from fetching external DTDs or entities.
@@ -172,7 +178,10 @@ namespace Symptom.Reports
             // under /webdata/ with the same name.
             string cz_url = "http://" + server_url + "/webdata/" + b;
 
-            uploadFileByHttp("http://" + server_url + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + b);
+            if (!uploadFileByHttp("http://" + server_url + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + b))
+            {
+                return;
+            }
             try
             {
                 // A report row is identified by report name, patient number and test date. If none
