@@ -250,7 +250,7 @@ namespace Symptom.Reports
             base.ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             base.ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
             base.ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-            base.ExportOptions.Pdf.PageRange = "1, 3-5";
+            base.ExportOptions.Pdf.PageRange = string.Empty;
             XmlDocument document = new XmlDocument();
             // The upload server address comes from the conn attribute of the sqlconn node named
             // "sql". A missing file, node or attribute throws here.
@@ -267,7 +267,10 @@ namespace Symptom.Reports
             // This link assumes the server serves uploaded files under /webdata/ with the same
             // file name.
             string webUrl = "http://" + serverAddress + "/webdata/" + fileName;
-            this.uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName);
+            if (!this.uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + fileName))
+            {
+                return;
+            }
             // Rows[0] requires a matching Patient row. Without one, an exception ends the method
             // before anything is recorded.
             string cardNumber = code.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
