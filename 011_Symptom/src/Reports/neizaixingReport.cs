@@ -144,9 +144,9 @@ namespace Symptom.Reports
 
             labelResult.Html = "内控行分数:" + TotalScore_nk+ " 分     平均35分 低分提示不相信自我能很好驾驭自己的生活，高分提示自我能很好的驾驭自己的生活"
                 + "</br></br>机遇分数:" + TotalScore_jy + " 分      正常18-26分"
-                + "</br>高分提示被试相信别人能够有效的控制自己的生活，低分提示被试不相信外人能够过多的干扰自己的生活"
-                + "</br></br>有势力他人分数:" + TotalScore_yssl + " 分     正常17-25"
                 + "</br>机遇分数：高分提示相信机遇能给自己带来重大助力，低分提示不相信机 遇有很大的助力"
+                + "</br></br>有势力他人分数:" + TotalScore_yssl + " 分     正常17-25"
+                + "</br>高分提示被试相信别人能够有效的控制自己的生活，低分提示被试不相信外人能够过多的干扰自己的生活"
                 + "</br></br></br>显示关键条目：</br>"
                 + YouSheShi_nr;
 			labelResult.Font = new System.Drawing.Font("宋体", 12f);
@@ -160,7 +160,7 @@ namespace Symptom.Reports
 			ExportOptions.Pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
 			ExportOptions.Pdf.DocumentOptions.Subject = "Test Subject";
 			ExportOptions.Pdf.DocumentOptions.Title = "Test Title";
-			ExportOptions.Pdf.PageRange = "1, 3-5"; 
+			ExportOptions.Pdf.PageRange = ""; 
 
             //上传Pdf
             XmlDocument xmldoc = new XmlDocument();
@@ -180,7 +180,10 @@ namespace Symptom.Reports
                 string ks_num = hstr.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 //上传到服务器
 
-                uploadFileByHttp("http://" + strcon + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + pdf_name);
+                if (!uploadFileByHttp("http://" + strcon + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + pdf_name))
+                {
+                    return;
+                }
 
                 //保存路径
                 string aqrpdf = "http://" + strcon + "/webdata/" + pdf_name;
