@@ -153,7 +153,7 @@ namespace Symptom.Reports
          pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
          pdfOptions.DocumentOptions.Subject = "Test Subject";
          pdfOptions.DocumentOptions.Title = "Test Title";
-         pdfOptions.PageRange = "1, 3-5";
+         pdfOptions.PageRange = string.Empty;
 
          //读取报告中心的IP与端口
          XmlDocument xml = new XmlDocument();
@@ -178,9 +178,11 @@ namespace Symptom.Reports
              // upload.
              string jiuzhenkahao = hardss.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
              string ks_num = hardss.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-             // The return value of the upload is not checked, so the link below is recorded even
-             // when the upload returned false.
-             this.uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + p1);
+             // The link below is recorded only when the upload returned true.
+             if (!this.uploadFileByHttp("http://" + serverAddress + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + p1))
+             {
+                 return;
+             }
              string url = "http://" + serverAddress + "/webdata/" + p1;
              //插入表数据
              try
