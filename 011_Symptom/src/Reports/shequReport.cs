@@ -141,7 +141,7 @@ namespace Symptom.Reports
             pdfOpt.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOpt.DocumentOptions.Subject = "Test Subject";
             pdfOpt.DocumentOptions.Title = "Test Title";
-            pdfOpt.PageRange = "1, 3-5";
+            pdfOpt.PageRange = "";
             #endregion
             #region 生成PDF文件
             XmlDocument xml = new XmlDocument();
@@ -156,7 +156,10 @@ namespace Symptom.Reports
             this.ExportToPdf(Application.StartupPath + @"\Resources\webdata\" + filename);
             string tourl = "http://" + ip + "/webdata/" + filename;
             //上传文件到指定主机
-            uploadFileByHttp("http://" + ip + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename);
+            if (!uploadFileByHttp("http://" + ip + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename))
+            {
+                return;
+            }
             //根据病人登记号获取病人的门诊号
             string jiuzhenkahao = kate.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             //根据病人登记号获取病人的科室id
