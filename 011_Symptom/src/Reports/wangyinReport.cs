@@ -193,7 +193,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = string.Empty;
             #region 保存报告为pdf存储在服务器中
             //加载配置文件
             System.Xml.XmlDocument xmdoc = new System.Xml.XmlDocument();
@@ -223,7 +223,10 @@ namespace Symptom.Reports
                 string ks_num = dt_select.Rows[0]["ks_num"].ToString();
                 // The upload must run before the link is recorded, so the stored link points to a
                 // file the server has received.
-                this.uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename);
+                if (!this.uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + filename))
+                {
+                    return;
+                }
                 string url = "http://" + conn + "/webdata/" + filename;
 
                 #region 保存完成后 将连接地址保存到服务器上
