@@ -171,7 +171,7 @@ namespace Symptom.Reports
             pdfOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfOptions.DocumentOptions.Subject = "Test Subject";
             pdfOptions.DocumentOptions.Title = "Test Title";
-            pdfOptions.PageRange = "1, 3-5";
+            pdfOptions.PageRange = "";
 
             // This read is outside the try block. If the file or the sqlconn node is missing, the
             // exception leaves this method without the message box.
@@ -195,9 +195,11 @@ namespace Symptom.Reports
                 string jzkh = csharp.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string pts = csharp.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
-                // The returned flag is not checked, so the steps below run whatever the upload
-                // result.
-                uploadFileByHttp("http://" + pcurls + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + s);
+                // When the upload fails, no link is stored.
+                if (!uploadFileByHttp("http://" + pcurls + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + s))
+                {
+                    return;
+                }
 
                 string curls = "http://" + pcurls + "/webdata/" + s;
                 try
