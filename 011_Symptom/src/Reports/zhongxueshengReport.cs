@@ -224,7 +224,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
             XmlDocument xmldoc = new XmlDocument();
             // This runs outside the try block. A missing DataConn.xml, a missing sqlconn node or a
             // missing conn attribute throws to the caller instead of showing a message box.
@@ -247,9 +247,11 @@ namespace Symptom.Reports
                 // message, and nothing is uploaded or recorded.
                 string jiuzhenkahao = ftpc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
                 string ks_num = ftpc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-                // The upload result is not checked, so the link below is still written to
-                // pdf_lists when the upload returns false.
-                uploadFileByHttp("http://" + sqlpath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + striapath);
+                // When the upload returns false, no link is written to pdf_lists.
+                if (!uploadFileByHttp("http://" + sqlpath + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + striapath))
+                {
+                    return;
+                }
                 string pdfurls = "http://" + sqlpath + "/webdata/" + striapath;
                 try
                 {
