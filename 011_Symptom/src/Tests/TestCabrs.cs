@@ -235,10 +235,9 @@ namespace Symptom.Tests
                     if (Include2 != null)
                     {
                         var score2 = Assessment.Result.Where(p => Include2.Contains(p.QuestionChoseEntity.QuestionEntity.InternalId.Substring(0, 2))).Sum(p => p.QuestionChoseEntity.Score);
-                        // When the second group's raw sum is zero, nothing is added for it, so an
-                        // unanswered group adds nothing. This rule also applies when every answer
-                        // scored zero.
-                        if(score2 > 0)
+                        // When the second group has no answers, nothing is added for it, so an
+                        // unanswered group adds nothing. Answers that all scored zero still count.
+                        if(Assessment.Result.Any(p => Include2.Contains(p.QuestionChoseEntity.QuestionEntity.InternalId.Substring(0, 2))))
                         {
                             int question2Score = Question.GetQuestionTotalScore(Include2);
                             // The second group adds (its maximum possible total minus its raw
