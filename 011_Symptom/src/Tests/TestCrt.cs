@@ -642,11 +642,18 @@ namespace Symptom.Tests
                     /// <param name="ageRange">年龄范围</param>
                     public void ParseAgeRange(string ageRange)
                     {
-                        // The range must contain a '~', or sArray[1] throws. A side that is not a
-                        // number, such as MAX, parses as 0.
+                        // The range must contain a '~', or sArray[1] throws. An upper side of MAX
+                        // stands for int.MaxValue. Any other side that is not a number parses as 0.
                         var sArray = ageRange.Split('~');
                         int.TryParse(sArray[0], out _MinAge);
-                        int.TryParse(sArray[1], out _MaxAge);
+                        if (sArray[1].Equals("MAX", StringComparison.OrdinalIgnoreCase))
+                        {
+                            _MaxAge = int.MaxValue;
+                        }
+                        else
+                        {
+                            int.TryParse(sArray[1], out _MaxAge);
+                        }
                     }
 
                     /// <summary>
