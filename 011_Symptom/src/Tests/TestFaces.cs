@@ -194,10 +194,11 @@ namespace Symptom.Tests
 
                 protected override void OnReadExendAttributes(XmlReader xmlReader)
                 {
-                    // The Score attribute is read as "low~high". MIN or MAX stand for the int
-                    // limits, so a band can be open at either end, for example "MIN~20" covers
-                    // every score up to 20.
-                    String[] ranges = ((String)xmlReader.GetAttribute("Score")).Split('~'); 
+                    // The Score1 attribute that the writer below adds, or Score where it is
+                    // missing, is read as "low~high". MIN or MAX stand for the int limits, so a
+                    // band can be open at either end, for example "MIN~20" covers every score up
+                    // to 20.
+                    String[] ranges = ((String)(xmlReader.GetAttribute("Score1") ?? xmlReader.GetAttribute("Score"))).Split('~'); 
 
                     if (ranges[0].Equals("MIN", StringComparison.OrdinalIgnoreCase))
                     {
