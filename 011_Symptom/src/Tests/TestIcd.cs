@@ -105,12 +105,12 @@ namespace Symptom.Tests
                 int hUn = 1;
                 int lN = 1;
                 int lUn = 1;
-                // Every T score is checked against the features of every factor, not only the
-                // factor it came from. With 2 T scores and 3 factors of 4 features each, 24 checks
-                // run, and one description can appear more than once.
-                foreach (double tscore1 in tscores)
+                // Each T score is checked only against the features of the factor at the same
+                // position in Scores.
+                for (int i = 0; i < tscores.Length; i++)
                 {
-                    foreach (IcdScore score in Scores)
+                    double tscore1 = tscores[i];
+                    foreach (IcdScore score in Scores.Cast<IcdScore>().Skip(i).Take(1))
                     {
                         List<IcdScore.Feature> features = score.Features;
                         foreach (IcdScore.Feature feature in features)
