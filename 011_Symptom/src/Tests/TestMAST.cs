@@ -70,6 +70,7 @@ namespace Symptom.Tests
                 {
                     if(_score  >0)
                         return _score;
+                    _score = 0;
 
                     // Each id in IncludeIds must match exactly one answered question's full
                     // InternalId; First throws if no answer carries that id.
