@@ -579,8 +579,8 @@ namespace Symptom.Tests
 
                 /// <summary>
                 /// K 0 means the scale has no correction, and the plain table is used. Otherwise
-                /// the lookup needs an exact match on sex (case-sensitive), K=true rows and Value
-                /// equal to KScore.
+                /// the lookup matches sex (case-sensitive), K=true rows and Value equal to KScore,
+                /// falling back to the nearest lower row when no exact row exists.
                 /// </summary>
                 public int GetTKScore(string sex)
                 {
@@ -597,22 +597,22 @@ namespace Symptom.Tests
                         var min = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                         if (this.KScore < min)
                         {
-                            // Outside the table range the bound's Value is returned, not its
-                            // TValue.
-                            return min;
+                            // Outside the table range the bound row's TValue is returned.
+                            return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                         }
                         var max = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                         if (this.KScore > max)
                         {
-                            return max;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                         }
+                        t = this.Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < this.KScore).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
 
                 /// <summary>
                 /// Same lookup as GetTKScore, but matches the caller's fen instead of KScore. The
-                /// range clamp below still compares KScore.
+                /// range clamp below also compares fen.
                 /// </summary>
                 public int GetTKScore_a(string sex, int zongfeng, int fen)
                 {
@@ -624,15 +624,16 @@ namespace Symptom.Tests
                     if (t == null)
                     {
                         var min = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
-                        if (this.KScore < min)
+                        if (fen < min)
                         {
-                            return min;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                         }
                         var max = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
-                        if (this.KScore > max)
+                        if (fen > max)
                         {
-                            return max;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                         }
+                        t = this.Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
@@ -649,13 +650,14 @@ namespace Symptom.Tests
                         var min = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (zongfeng < min)
                         {
-                            return min;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                         }
                         var max = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (zongfeng > max)
                         {
-                            return max;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                         }
+                        t = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
@@ -670,13 +672,14 @@ namespace Symptom.Tests
                         var min = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (this.GetScore() < min)
                         {
-                            return min;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                         }
                         var max = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (this.GetScore() > max)
                         {
-                            return max;
+                            return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                         }
+                        t = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < this.GetScore()).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
