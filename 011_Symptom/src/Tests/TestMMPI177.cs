@@ -1289,14 +1289,16 @@ namespace Symptom.Tests
 
                             if (this.KScore < min)
                             {
-                                return min;
+                                return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                             }
 
                             int max = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                             if (this.KScore > max)
                             {
-                                return max;
+                                return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                             }
+
+                            t = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < this.KScore).OrderByDescending(p => p.Value).First();
                         }
 
                         return t.TValue;
@@ -1382,14 +1384,16 @@ namespace Symptom.Tests
 
                         if (score < min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                         }
 
                         int max = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (score > max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                         }
+
+                        t = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < score).OrderByDescending(p => p.Value).First();
                     }
 
                     return t.TValue;
