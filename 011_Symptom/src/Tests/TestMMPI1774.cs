@@ -691,26 +691,27 @@ namespace Symptom.Tests
                     if (t == null)
                     {
                         // Min and Max throw when this sex has no K rows. A missing value that lies
-                        // inside the table range falls through to t.TValue while t is null.
+                        // inside the table range takes the T value of the nearest lower row.
                         int num = Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                         if (KScore < num)
                         {
-                            // When the value is out of range, this returns the table's raw Value
-                            // bound, not a T value.
-                            return num;
+                            // When the value is out of range, this returns the T value of the row
+                            // at the table's Value bound.
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == num).TValue;
                         }
                         int num2 = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                         if (KScore > num2)
                         {
-                            return num2;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == num2).TValue;
                         }
+                        t = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < KScore).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
 
                 /// <summary>
                 /// Works like GetTKScore but looks up the supplied fen. The out-of-range checks
-                /// still compare against KScore, not fen.
+                /// compare against fen.
                 /// </summary>
                 public int GetTKScore_a(string sex, int zongfeng, int fen)
                 {
@@ -722,15 +723,16 @@ namespace Symptom.Tests
                     if (t == null)
                     {
                         int num = Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
-                        if (KScore < num)
+                        if (fen < num)
                         {
-                            return num;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == num).TValue;
                         }
                         int num2 = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
-                        if (KScore > num2)
+                        if (fen > num2)
                         {
-                            return num2;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == num2).TValue;
                         }
+                        t = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
@@ -769,13 +771,14 @@ namespace Symptom.Tests
                         int num = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (score < num)
                         {
-                            return num;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == num).TValue;
                         }
                         int num2 = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (score > num2)
                         {
-                            return num2;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == num2).TValue;
                         }
+                        t = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < score).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
