@@ -1184,15 +1184,16 @@ namespace Symptom.Tests
                         int @min = Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                         if (KScore < @min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == @min).TValue;
                         }
 
                         int @max = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                         if (KScore > @max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == @max).TValue;
                         }
 
+                        foo = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < KScore).OrderByDescending(p => p.Value).First();
                     }
                     return foo.TValue;
                 }
@@ -1224,6 +1225,7 @@ namespace Symptom.Tests
                         {
                             return max;
                         }
+                        foo = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                     }
                     return foo.TValue;
                 }
@@ -1248,6 +1250,7 @@ namespace Symptom.Tests
                             return max;
                         }
 
+                        foo = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
                     }
                     return foo.TValue;
                 }
@@ -1262,15 +1265,16 @@ namespace Symptom.Tests
                         int @min = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (GetScore() < @min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == @min).TValue;
                         }
 
                         int @max = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (GetScore() > @max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == @max).TValue;
                         }
 
+                        foo = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < GetScore()).OrderByDescending(p => p.Value).First();
                     }
                     return foo.TValue;
                 }
