@@ -1201,12 +1201,12 @@ namespace Symptom.Tests
                     int min = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                     if (this.KScore < min)
                     {
-                        return min;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                     }
                     int max = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                     if (this.KScore > max)
                     {
-                        return max;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                     }
                 }
                 return temp.TValue;
@@ -1226,13 +1226,14 @@ namespace Symptom.Tests
                     int min = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                     if (fen < min)
                     {
-                        return min;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                     }
                     int max = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                     if (fen > max)
                     {
-                        return max;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                     }
+                    temp = this.Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                 }
                 return temp.TValue;
             }
@@ -1249,13 +1250,14 @@ namespace Symptom.Tests
                     int min = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                     if (zongfeng < min)
                     {
-                        return min;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                     }
                     int max = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                     if (zongfeng > max)
                     {
-                        return max;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                     }
+                    temp = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
                 }
                 return temp.TValue;
             }
@@ -1271,13 +1273,14 @@ namespace Symptom.Tests
                     int min = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                     if (score < min)
                     {
-                        return min;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                     }
                     int max = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                     if (score > max)
                     {
-                        return max;
+                        return this.Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                     }
+                    temp = this.Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < score).OrderByDescending(p => p.Value).First();
                 }
                 return temp.TValue;
             }
