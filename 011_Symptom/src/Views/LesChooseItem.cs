@@ -174,12 +174,18 @@ namespace Symptom.Views
             set
             {
                 _Checked = value;
-                // Clearing unchecks every option; setting true changes only the flag.
+                // Clearing unchecks every option and starts again from the first group with a score of
+                // 1; setting true changes only the flag.
                 if(!value)
                 {
                     foreach(var check in _Checks)
                     {
                         check.Checked = value;
+                    }
+                    _Score = 1;
+                    foreach(var group in _Groups)
+                    {
+                        group.Visible = group == group1;
                     }
                 }
             }
