@@ -127,6 +127,7 @@ namespace sollalix
             catch (Exception err)
             {
                 this.connclose();
+                throw;
             }
             finally
             {
@@ -146,6 +147,7 @@ namespace sollalix
             catch (Exception err)
             {
                 this.connclose();
+                throw;
 
             }
             finally
@@ -167,6 +169,7 @@ namespace sollalix
             catch (Exception err)
             {
                 this.connclose();
+                throw;
 
             }
             finally
@@ -261,7 +264,7 @@ namespace sollalix
                         return false;
                     }
                 }
-                if (inputString.Contains("and") || inputString.Contains("'") || inputString.Contains("or"))
+                if (inputString.Contains("'"))
                 {
                     return false;
                 }
