@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +14,18 @@ namespace WinForms.Forms
     /// </summary>
     public class PropertyGridTool
     {
+        [System.ThreadStatic]
+        private static List<object> ancestors;
+
+        private static bool IsAncestor(object value)
+        {
+            if (value == null) return false;
+            foreach (object a in ancestors)
+            {
+                if (ReferenceEquals(a, value) || (value.GetType().IsValueType && a != null && a.GetType() == value.GetType())) return true;
+            }
+            return false;
+        }
         /// <summary>
         /// 解析编辑器
         /// </summary>
@@ -28,8 +41,19 @@ namespace WinForms.Forms
                 if (propertyDescriptor.IsBrowsable)
                 {
                     // Recursion only follows browsable properties; a null value yields no
-                    // properties, which ends that branch.
-                    ParseEditor(propertyGrid, propertyDescriptor.GetValue(obj));
+                    // properties, which ends that branch. Values already on the current path
+                    // (or value types of an ancestor's type) are not entered again.
+                    object value = propertyDescriptor.GetValue(obj);
+                    if (ancestors == null) ancestors = new List<object>();
+                    ancestors.Add(obj);
+                    try
+                    {
+                        if (!IsAncestor(value)) ParseEditor(propertyGrid, value);
+                    }
+                    finally
+                    {
+                        ancestors.RemoveAt(ancestors.Count - 1);
+                    }
                 }
 
                 foreach (object attribute in propertyDescriptor.Attributes)
