@@ -64,6 +64,10 @@ namespace WinForms.Forms
 
         protected override void OnAddContextMenu(PopupMenu contentMenu)
         {
+            if (this.MdiManager == null)
+            {
+                return;
+            }
             this.MdiManager.MouseUp += (s, e) =>
             {
                 if (e.Button == MouseButtons.Right)
