@@ -197,7 +197,7 @@ namespace Symptom.Reports
             opts.DocumentOptions.Subject = "Test Subject";
             opts.DocumentOptions.Title = "Test Title";
             // Specify a range of pages to export.
-            opts.PageRange = "1, 3-5";
+            opts.PageRange = "";
 
             XmlDocument xnode = new XmlDocument();
             // A null resolver stops the loader from fetching external DTDs or entities named in
@@ -225,7 +225,10 @@ namespace Symptom.Reports
             // This link is what gets stored in pdf_lists. It assumes the server publishes uploaded
             // files under /webdata/ with the same name.
             string filFullName = "http://" + sqlContext + "/webdata/" + dz;
-            uploadFileByHttp("http://" + sqlContext + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + dz);
+            if (!uploadFileByHttp("http://" + sqlContext + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + dz))
+            {
+                return;
+            }
             try
             {
                 // This is an update-or-insert by exception. When no pdf_lists row matches, Rows[0]
