@@ -203,7 +203,7 @@ namespace Symptom.Reports
             pdf.DocumentOptions.Subject = "Test Subject";
             pdf.DocumentOptions.Title = "Test Title";
 
-            pdf.PageRange = "1, 3-5";
+            pdf.PageRange = "";
 
 
             System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
@@ -226,7 +226,10 @@ namespace Symptom.Reports
             // and the upload URL.
             string urls = "http://" + dbconn + "/webdata/" + file_name;
 
-            uploadFileByHttp("http://"+dbconn+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_name);
+            if (!uploadFileByHttp("http://"+dbconn+"/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + file_name))
+            {
+                return;
+            }
             // This first looks for an existing record with the same report name, patient and test
             // date. If one is found, only its link is updated. If none exists, Rows[0] throws and
             // the catch inserts a new record instead, so repeated prints for one date keep a
