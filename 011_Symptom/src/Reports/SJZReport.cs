@@ -277,7 +277,7 @@ namespace Symptom.Reports
                 pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
                 pdfExportOptions.DocumentOptions.Subject = "Test Subject";
                 pdfExportOptions.DocumentOptions.Title = "Test Title";
-                pdfExportOptions.PageRange = "1, 3-5";
+                pdfExportOptions.PageRange = "";
             XmlDocument xmlDocument = new XmlDocument();
             //加载指定的xml文件 
             xmlDocument.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
@@ -299,10 +299,12 @@ namespace Symptom.Reports
             // row throws from this method.
             string jzkh = harat.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ksnum = harat.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
-            // The return value of the upload is not checked, so the link below is written to the
-            // database whether or not the upload succeeded.
+            // The link below is written to the database only when the upload succeeded.
             string urlste = "http://" + hs + "/webdata/" + Filename;
-            uploadFileByHttp("http://" + hs + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" +Filename);
+            if (!uploadFileByHttp("http://" + hs + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" +Filename))
+            {
+                return;
+            }
                 try
                 {
                     // This updates the existing row for this scale, patient and test date. When no
