@@ -103,7 +103,7 @@ namespace Symptom.Reports
 			opt.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
 			opt.DocumentOptions.Subject = "Test Subject";
 			opt.DocumentOptions.Title = "Test Title";
-			opt.PageRange = "1, 3-5";
+			opt.PageRange = "";
 
 			System.Xml.XmlDocument xdoc1 = new System.Xml.XmlDocument();           //创建xml对象
 			xdoc1.Load(Application.StartupPath + "\\Resources\\DataConn.xml");        //读取xml连接文件
@@ -115,7 +115,10 @@ namespace Symptom.Reports
 			var fn = sollalix1.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber)  + "'").Rows[0]["jiuzhenkahao"].ToString();
 			string ksnums = sollalix1.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber)  + "'").Rows[0]["ks_num"].ToString();
 			string urls = "http://" + ip + "/webdata/" + fileName;
-			uploadFileByHttp("http://" + ip + "/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+			if (!uploadFileByHttp("http://" + ip + "/updatas.aspx",Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+			{
+				return;
+			}
 			try
 			{
 				int pid =Convert.ToInt32(sollalix1.tcdataTable("select * from [pdf_lists] where names ='杨氏躁狂评定量表' and user_id ='"+SqlText(data.PatientEntity.PatientNumber)+"' and times='"+DateTime.Parse(cellTestDate.Text).ToShortDateString() +"'").Rows[0]["pid"].ToString());
