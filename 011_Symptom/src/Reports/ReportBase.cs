@@ -78,7 +78,7 @@ namespace Symptom.Reports {
 
         /// <summary>
         /// 与各量表的报告一样：导出PDF到Resources\webdata，上传到网络服务（DataConn.xml的conn），
-        /// 并记入pdf_lists；同一报告、同一患者、同一测验日期已有记录时只更新其链接。
+        /// 上传成功后记入pdf_lists；同一报告、同一患者、同一测验日期已有记录时只更新其链接。
         /// </summary>
         private void PublishPdf(TestOfPatient data, string title) {
             System.Xml.XmlDocument dataConn = new System.Xml.XmlDocument();
@@ -91,6 +91,7 @@ namespace Symptom.Reports {
             try {
                 new System.Net.WebClient().UploadFile("http://" + ip + @"/updatas.aspx", "POST", path);
             } catch (System.Net.WebException) {
+                return;
             }
             string connection = new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString;
             using (System.Data.SQLite.SQLiteConnection conn = new System.Data.SQLite.SQLiteConnection(connection)) {
