@@ -117,6 +117,21 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void ReportBaseRecordsNoLinkWhenTheUploadFails()
+        {
+            ITest test = TestHelper.GetTestObject("SAS", true);
+            string sitting = TakeSas(test);
+            AssessmentInfo assessment = test.GetAssessment();
+            assessment.InitResult(sitting);
+            Write("DataConn.xml", "<config><sqlconn name=\"sql\" conn=\"127.0.0.1:9\" sqlnames=\"\" sqlpasswords=\"\"/></config>");
+
+            new Symptom.Reports.AISReport().Fill(sitting, TestOfPatient.GetTestOfPatient(sitting), assessment);
+
+            Assert.Single(Directory.GetFiles(Path.Combine(resources, "webdata"), "P0001_张三_管理员_*.pdf"));
+            Assert.Empty(Query("select * from pdf_lists").Rows);
+        }
+
+        [Fact]
         public void ReportBaseLaysOutPatientFactorsTotalAndLevel()
         {
             ITest test = TestHelper.GetTestObject("SAS", true);
