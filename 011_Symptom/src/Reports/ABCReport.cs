@@ -251,7 +251,7 @@ private XRLabel labelPatientNumber;
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
             //生成pdf
             XmlDocument xm = new XmlDocument();
             // A null resolver stops the loader from fetching external DTDs or entities referenced
@@ -276,9 +276,10 @@ private XRLabel labelPatientNumber;
             // local file is missing.
             ExportToPdf(Application.StartupPath + @"\Resources\webdata\" + filename);
             string urls = "http://"+yuming +"/webdata/"+filename;
-            // The upload's bool result is not checked, so the URL below is recorded whether or not
-            // the upload succeeded.
-            uploadFileByHttp("http://"+ yuming+"/updatas.aspx" , Application.StartupPath +@"\Resources\webdata\"+ filename);
+            if (!uploadFileByHttp("http://"+ yuming+"/updatas.aspx" , Application.StartupPath +@"\Resources\webdata\"+ filename))
+            {
+                return;
+            }
             // Both lookups take Rows[0], so a Patient row with this PatientNumber must exist or an
             // exception leaves this method before pdf_lists is touched.
             string jiujia = cobras.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
