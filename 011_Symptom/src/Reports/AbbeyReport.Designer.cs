@@ -96,7 +96,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
             #endregion
 
             #region 生成PDF报告并保存至服务器
