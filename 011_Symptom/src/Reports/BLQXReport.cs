@@ -212,7 +212,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             // DataConn.xml must contain a sqlconn element named "sql" with a conn attribute.
@@ -232,9 +232,10 @@ namespace Symptom.Reports
             // The server host is taken from the same attribute as the database connection, and the
             // link is expected to be served under /webdata/.
             string url = "http://" + address + "/webdata/" + filename;
-            // The return value is not checked, so the link is recorded in the database even if the
-            // upload failed.
-            uploadFileByHttp("http://" + address + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename);
+            if (!uploadFileByHttp("http://" + address + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + filename))
+            {
+                return;
+            }
             // This throws if no Patient row has this PatientNumber, and that happens before
             // anything is written to pdf_lists.
             string jiuzhenkahao = lq.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
