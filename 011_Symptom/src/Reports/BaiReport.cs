@@ -267,9 +267,10 @@ namespace Symptom.Reports
             #endregion
 
             #region http上传
-            // The return value is not read, so the link below is stored whether or not the upload
-            // succeeded.
-            uploadFileByHttp("http://" + func_ip1 + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + cs_namess);
+            if (!uploadFileByHttp("http://" + func_ip1 + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + cs_namess))
+            {
+                return;
+            }
             #endregion
 
 
