@@ -161,7 +161,10 @@ namespace Symptom.Reports
 
             // The stored link reuses the same file name that was exported and uploaded.
             string strurl = "http://" + iip + "/webdata/" + path;
-            uploadFileByHttp("http://" + iip + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + path);
+            if (!uploadFileByHttp("http://" + iip + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + path))
+            {
+                return;
+            }
             // These lookups sit outside the try, so a patient number with no Patient row throws
             // here and nothing is written to pdf_lists.
             string jzkh = hs.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
