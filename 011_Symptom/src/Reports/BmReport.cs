@@ -392,8 +392,7 @@ namespace Symptom.Reports
             opt.DocumentOptions.Subject = "Test Subject";
             opt.DocumentOptions.Title = "Test Title";
 
-            // Only pages 1 and 3 to 5 are exported; on a one-page sheet this comes down to page 1.
-            opt.PageRange = "1, 3-5";
+            opt.PageRange = "";
             XmlDocument xmldoc = new XmlDocument();
             // The records server host is read from the conn attribute of the sqlconn node named
             // sql, and it is used in both the upload address and the stored link. If the node is
