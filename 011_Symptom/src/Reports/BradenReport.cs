@@ -131,7 +131,7 @@ namespace Symptom.Reports
             opt.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             opt.DocumentOptions.Subject = "Test Subject";
             opt.DocumentOptions.Title = "Test Title";
-            opt.PageRange = "1, 3-5";
+            opt.PageRange = "";
             
             XmlDocument xd = new XmlDocument();
             // With no resolver, loading the config file cannot fetch external entities or DTDs.
