@@ -197,7 +197,10 @@ namespace Symptom.Reports
             var fileurl = @"http://" + ip + "/webdata/" + fileName;
 
 
-            uploadFileByHttp("http://" + ip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            if (!uploadFileByHttp("http://" + ip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
 
 
             // Rows[0] throws if no Patient row matches the number.
