@@ -160,7 +160,10 @@ namespace Symptom.Reports
             this.ExportToPdf(System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + m);
             string urls = "http://" + connstr + "/webdata/" + m;
 
-            uploadFileByHttp("http://" + connstr + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + m);
+            if (!uploadFileByHttp("http://" + connstr + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + m))
+            {
+                return;
+            }
 
             string jiuzhenkahao = bc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ks_num1 = bc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
