@@ -187,7 +187,10 @@ namespace Symptom.Reports
             // This link is the value stored against the patient; it points at the uploaded copy on
             // the configured host.
             string todata = "http://" + strconn + "/webdata/" + url;
-            uploadFileByHttp("http://" + strconn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + url);
+            if (!uploadFileByHttp("http://" + strconn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + url))
+            {
+                return;
+            }
             string jzzh = hc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             string ks = hc.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
