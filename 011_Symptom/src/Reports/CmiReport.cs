@@ -218,12 +218,13 @@ namespace Symptom.Reports
             string pdfname = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
             // The file must exist locally before the upload, which reads it from this path.
             this.ExportToPdf(Application.StartupPath + @"\Resources\webdata\" + pdfname);
-            // The stored link is built from the configured host whether or not the upload
-            // succeeds, because the upload result is not checked.
             string url = "http://" + t + "/webdata/" + pdfname;
             // The upload goes to the page on the same host taken from DataConn.xml, so that config
             // must point at the records web server.
-            uploadFileByHttp("http://" + t + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + pdfname);
+            if (!uploadFileByHttp("http://" + t + "/updatas.aspx", Application.StartupPath + @"\Resources\webdata\" + pdfname))
+            {
+                return;
+            }
             // Rows[0] throws if no Patient row has this number, which aborts the method before any
             // pdf_lists write.
             string zyh = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + QuoteSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
