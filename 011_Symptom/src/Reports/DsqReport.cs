@@ -231,7 +231,10 @@ namespace Symptom.Reports
             // The PDF must be written locally before the upload, which reads this same file.
             ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + fileName);
             var path = "http://"+conIp+"/webdata/" + fileName;
-            uploadFileByHttp("http://" + conIp + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName);
+            if (!uploadFileByHttp("http://" + conIp + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + fileName))
+            {
+                return;
+            }
             // This requires a matching Patient row; Rows[0] throws when there is none, before the
             // pdf_lists step runs.
             var jiuzhenkahao = gH.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
