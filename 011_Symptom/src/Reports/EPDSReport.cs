@@ -260,9 +260,7 @@ namespace Symptom.Reports
             options.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             options.DocumentOptions.Subject = "Test Subject";
             options.DocumentOptions.Title = "Test Title";
-            // Only pages 1 and 3 to 5 are exported. On a one-page report this range still includes
-            // page 1.
-            options.PageRange = "1, 3-5";
+            options.PageRange = "";
 
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
