@@ -151,7 +151,7 @@ namespace Symptom.Reports
             pdfExportOptions.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
             pdfExportOptions.DocumentOptions.Subject = "Test Subject";
             pdfExportOptions.DocumentOptions.Title = "Test Title";
-            pdfExportOptions.PageRange = "1, 3-5";
+            pdfExportOptions.PageRange = "";
 
         
                 System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
@@ -176,9 +176,10 @@ namespace Symptom.Reports
                 // The "conn" attribute from DataConn.xml is used as the web host for both the link
                 // and the upload page.
                 String url = "http://" + u + "/webdata/" + file_name;
-                // The upload result is ignored, so the database link is recorded even when the
-                // upload returned false.
-                uploadFileByHttp("http://" + u + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + file_name);
+                if (!uploadFileByHttp("http://" + u + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + file_name))
+                {
+                    return;
+                }
              // Rows[0] throws when no Patient row matches, and this happens before the try, so the
              // whole export step stops there.
              string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
