@@ -173,7 +173,9 @@ namespace Symptom.Reports {
             // this local path.
             base.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + names);
             string urls = "http://" + conn + "/webdata/" + names;
-            uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + names);
+            if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + names)) {
+                return;
+            }
             // Both lookups require a Patient row with this number. Rows[0] throws if there is
             // none, and that happens before the try block, so nothing is recorded.
             string jiuzhenkahao = hmysql.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
