@@ -1833,7 +1833,10 @@ namespace Symptom.Reports
             string datacl = "http://" + serip + "/webdata/" + da;
             // The upload runs after the local export and before the database steps, so the file
             // has been sent before any row points at it.
-            uploadFileByHttp("http://" + serip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + da);
+            if (!uploadFileByHttp("http://" + serip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + da))
+            {
+                return;
+            }
             // Both lookups need a Patient row with this PatientNumber. With none, Rows[0] throws
             // here, after the PDF has already been written and uploaded, and no pdf_lists row is
             // written. The patient number goes through SqlText so that a single quote in it stays
