@@ -1566,7 +1566,10 @@ namespace Symptom.Reports {
             String updatas = "http://" + url + "/webdata/" + bgdh;
             // The upload reads the file written by ExportToPdf just above, so it must come after
             // the export.
-            uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\" + "Resources\\webdata\\" + bgdh);
+            if (!uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\" + "Resources\\webdata\\" + bgdh))
+            {
+                return;
+            }
 
             // Both lookups expect exactly one Patient row for the number. With no match, Rows[0]
             // throws and the method ends before any link is recorded. By then the PDF has already
