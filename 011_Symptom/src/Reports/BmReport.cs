@@ -144,9 +144,12 @@ namespace Symptom.Reports
             string result = "";
             string values = "";
             // The age is parsed from the Address field, the same field shown in the age cell with
-            // "岁" appended; a non-integer value throws here. Because ageYears is an int, an age
-            // under one year is stored as 0 and uses the first band.
-            ageYears = int.Parse(data.PatientEntity.Address);
+            // "岁" appended; a value that is not an integer matches no band. Because ageYears is an
+            // int, an age under one year is stored as 0 and uses the first band.
+            if (!int.TryParse(data.PatientEntity.Address, out ageYears))
+            {
+                ageYears = -1;
+            }
 
             if (ageYears >= 0 && ageYears < 1)
             {
