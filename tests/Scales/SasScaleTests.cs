@@ -20,6 +20,7 @@ namespace Tests.Scales
     public class SasScaleTests : TempDatabase
     {
         private static readonly MethodInfo KeyUp = typeof(AnswerQuestions).GetMethod("HeardTestKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo Click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
 
         public SasScaleTests()
         {
@@ -47,8 +48,11 @@ namespace Tests.Scales
             }
         }
 
-        /// <summary>Starts the test for the patient and presses the keys on its answer window as a user does, one a tick.</summary>
-        private static string TakeTest(Patient patient, IEnumerable<Keys> keys, Action<DefaultAnswer> onShown = null)
+        /// <summary>
+        /// Starts the test for the patient and presses the keys on its answer window as a user does, one a tick; then
+        /// afterKeys, if given, acts once on the window.
+        /// </summary>
+        private static string TakeTest(Patient patient, IEnumerable<Keys> keys, Action<DefaultAnswer> onShown = null, Action<DefaultAnswer> afterKeys = null)
         {
             var test = TestHelper.GetTestObject("SAS", true);
             var queue = new Queue<Keys>(keys);
@@ -63,6 +67,11 @@ namespace Tests.Scales
                     if (!shown && onShown != null) onShown(window);
                     shown = true;
                     if (queue.Count > 0) KeyUp.Invoke(window, new object[] { window, new KeyEventArgs(queue.Dequeue()) });
+                    else if (afterKeys != null)
+                    {
+                        afterKeys(window);
+                        afterKeys = null;
+                    }
                     else if (++idle > 200) window.Dispose();
                 };
                 timer.Start();
@@ -117,6 +126,57 @@ namespace Tests.Scales
             Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
             AssertScored(sitting);
         }
+
+        [Fact]
+        public void PreviousAfterTheLastAnswerLetsBothQuestionsBeAnsweredAgain()
+        {
+            // the option "complete automatically" off: after the last answer the window waits for 完成 (Enter)
+            PropertySetting.SetProperty("AnswerOption", "AnswerOption.AutoFinish", false);
+            var patient = AddPatient();
+
+            // all 20 answered, back (Backspace) to item 19 and option 1 there instead of 3, item 20 again, then 完成
+            var sitting = TakeTest(patient, Answers(1, 20).Concat(new[] { Keys.Back, Keys.D1, Keys.Enter }).Concat(Answers(20, 20)).Concat(new[] { Keys.Enter }));
+
+            Assert.True(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
+            var assessment = TestHelper.GetTestObject("SAS", false).GetAssessment();
+            assessment.InitResult(sitting);
+            Assert.Equal(20, assessment.Result.Count);
+            Assert.Equal(48, assessment.TotalScore.GetTotalScore());
+        }
+
+        [Fact]
+        public void PauseButtonSavesTheAnswersAndClosesTheWindow()
+        {
+            var patient = AddPatient();
+
+            // five answered, then a click on 暂停答题; the window closes with the saved sitting, asking nothing
+            var sitting = TakeTest(patient, Answers(1, 5), afterKeys: window => Click.Invoke(window.Controls.Find("btnPause", true).Single(), new object[] { EventArgs.Empty }));
+
+            Assert.False(string.IsNullOrEmpty(sitting), "the answer window did not close with the paused sitting");
+            Assert.False(TestOfPatient.GetTestOfPatient(sitting).IsFinished);
+            var assessment = TestHelper.GetTestObject("SAS", false).GetAssessment();
+            assessment.InitResult(sitting);
+            Assert.Equal(5, assessment.Result.Count);
+        }
+
+        [Fact]
+        public void ResumedTestCountsOnFromTheTimeAlreadySpent()
+        {
+            var patient = AddPatient();
+            // two seconds or more on the window (200 ticks without a key) before five answers and F2
+            TakeTest(patient, Enumerable.Repeat(Keys.None, 200).Concat(Answers(1, 5)).Concat(new[] { Keys.F2 }));
+            int spent;
+            using (var db = DataHelper.Database)
+            {
+                spent = db.TestOfPatients.Single(p => !p.IsFinished).AnswerTimes;
+            }
+
+            var sitting = TakeTest(patient, Answers(5, 20));
+
+            Assert.True(spent >= 1, "the first sitting saved no time");
+            Assert.True(TestOfPatient.GetTestOfPatient(sitting).AnswerTimes >= spent, "the resumed sitting saved less time than the first");
+        }
+
         [Fact]
         public void CatalogueListsRegisteredScaleBeforeFirstUse()
         {
