@@ -1307,8 +1307,7 @@ namespace Symptom.Tests
 
                 /// <summary>
                 /// The same lookup as GetTKScore. For a K-corrected scale the caller passes the raw
-                /// value to look up as fen, and for an uncorrected scale as zongfeng. The range
-                /// checks below still use this scale's own KScore.
+                /// value to look up as fen, and for an uncorrected scale as zongfeng.
                 /// </summary>
                 public int GetTKScore_a(string sex, int zongfeng, int fen)
                 {
@@ -1324,16 +1323,18 @@ namespace Symptom.Tests
                         {
                             int min = Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
 
-                            if (this.KScore < min)
+                            if (fen < min)
                             {
-                                return min;
+                                return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == min).TValue;
                             }
 
                             int max = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
-                            if (this.KScore > max)
+                            if (fen > max)
                             {
-                                return max;
+                                return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                             }
+
+                            t = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                         }
 
                         return t.TValue;
@@ -1354,14 +1355,16 @@ namespace Symptom.Tests
 
                         if (zongfeng < min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == min).TValue;
                         }
 
                         int max = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (zongfeng > max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == max).TValue;
                         }
+
+                        t = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
                     }
 
                     return t.TValue;
