@@ -749,13 +749,14 @@ namespace Symptom.Tests
                         int num = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (zongfeng < num)
                         {
-                            return num;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == num).TValue;
                         }
                         int num2 = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (zongfeng > num2)
                         {
-                            return num2;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == num2).TValue;
                         }
+                        t = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
                     }
                     return t.TValue;
                 }
