@@ -1217,13 +1217,13 @@ namespace Symptom.Tests
                         int @min = Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                         if (fen < @min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == @min).TValue;
                         }
 
                         int @max = Ts.Where(p => p.Sex.Equals(sex) && p.K).Max(p => p.Value);
                         if (fen > @max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == @max).TValue;
                         }
                         foo = Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < fen).OrderByDescending(p => p.Value).First();
                     }
@@ -1241,13 +1241,13 @@ namespace Symptom.Tests
                         int @min = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Min(p => p.Value);
                         if (zongfeng < @min)
                         {
-                            return min;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == @min).TValue;
                         }
 
                         int @max = Ts.Where(p => p.Sex.Equals(sex) && !p.K).Max(p => p.Value);
                         if (zongfeng > @max)
                         {
-                            return max;
+                            return Ts.First(p => p.Sex.Equals(sex) && !p.K && p.Value == @max).TValue;
                         }
 
                         foo = Ts.Where(p => p.Sex.Equals(sex) && !p.K && p.Value < zongfeng).OrderByDescending(p => p.Value).First();
