@@ -1196,8 +1196,8 @@ namespace Symptom.Tests
                 T temp = this.Ts.FirstOrDefault(p => p.Sex.Equals(sex) && p.K && p.Value == this.KScore);
                 if (temp == null)
                 {
-                    // This branch only handles a corrected raw score that falls below the smallest
-                    // or above the largest tabulated Value for this sex.
+                    // A corrected raw score below the smallest or above the largest tabulated Value
+                    // for this sex takes that bound row; one in a gap takes the nearest lower row.
                     int min = this.Ts.Where(p => p.Sex.Equals(sex) && p.K).Min(p => p.Value);
                     if (this.KScore < min)
                     {
@@ -1208,6 +1208,7 @@ namespace Symptom.Tests
                     {
                         return this.Ts.First(p => p.Sex.Equals(sex) && p.K && p.Value == max).TValue;
                     }
+                    temp = this.Ts.Where(p => p.Sex.Equals(sex) && p.K && p.Value < this.KScore).OrderByDescending(p => p.Value).First();
                 }
                 return temp.TValue;
             }
