@@ -267,7 +267,7 @@ private XRLabel labelPatientNumber;
             XmlNode xn2 = xm.SelectSingleNode("//sqlconn[@name='sql']");
             yuming = xn2.Attributes["conn"].Value;
 
-            Torvivan.ixteza cobras = new Torvivan.ixteza();
+            Torvivan.DataAccess cobras = new Torvivan.DataAccess();
             // The file name combines patient number, patient name, operator name and the current
             // date and time. Colons are replaced with dashes because Windows file names cannot
             // contain ':'. The same name forms the public URL path.

@@ -101,7 +101,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            var code = new ixteza();
+            var code = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number is shown only when the treatment key maps to 住院; otherwise
             // xrLabel4 keeps its empty design-time text.
@@ -470,7 +470,7 @@ namespace Symptom.Reports
             string serverAddress = node.Attributes["conn"].Value;
             try
             {
-                ixteza code = new ixteza();
+                DataAccess code = new DataAccess();
                 // Colons are replaced because they are not allowed in Windows file names. For
                 // example, a time of 14:05 becomes 14-05. The same name is used for the local
                 // file, the upload and the stored URL, so all three must stay in step.

@@ -23,7 +23,7 @@ namespace Symptom.Reports
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
-            Torvivan.ixteza gg = new Torvivan.ixteza();
+            Torvivan.DataAccess gg = new Torvivan.DataAccess();
             //绑定住院号
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
@@ -111,7 +111,7 @@ namespace Symptom.Reports
                     xmlele.Load(System.Windows.Forms.Application.StartupPath + "\\Resources\\DataConn.xml");
                     System.Xml.XmlNode xmlnodes = xmlele.SelectSingleNode("//sqlconn[@name='sql']");
                     string conn = xmlnodes.Attributes["conn"].Value;
-                    Torvivan.ixteza gh = new Torvivan.ixteza();
+                    Torvivan.DataAccess gh = new Torvivan.DataAccess();
                     #endregion
 
                     #region 生成要保存的文件地址

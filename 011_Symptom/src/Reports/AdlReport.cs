@@ -37,7 +37,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza haras = new ixteza();
+            DataAccess haras = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only when the treatment type is "住院". Otherwise
             // xrLabel4 keeps its designer text.
@@ -108,7 +108,7 @@ namespace Symptom.Reports
             xmls.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode nodes = xmls.SelectSingleNode("//sqlconn[@name='sql']");
             string myConnection = nodes.Attributes["conn"].Value;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             // The name combines patient number, patient name, user, date and time to the minute,
             // so two exports within the same minute produce the same file name. Colons are
             // replaced first, and FileNameText turns any other invalid characters into '_'.

@@ -36,7 +36,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza gx = new Torvivan.ixteza();
+            Torvivan.DataAccess gx = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients. Otherwise xrLabel4 keeps its empty
             // designer text.
@@ -108,7 +108,7 @@ namespace Symptom.Reports
             XmlNode test = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = test.Attributes["conn"].Value;
             //路径
-            Torvivan.ixteza gh = new Torvivan.ixteza();
+            Torvivan.DataAccess gh = new Torvivan.DataAccess();
             // Colons are replaced because they are not allowed in Windows file names. The same
             // patient, operator and minute give the same name, so a re-export in that minute
             // overwrites the earlier file.

@@ -78,7 +78,7 @@ namespace Symptom.Reports
             h_Title.Text = assessment.Title;
             h_Make.Text = "──" + lordato.getmake();
             h_HeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza ha = new ixteza();
+            DataAccess ha = new DataAccess();
             h_PatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for the "住院" treatment type. For any other type
             // xrLabel4 stays blank, because the designer gives it no text.
@@ -152,7 +152,7 @@ namespace Symptom.Reports
             // attribute supplies the host used in both the upload and the stored URLs.
             System.Xml.XmlNode n1 = webdoc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn_web = n1.Attributes["conn"].Value;
-            ixteza ha = new ixteza();
+            DataAccess ha = new DataAccess();
             // Colons are replaced because Windows file names cannot contain them. For example, a
             // time of 10:30 becomes 10-30. The name also becomes part of the URL stored below.
             string filename = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

@@ -104,7 +104,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza H = new ixteza();
+            DataAccess H = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // Only patients whose treatment model reads "住院" get the hospital number shown.
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
@@ -221,7 +221,7 @@ namespace Symptom.Reports
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string address = node.Attributes["conn"].Value;
 
-            ixteza lq = new ixteza();
+            DataAccess lq = new DataAccess();
             // Colons are replaced because Windows file names cannot contain them. The name
             // combines patient number, patient name, user, long date and short time, so a report
             // exported twice within the same minute overwrites the earlier file.

@@ -112,7 +112,7 @@ namespace Symptom.Reports
 
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            ixteza ssfs = new ixteza();
+            DataAccess ssfs = new DataAccess();
 
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
@@ -242,7 +242,7 @@ namespace Symptom.Reports
 
             string func_ip1 = xnode1.Attributes["conn"].Value;
 
-            ixteza ssf = new ixteza();
+            DataAccess ssf = new DataAccess();
 
 
 

@@ -45,7 +45,7 @@ namespace Symptom.Reports
             //测验号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            Torvivan.ixteza hs2= new Torvivan.ixteza();
+            Torvivan.DataAccess hs2= new Torvivan.DataAccess();
 
             //编号
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -150,7 +150,7 @@ namespace Symptom.Reports
 
             XmlNode xn = xmldoc.SelectSingleNode("//sqlconn[@name='sql']");
             string iip = xn.Attributes["conn"].Value;
-            Torvivan.ixteza hs = new Torvivan.ixteza();
+            Torvivan.DataAccess hs = new Torvivan.DataAccess();
             // The file name joins patient number, patient name, user name, date and time, e.g.
             // "P001_Name_User_<date><hh-mm>.pdf". Colons in the time are replaced first, and
             // FileNameText turns any remaining invalid characters into '_'.

@@ -100,7 +100,7 @@ namespace Symptom.Reports
             // The text in labelMake comes from lordato.getmake() and replaces the designer default.
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hala = new ixteza();
+            DataAccess hala = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number line is shown only when the treatment key maps to "住院";
             // otherwise xrLabel4 keeps its empty designer text.
@@ -403,7 +403,7 @@ namespace Symptom.Reports
             xmldoc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode xmlnode = xmldoc.SelectSingleNode("//sqlconn[@name='sql']");
             string DataBase = xmlnode.Attributes["conn"].Value;
-            ixteza hala = new ixteza();
+            DataAccess hala = new DataAccess();
 
             // The file name joins the patient number, the patient name, the operator's name, the
             // long date and the short time, with colons turned into dashes so the name is valid on

@@ -80,7 +80,7 @@ namespace Symptom.Reports
 			this.labelTitle.Text = assessment.Title;
 			this.labelMake.Text = lordato.getmake();
 			this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-		  Torvivan.ixteza hc=new Torvivan.ixteza();
+		  Torvivan.DataAccess hc=new Torvivan.DataAccess();
 			this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 			// The hospital number is shown only when the treatment value is "住院". Otherwise
 			// xrLabel4 keeps its designer text.
@@ -217,7 +217,7 @@ namespace Symptom.Reports
 			ssDoc.Load(Application.StartupPath + @"\Resources\DataConn.xml");
 			System.Xml.XmlNode node1 = ssDoc.SelectSingleNode("//sqlconn[@name='sql']");
 			  String strConn1 =node1.Attributes["conn"].Value;
-			Torvivan.ixteza hc = new Torvivan.ixteza();
+			Torvivan.DataAccess hc = new Torvivan.DataAccess();
 			// Colons are replaced because they are not allowed in Windows file names. The same
 			// name is used for the local file and the web link.
 			string path = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":","-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

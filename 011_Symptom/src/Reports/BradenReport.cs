@@ -74,7 +74,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hd = new ixteza();
+            DataAccess hd = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for patients whose treatment type is
             // inpatient; otherwise it keeps its designer text.
@@ -139,7 +139,7 @@ namespace Symptom.Reports
             xd.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode xmln = xd.SelectSingleNode("//sqlconn[@name='sql']");
             string mm = xmln.Attributes["conn"].Value;
-            ixteza ht = new ixteza();
+            DataAccess ht = new DataAccess();
             // The file name joins patient number, patient name, signing user, long date and short
             // time. Colons become dashes because Windows file names cannot contain them, e.g. a
             // time of "14:05" becomes "14-05".

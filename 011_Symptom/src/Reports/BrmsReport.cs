@@ -28,7 +28,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza cs = new Torvivan.ixteza();
+            Torvivan.DataAccess cs = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients. Otherwise xrLabel4 keeps its
             // designer text.
@@ -186,7 +186,7 @@ namespace Symptom.Reports
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string ip = (((System.Xml.XmlElement)(node)).Attributes["conn"].Value);
 
-            Torvivan.ixteza cfb = new Torvivan.ixteza();
+            Torvivan.DataAccess cfb = new Torvivan.DataAccess();
 
 
             // Colons are replaced because Windows file names cannot hold them. Time is to the

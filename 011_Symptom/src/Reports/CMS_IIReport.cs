@@ -107,7 +107,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza ixteZaNew = new ixteza();
+            DataAccess ixteZaNew = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients. Otherwise xrLabel5 keeps its
             // designer state, which has no text set.
@@ -248,7 +248,7 @@ namespace Symptom.Reports
             XmlNode xmlNode = xmlDoc.SelectSingleNode("//sqlconn[@name='sql']");
             // 得到服务器地址
             string localpath = xmlNode.Attributes["conn"].Value;
-            ixteza hc = new ixteza();
+            DataAccess hc = new DataAccess();
             // Colons are replaced because Windows file names cannot contain ':'. For example, a
             // time of 14:05 becomes 14-05. The long date and the short time are joined with no
             // separator.

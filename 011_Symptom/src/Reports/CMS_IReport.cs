@@ -37,7 +37,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza bc = new Torvivan.ixteza();
+            Torvivan.DataAccess bc = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             //若治疗方式为住院，则显示住院号
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
@@ -154,7 +154,7 @@ namespace Symptom.Reports
             xdoc.Load(System.Windows.Forms.Application.StartupPath + "\\Resources\\DataConn.xml");
             System.Xml.XmlNode xnods = xdoc.SelectSingleNode("//sqlconn[@name='sql']");
             string connstr = xnods.Attributes["conn"].Value;
-            Torvivan.ixteza bc = new Torvivan.ixteza();
+            Torvivan.DataAccess bc = new Torvivan.DataAccess();
 
             string m = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
             this.ExportToPdf(System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + m);

@@ -185,7 +185,7 @@ namespace Symptom.Reports {
         protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-			Torvivan.ixteza sollalix = new Torvivan.ixteza();
+			Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             labelMake.Text = lordato.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -312,7 +312,7 @@ namespace Symptom.Reports {
             pdfOptions.DocumentOptions.Title = "Test Title";
             pdfOptions.PageRange = "";
 
-            Torvivan.ixteza hasd = new Torvivan.ixteza();
+            Torvivan.DataAccess hasd = new Torvivan.DataAccess();
             System.Xml.XmlDocument AXmlDoc = new System.Xml.XmlDocument();
             // With no resolver, XmlDocument does not fetch external DTDs or entities while loading
             // the file.

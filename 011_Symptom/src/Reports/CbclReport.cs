@@ -34,7 +34,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hc = new ixteza();
+            DataAccess hc = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is filled only when the treatment label is "住院". Otherwise
             // xrLabel5 keeps its designer text.
@@ -174,7 +174,7 @@ namespace Symptom.Reports
             //得到节点中属性conn的值
             string strconn = rootNode.Attributes["conn"].Value;
 
-            ixteza hc = new ixteza();
+            DataAccess hc = new DataAccess();
 
             #region 自动导出
             // The file name joins patient number, patient name, user name, date and time. Colons

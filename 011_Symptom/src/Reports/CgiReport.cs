@@ -59,7 +59,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text=lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza lordato_code = new ixteza();
+            DataAccess lordato_code = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             
             // Only inpatients get the hospital number line. For others xrLabel4 keeps its designer
@@ -194,7 +194,7 @@ namespace Symptom.Reports
 
 
 
-            ixteza h = new ixteza();
+            DataAccess h = new DataAccess();
             string file_names;
             string url_str;
             // Colons from the date and time are replaced with hyphens because Windows file names

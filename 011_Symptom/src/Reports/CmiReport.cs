@@ -54,7 +54,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza dcwg = new ixteza();
+            DataAccess dcwg = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for inpatients. Otherwise it keeps the
             // empty designer text.
@@ -211,7 +211,7 @@ namespace Symptom.Reports
             doc.Load(Application.StartupPath + @"\Resources\DataConn.xml");  //Load方法将指定的URL的XML数据加载到XmlDocument中
             XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");    //查找name为sql的sqlconn节点
             string t = xn.Attributes["conn"].Value;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             // The file name joins patient number, name, operator and the current date and time to
             // the minute, with colons replaced because Windows paths forbid them. A second export
             // in the same minute reuses the name and overwrites the file.

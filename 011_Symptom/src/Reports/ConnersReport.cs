@@ -83,7 +83,7 @@ namespace Symptom.Reports
 			this.labelTitle.Text = assessment.Title;
 			this.labelMake.Text = lordato.getmake();
 			this.labelHeardTest.Text = string.Format("心测号：{0}",data.Id);
-			ixteza hk = new ixteza();
+			DataAccess hk = new DataAccess();
 			//加上病人编号 和住院号
 			this.labelPatientNumber.Text = string.Format("编  号：{0}",data.PatientEntity.PatientNumber);
 			// The hospital number label is filled only for inpatients; otherwise it keeps its
@@ -181,7 +181,7 @@ namespace Symptom.Reports
 			XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
 			string data_xml = node.Attributes["conn"].Value;
 
-			ixteza hk = new ixteza();
+			DataAccess hk = new DataAccess();
 			// Colons are replaced because Windows file names cannot contain them; the name joins
 			// patient number, patient name, operator name, long date and short time.
 			string test_file_name = data.PatientEntity.PatientNumber+"_"+data.PatientEntity.PatientName+"_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-")+DateTime.Now.ToShortTimeString().Replace(":","-")+".pdf";

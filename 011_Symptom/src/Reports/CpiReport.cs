@@ -130,7 +130,7 @@ namespace Symptom.Reports {
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza has = new Torvivan.ixteza();
+            Torvivan.DataAccess has = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is filled only for inpatients. For others xrLabel7 keeps
             // its designer text, which is empty.
@@ -206,7 +206,7 @@ namespace Symptom.Reports {
             XmlConn.Load(System.Windows.Forms.Application.StartupPath + "\\Resources\\DataConn.xml");
             System.Xml.XmlNode xNode = XmlConn.SelectSingleNode("//sqlconn[@name='sql']");
             string strConn = xNode.Attributes["conn"].Value;
-            Torvivan.ixteza has = new Torvivan.ixteza();
+            Torvivan.DataAccess has = new Torvivan.DataAccess();
             string execPath;
             string server_URL;
             // The file name joins patient number, patient name, operator name, date and time.

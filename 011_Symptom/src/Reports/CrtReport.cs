@@ -38,7 +38,7 @@ namespace Symptom.Reports
 
             // The psych-test number is the record's Id.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);    // 心测号
-            ixteza code = new ixteza();
+            DataAccess code = new DataAccess();
 			
 			// 病例号
 			labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

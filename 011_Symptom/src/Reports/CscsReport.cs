@@ -29,7 +29,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza xp = new Torvivan.ixteza();
+            Torvivan.DataAccess xp = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             // The inpatient number is shown only when the treatment model maps to the inpatient
@@ -119,7 +119,7 @@ namespace Symptom.Reports
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = node.Attributes["conn"].Value;
 
-            Torvivan.ixteza hx = new Torvivan.ixteza();
+            Torvivan.DataAccess hx = new Torvivan.DataAccess();
             // The file name joins patient number, patient name, operator name, date and time with
             // underscores; colons are replaced because they are not allowed in Windows file names.
             // Two exports by the same user within the same minute produce the same name.

@@ -83,7 +83,7 @@ namespace Symptom.Reports
 
             // data.Id is shown as the test number. The patient number goes on the next label.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            var gh = new Torvivan.ixteza();
+            var gh = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);              
             // The hospital number label is filled only for the inpatient treatment value.
             // Otherwise xrLabel4 keeps its designer text, which is empty.
@@ -224,7 +224,7 @@ namespace Symptom.Reports
             var node = fileXml.SelectSingleNode("//sqlconn[@name='sql']");
             var conIp = node.Attributes["conn"].Value;
 
-            var gH = new Torvivan.ixteza();
+            var gH = new Torvivan.DataAccess();
             // Colons are replaced because Windows file names cannot contain them. The name
             // combines the patient number, patient name, logged-in user, long date and short time.
             var fileName = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

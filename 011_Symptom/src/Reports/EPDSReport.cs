@@ -86,7 +86,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza har = new Torvivan.ixteza();
+            Torvivan.DataAccess har = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
@@ -273,7 +273,7 @@ namespace Symptom.Reports
             string ur = element.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza har = new Torvivan.ixteza();
+                Torvivan.DataAccess har = new Torvivan.DataAccess();
                 // The file name is patient number, patient name, signer and the current date and
                 // time, with colons replaced by "-" so it is a valid file name. Two exports for
                 // the same patient in the same minute get the same name.

@@ -70,7 +70,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;//报告名称
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);//心测号
-            Torvivan.ixteza sollalix = new Torvivan.ixteza();
+            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for patients whose treatment type reads "住院". For
             // anyone else, xrLabel4 keeps its designer text, which is empty.
@@ -162,7 +162,7 @@ namespace Symptom.Reports
                 System.Xml.XmlNode xn = xmlDoc.SelectSingleNode("//sqlconn[@name='sql']");
              
                 string u = xn.Attributes["conn"].Value;
-                Torvivan.ixteza sollalix = new Torvivan.ixteza();
+                Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
                 // The file name joins patient number, patient name, signer, date and time. Colons
                 // are replaced because Windows file names cannot contain them, so 14:05 becomes
                 // 14-05.

@@ -37,7 +37,7 @@ namespace Symptom.Reports {
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hmysql = new Torvivan.ixteza();
+            DataAccess hmysql = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for inpatients. For any other treatment
             // mode it keeps its designer text, which is empty.
@@ -163,7 +163,7 @@ namespace Symptom.Reports {
             doc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = node.Attributes["conn"].Value;
-            ixteza hmysql = new Torvivan.ixteza();
+            DataAccess hmysql = new Torvivan.DataAccess();
             // File name pattern: patient number_patient name_signer_long date plus short time,
             // with colons replaced by hyphens. Two exports in the same minute produce the same
             // name.

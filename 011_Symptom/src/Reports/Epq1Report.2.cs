@@ -1816,7 +1816,7 @@ namespace Symptom.Reports
             // address and the stored link. It must be a bare host name or address, optionally with
             // a port.
             string serip = node.Attributes["conn"].Value;
-            Torvivan.ixteza sollalix = new Torvivan.ixteza();
+            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             // The file name joins the patient number, the patient name and the logged-in user's
             // full name with underscores. After the last underscore come the current culture's
             // long date and short time, written one after the other with no separator and every

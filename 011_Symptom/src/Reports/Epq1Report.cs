@@ -103,7 +103,7 @@ namespace Symptom.Reports
 			labelTitle.Text = assessment.Title;
 			labelMake.Text = lordato.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}",data.Id);
-			ixteza hr = new ixteza();
+			DataAccess hr = new DataAccess();
 			labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
 			// The treatment key is turned into its dictionary display text, and that text is what

@@ -1547,7 +1547,7 @@ namespace Symptom.Reports {
 
             // The Patient lookups, the pdf_lists update and the insert below all go through this
             // single instance.
-            Torvivan.ixteza ixteza = new Torvivan.ixteza();
+            Torvivan.DataAccess DataAccess = new Torvivan.DataAccess();
 
             // The file name joins patient number, patient name and the logged-in user's full name
             // with underscores. The long date and short time follow, with colons turned into
@@ -1575,8 +1575,8 @@ namespace Symptom.Reports {
             // throws and the method ends before any link is recorded. By then the PDF has already
             // been exported and uploaded. The two columns are read with two separate identical
             // queries.
-            string jiuzhenkahao = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ks_num = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string jiuzhenkahao = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ks_num = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
             // Update-or-insert for the report link. The select looks for an existing pdf_lists row
             // with the same report name, patient number and test date. When there is none, Rows[0]
@@ -1590,10 +1590,10 @@ namespace Symptom.Reports {
                 // format will not match here. A second row is then inserted instead of the first
                 // being updated. The report name literal must stay identical to the one in the
                 // insert below, or every run inserts a new row.
-                int pid = Convert.ToInt32(ixteza.tcdataTable("select * from [pdf_lists] where names ='艾森克人格问卷-幼年结果报告单' and user_id ='" + EscapeSqlText(data.PatientEntity.PatientNumber) + "' and times='" + System.DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                int pid = Convert.ToInt32(DataAccess.tcdataTable("select * from [pdf_lists] where names ='艾森克人格问卷-幼年结果报告单' and user_id ='" + EscapeSqlText(data.PatientEntity.PatientNumber) + "' and times='" + System.DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                 // pid is an int, so it is concatenated without quotes; only the URL needs
                 // escaping.
-                ixteza.Update("update [pdf_lists] set urls = '" + EscapeSqlText(updatas) + "' where pid = " + pid);
+                DataAccess.Update("update [pdf_lists] set urls = '" + EscapeSqlText(updatas) + "' where pid = " + pid);
             }
             catch (Exception ex)
             {
@@ -1602,7 +1602,7 @@ namespace Symptom.Reports {
                 // the same current-culture short-date form that the lookup compares against. Text
                 // values go through EscapeSqlText so that a quote inside a name stays inside its
                 // literal.
-                ixteza.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-幼年结果报告单','" + EscapeSqlText(data.PatientEntity.PatientNumber) + "','" + EscapeSqlText(data.PatientEntity.PatientName) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSqlText(updatas) + "','" + EscapeSqlText(jiuzhenkahao) + "','" + EscapeSqlText(ks_num) + "')");
+                DataAccess.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-幼年结果报告单','" + EscapeSqlText(data.PatientEntity.PatientNumber) + "','" + EscapeSqlText(data.PatientEntity.PatientName) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSqlText(updatas) + "','" + EscapeSqlText(jiuzhenkahao) + "','" + EscapeSqlText(ks_num) + "')");
             }
         }
     }

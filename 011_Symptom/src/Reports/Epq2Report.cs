@@ -92,7 +92,7 @@ namespace Symptom.Reports {
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号1：{0}", data.Id);
-            Torvivan.ixteza hora = new Torvivan.ixteza();
+            Torvivan.DataAccess hora = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The ward-number label is written only when the treatment key maps to the inpatient
             // value. For every other treatment, xrLabel6 keeps whatever text the designer gave it.

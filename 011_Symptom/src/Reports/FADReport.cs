@@ -100,7 +100,7 @@ namespace Symptom.Reports
 
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            Torvivan.ixteza c = new Torvivan.ixteza();
+            Torvivan.DataAccess c = new Torvivan.DataAccess();
 
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
@@ -316,13 +316,13 @@ namespace Symptom.Reports
             string connecttoi = node.Attributes["conn"].Value;
 
 
-            Torvivan.ixteza dataAccess;
+            Torvivan.DataAccess dataAccess;
             string timenames, patientId, ksids, urlstring;
             int idi;
             try
             {
 
-                dataAccess = new Torvivan.ixteza();
+                dataAccess = new Torvivan.DataAccess();
                 // Colons are replaced because they are not allowed in Windows file names. The long
                 // date and short time are joined with no separator. Patient number, patient name
                 // and user name go into the path unchanged, and the same name is used in the

@@ -82,7 +82,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -202,7 +202,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode root = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string page = root.Attributes["conn"].Value;
            
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             // Colons are replaced because Windows file names cannot contain them. The name joins
             // patient number, patient name, examiner, date and time. For example, a report at
             // 14:05 ends in "14-05.pdf".

@@ -247,7 +247,7 @@ namespace Symptom.Reports
             node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             // The "conn" attribute is used as the host part of the upload and download URLs.
             string filepath = node.Attributes["conn"].Value;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             // Colons in the date and time become "-", for example "14:05" becomes "14-05". The
             // time follows the date with no separator. FileNameText then replaces any remaining
             // invalid file-name characters.

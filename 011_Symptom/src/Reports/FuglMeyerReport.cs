@@ -38,7 +38,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza dho=new ixteza();
+            DataAccess dho=new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber); 
             // Only 住院 patients get the hospital number. Otherwise xrLabel4 keeps its empty
             // design-time text.
@@ -111,7 +111,7 @@ namespace Symptom.Reports
             root.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode xmlNode = root.SelectSingleNode("//sqlconn[@name='sql']");
             string cconn = xmlNode.Attributes["conn"].Value;
-            ixteza dod = new ixteza();
+            DataAccess dod = new DataAccess();
             // Colons from the time are replaced because Windows file names cannot contain them.
             // The name also becomes part of the stored URL.
             string pdf_names = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + Member.LoginUserInfo.LoginUser.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":","-") + DateTime.Now.ToShortTimeString().Replace(":","-")+".pdf";

@@ -81,7 +81,7 @@ namespace Symptom.Reports
             labelMake.Text = lordato.getmake();
             // The test record id is shown as the report's test number.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza ixteza = new Torvivan.ixteza();
+            Torvivan.DataAccess DataAccess = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is filled only for inpatients. Otherwise the label keeps its
             // empty designer text.
@@ -157,7 +157,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode node = document.SelectSingleNode("//sqlconn[@name='sql']");
             string st = (string)node.Attributes["conn"].Value;  //保存数据库连接信息地址
 
-            Torvivan.ixteza d0 = new Torvivan.ixteza();
+            Torvivan.DataAccess d0 = new Torvivan.DataAccess();
             // The file name is patient number, name, user, date and time. The ':' characters are
             // replaced because Windows file names cannot contain them.
             String aa = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

@@ -88,7 +88,7 @@ namespace Symptom.Reports
             //标题
             labelTitle.Text = assessment.Title;
 
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             labelMake.Text = lordato.getmake();
             //心测号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
@@ -262,7 +262,7 @@ namespace Symptom.Reports
             XmlNode connNode = config.SelectSingleNode("//sqlconn[@name='sql']");
             // Throws if the sqlconn node or its conn attribute is absent.
             string server = connNode.Attributes["conn"].Value;
-            ixteza ixteZa = new ixteza();
+            DataAccess ixteZa = new DataAccess();
 
             //导出PDF并上传
             string fileName = string.Concat(new string[]

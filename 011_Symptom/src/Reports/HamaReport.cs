@@ -482,7 +482,7 @@ namespace Symptom.Reports
             // The "conn" attribute is used as a host name. Both the public PDF link and the upload
             // endpoint are built from it.
             string host = node.Attributes["conn"].Value;
-            ixteza ixteza = new ixteza();
+            DataAccess DataAccess = new DataAccess();
             // The file name joins patient number, patient name, signer, long date and short time,
             // with colons replaced by dashes. For example, "P01_张三_李四_" plus the date and "14-05",
             // then ".pdf". The same name is used for the local file and the URL, so both must stay
@@ -499,8 +499,8 @@ namespace Symptom.Reports
             }
             // Rows[0] throws if no Patient row matches the number, and that stops the method
             // before any pdf_lists write.
-            string cardNumber = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string departmentNumber = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string cardNumber = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string departmentNumber = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             // An existing pdf_lists row for this scale, patient and test date gets its URL
             // updated. Any exception in the lookup, such as an empty result making Rows[0] throw,
             // falls through to an insert instead.
@@ -509,12 +509,12 @@ namespace Symptom.Reports
                 // The test date is read back by parsing the "D"-formatted cell text. This relies
                 // on the current culture parsing its own long date format, and the stored value is
                 // the short date string.
-                int pid = Convert.ToInt32(ixteza.tcdataTable("select * from [pdf_lists] where names ='汉密尔顿焦虑量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                ixteza.Update("update [pdf_lists] set urls = '" + SqlText(pdfUrl) + "' where pid = " + pid);
+                int pid = Convert.ToInt32(DataAccess.tcdataTable("select * from [pdf_lists] where names ='汉密尔顿焦虑量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                DataAccess.Update("update [pdf_lists] set urls = '" + SqlText(pdfUrl) + "' where pid = " + pid);
             }
             catch (Exception)
             {
-                ixteza.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿焦虑量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(pdfUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
+                DataAccess.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿焦虑量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(pdfUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
             }
         }
 
@@ -539,7 +539,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza ixteza = new ixteza();
+            DataAccess DataAccess = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // Only inpatients get the hospital-number line. For other treatment types xrLabel4
             // keeps whatever text it already had.

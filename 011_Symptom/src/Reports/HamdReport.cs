@@ -209,7 +209,7 @@ namespace Symptom.Reports
             // link, not as a connection string.
             XmlNode XN = xnode.SelectSingleNode("//sqlconn[@name='sql']");
             string sqlContext = XN.Attributes["conn"].Value; 
-            Torvivan.ixteza cb = new Torvivan.ixteza();
+            Torvivan.DataAccess cb = new Torvivan.DataAccess();
             string dz;
             // The file name joins patient number, patient name, operator name, date and time.
             // Colons are replaced because they are not allowed in Windows file names. Two exports

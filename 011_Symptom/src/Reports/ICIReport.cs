@@ -24,7 +24,7 @@ namespace Symptom.Reports
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            Torvivan.ixteza h = new Torvivan.ixteza();
+            Torvivan.DataAccess h = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number is shown only when the treatment key maps to the inpatient
             // value. Otherwise xrLabel4 keeps its empty designer text.
@@ -113,7 +113,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode node = xDoc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = node.Attributes["conn"].Value;
 
-            Torvivan.ixteza h = new Torvivan.ixteza();
+            Torvivan.DataAccess h = new Torvivan.DataAccess();
 
             // Colons from the time are replaced so the name is usable as a Windows file name. The
             // examiner's name and the export time keep files from the same patient apart.

@@ -109,8 +109,8 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            // ixteza supplies the maker text shown under the title.
-            ixteza sollalix = new ixteza();
+            // DataAccess supplies the maker text shown under the title.
+            DataAccess sollalix = new DataAccess();
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -1281,7 +1281,7 @@ namespace Symptom.Reports
 
             try
             {
-                ixteza sollalix = new ixteza();
+                DataAccess sollalix = new DataAccess();
 
                 // The file name is made of the patient number, the patient name, the signer, the
                 // date and the time. Colons are replaced with "-" because Windows file names

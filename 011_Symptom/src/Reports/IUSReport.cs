@@ -29,7 +29,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza code = new Torvivan.ixteza();
+            Torvivan.DataAccess code = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // Only inpatients get the hospital number line; for other patients xrLabel4 keeps its
             // empty designer text.
@@ -85,7 +85,7 @@ namespace Symptom.Reports
             string hosts = xn.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza c = new Torvivan.ixteza();
+                Torvivan.DataAccess c = new Torvivan.DataAccess();
                 // Colons are replaced by dashes because they are not allowed in Windows file
                 // names; the time part makes repeated exports on the same day produce distinct
                 // files.

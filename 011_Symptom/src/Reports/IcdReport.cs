@@ -82,7 +82,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza access = new ixteza();
+            DataAccess access = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for the inpatient treatment type. Otherwise
             // xrLabel5 keeps its empty designer text.
@@ -159,7 +159,7 @@ namespace Symptom.Reports
             // the stored report link.
             XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn_ip = xn.Attributes["conn"].Value;
-            ixteza ha = new ixteza();
+            DataAccess ha = new DataAccess();
 
             // The file name is patient number, patient name, user name, today's long date and the
             // current short time. Colons become '-' because they are not allowed in Windows file

@@ -53,7 +53,7 @@ namespace Symptom.Reports
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            ixteza xx = new ixteza();
+            DataAccess xx = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             // The hospital number is shown only for inpatients. Otherwise xrLabel4 keeps its
@@ -222,7 +222,7 @@ namespace Symptom.Reports
             string ceshi11 = xmlNode.Attributes["conn"].Value;
 
 
-            ixteza xxx = new ixteza();
+            DataAccess xxx = new DataAccess();
 
             // Colons are replaced because they cannot appear in Windows file names. The same name
             // is used for the local file, the upload and the stored URL.

@@ -74,7 +74,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza ha = new Torvivan.ixteza();
+            Torvivan.DataAccess ha = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
@@ -284,7 +284,7 @@ namespace Symptom.Reports
             string ips = xnode.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza ha1 = new Torvivan.ixteza();
+                Torvivan.DataAccess ha1 = new Torvivan.DataAccess();
                 // The file name combines patient number, name, operator and the current date and
                 // time, with ':' replaced because it is not allowed in Windows file names. Exports
                 // within the same minute reuse one name and overwrite the file.

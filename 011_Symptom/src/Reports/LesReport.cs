@@ -50,7 +50,7 @@ namespace Symptom.Reports
 
             #region 初始化住院号
 
-            ixteza hr = new ixteza();
+            DataAccess hr = new DataAccess();
 
             #endregion
 
@@ -133,7 +133,7 @@ namespace Symptom.Reports
             XmlNode node = CONNSTRXML.SelectSingleNode("//sqlconn[@name='sql']");
             string connStr = node.Attributes["conn"].Value;
 
-            Torvivan.ixteza hr = new Torvivan.ixteza();
+            Torvivan.DataAccess hr = new Torvivan.DataAccess();
              // The file name is patient number, patient name, login user, date and time. Colons
              // are replaced because Windows file names cannot contain them, for example 12:30
              // becomes 12-30.

@@ -34,7 +34,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza sj = new Torvivan.ixteza();
+            Torvivan.DataAccess sj = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             // Only inpatients get the hospital number; for other patients xrLabel4 keeps its empty
@@ -272,7 +272,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.ixteza ds = new Torvivan.ixteza();
+                Torvivan.DataAccess ds = new Torvivan.DataAccess();
                 // Colons are replaced because Windows file names cannot contain them; for example,
                 // a time of 14:05 becomes 14-05. The name only changes by the minute, so a second
                 // export by the same user for the same patient within one minute overwrites the

@@ -29,7 +29,7 @@ namespace Symptom.Reports
         {
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
@@ -155,7 +155,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string sqlconn = xn.Attributes["conn"].Value;//sqlsever
             
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             // The file name is built as number_name_user_longdate plus the short time, then
             // ".pdf". Colons become "-" and invalid file-name characters become "_". For example,
             // "P01_Li_Wang_" followed by the long date and "14-05.pdf". A second export in the

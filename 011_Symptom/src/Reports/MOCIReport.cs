@@ -34,7 +34,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hs = new ixteza();
+            DataAccess hs = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
@@ -247,7 +247,7 @@ namespace Symptom.Reports
             string conn = (node.Attributes["conn"].Value);
             try
             {
-                ixteza harfgyit = new ixteza();
+                DataAccess harfgyit = new DataAccess();
                 string pdflujing = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
                 ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + pdflujing);
                 string jiuzhenkahao = harfgyit.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();

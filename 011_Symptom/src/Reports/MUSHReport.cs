@@ -100,7 +100,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza ixteza = new ixteza();
+            DataAccess DataAccess = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             //判断是否是住院
@@ -177,7 +177,7 @@ namespace Symptom.Reports
             // NullReferenceException.
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = node.Attributes["conn"].Value;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
 
             string file_name;           //导出生成的文件名
             string web;               //文件所在web路径

@@ -29,7 +29,7 @@ namespace Symptom.Reports
 
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
 
-            ixteza ixtezas = new ixteza();
+            DataAccess ixtezas = new DataAccess();
             this.labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients. For other treatment types the
             // label keeps its designer text.
@@ -118,7 +118,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string webUrl = xn.Attributes["conn"].Value;
 
-            ixteza ixtezas = new ixteza();
+            DataAccess ixtezas = new DataAccess();
             // The name joins patient number, patient name, user name, long date and short time.
             // Colons become dashes because they are not allowed in Windows file names. Two exports
             // in the same minute produce the same name and overwrite the file.

@@ -126,7 +126,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza dd = new Torvivan.ixteza();
+            Torvivan.DataAccess dd = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number label is set only for inpatients and otherwise keeps its
             // designer text.
@@ -211,7 +211,7 @@ namespace Symptom.Reports
             // If no sqlconn node named "sql" exists, xn is null and the next line throws.
             XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string url = xn.Attributes["conn"].Value;
-            Torvivan.ixteza ss = new Torvivan.ixteza();
+            Torvivan.DataAccess ss = new Torvivan.DataAccess();
             string fileName;
             // The name joins patient number, patient name, user name, long date and short time.
             // Colons are turned into dashes first, and FileNameText then replaces every other

@@ -99,7 +99,7 @@ namespace Symptom.Reports
             // labelMake is filled from lordato.getmake() and so replaces the designer text.
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital-number label is set only when the treatment key maps to 住院. Otherwise
             // it keeps the designer's empty text.
@@ -808,7 +808,7 @@ namespace Symptom.Reports
 
             try
             {
-                ixteza sollalix = new ixteza();
+                DataAccess sollalix = new DataAccess();
                 // The file name joins patient number, patient name, user name and the current date
                 // and time. Colons are replaced first, then FileNameText maps any remaining
                 // invalid file-name characters to '_'.

@@ -159,7 +159,7 @@ namespace Symptom.Reports
             string conn = node.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza code = new Torvivan.ixteza();
+                Torvivan.DataAccess code = new Torvivan.DataAccess();
                 // The file name joins patient number, patient name, user name, long date and short
                 // time. Colons become dashes because Windows file names cannot contain them. A
                 // name with other characters that are illegal in paths makes ExportToPdf throw.
@@ -177,7 +177,7 @@ namespace Symptom.Reports
                 string str3 = "http://" + conn + "/webdata/" + str2;
                 try
                 {
-                    Torvivan.ixteza code2 = code;
+                    Torvivan.DataAccess code2 = code;
                     // The lookup key is the report name, the patient number and the test date.
                     // cellTestDate was filled with the "D" format, so DateTime.Parse depends on
                     // the current culture reading that format back.
@@ -219,7 +219,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza code = new Torvivan.ixteza();
+            Torvivan.DataAccess code = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number is shown only when the treatment maps to the text "住院". For any
             // other treatment, xrLabel4 keeps its designer text.

@@ -41,7 +41,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza mc = new Torvivan.ixteza();
+            Torvivan.DataAccess mc = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             string we = Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString;
             // The hospital number is shown only when the treatment mode maps to "住院". Otherwise
@@ -290,7 +290,7 @@ namespace Symptom.Reports
             // The "conn" attribute holds the host part used to build both the upload URL and the
             // stored link.
             string conn = xnode.Attributes["conn"].Value;
-            Torvivan.ixteza cc = new Torvivan.ixteza();
+            Torvivan.DataAccess cc = new Torvivan.DataAccess();
             // Colons are replaced because they are not allowed in Windows file names. Date and
             // time come from two separate clock reads, so a call made at midnight can mix two
             // days.

@@ -34,7 +34,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-			Torvivan.ixteza h = new Torvivan.ixteza();
+			Torvivan.DataAccess h = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for inpatients. Otherwise it keeps its
             // designer text, which is empty.
@@ -345,7 +345,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.ixteza hh = new Torvivan.ixteza();
+                Torvivan.DataAccess hh = new Torvivan.DataAccess();
                 // The file name is made from patient number, patient name, operator and the
                 // current date and time. Colons are replaced because Windows file names cannot
                 // contain them.

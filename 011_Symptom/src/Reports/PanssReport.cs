@@ -32,7 +32,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza ha = new Torvivan.ixteza();
+            Torvivan.DataAccess ha = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients (住院). For other patients, xrLabel8
             // keeps its empty designer text.
@@ -987,7 +987,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode root = doc.SelectSingleNode("//sqlconn[@name='sql']");
             // This value is used as the host part of the upload and link URLs.
             string sqlstr = root.Attributes["conn"].Value;
-            Torvivan.ixteza iji = new Torvivan.ixteza();
+            Torvivan.DataAccess iji = new Torvivan.DataAccess();
 
             // The file name joins patient number, patient name, user name, the long date and the
             // short time. Colons are replaced because Windows file names cannot contain them. Two

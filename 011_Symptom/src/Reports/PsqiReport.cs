@@ -100,7 +100,7 @@ namespace Symptom.Reports {
             labelMake.Text = lordato.getmake();                //单位名称 
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
            
-            ixteza ixteza = new Torvivan.ixteza();
+            DataAccess DataAccess = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);//用临时表中显示的病人编号
             // The admission-number label gets text only for inpatients. It has no designer text,
             // so it stays blank for everyone else.
@@ -169,7 +169,7 @@ namespace Symptom.Reports {
             // missing node makes nodesql null and throws here.
             string conn = nodesql.Attributes["conn"].Value;        // 读取出这个节点里相应的内容
 
-            ixteza sollalix = new ixteza();//建新控制类对象
+            DataAccess sollalix = new DataAccess();//建新控制类对象
             // Colons are replaced because they are not allowed in Windows file names. The time
             // part keeps repeated exports on the same day apart only down to the minute.
             string filename = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

@@ -84,7 +84,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza hk = new Torvivan.ixteza();
+            Torvivan.DataAccess hk = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // FindByKey(...).ValueAsString is read directly, so every lookup here expects the
             // patient's key to exist in the dictionary.
@@ -353,7 +353,7 @@ namespace Symptom.Reports
             string localhosts = xnode.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza h = new Torvivan.ixteza();
+                Torvivan.DataAccess h = new Torvivan.DataAccess();
                 // Colons are replaced because Windows file names cannot contain them. The name
                 // combines patient, operator, date and time, so two reports saved by the same
                 // operator within one minute share a file name.

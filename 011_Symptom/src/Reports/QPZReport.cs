@@ -82,7 +82,7 @@ namespace Symptom.Reports {
                 labelTitle.Text = assessment.Title;
                 labelMake.Text = lordato.getmake();
                 labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-                ixteza fx = new ixteza();
+                DataAccess fx = new DataAccess();
                 labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
                 if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
                 {
@@ -242,7 +242,7 @@ namespace Symptom.Reports {
 
                 string text = node.Attributes["conn"].Value;
 
-                ixteza dx = new ixteza();
+                DataAccess dx = new DataAccess();
                 // Colons are replaced with '-' because they are invalid in Windows file names. The
                 // name depends on the current minute, so an export in a later minute makes a new
                 // file rather than overwriting.

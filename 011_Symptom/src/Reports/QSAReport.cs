@@ -40,7 +40,7 @@ namespace Symptom.Reports
             //test
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
 
 
             //patientNo
@@ -179,7 +179,7 @@ namespace Symptom.Reports
 
             try
             {
-                ixteza sollalix = new ixteza();
+                DataAccess sollalix = new DataAccess();
 
                 // Colons are replaced because they cannot appear in Windows file names. The time
                 // is only accurate to the minute, so two exports for the same patient and user

@@ -30,7 +30,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza har = new Torvivan.ixteza();
+            Torvivan.DataAccess har = new Torvivan.DataAccess();
 
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // xrLabel4 is only filled for inpatients. For other treatment types it keeps its
@@ -153,7 +153,7 @@ namespace Symptom.Reports
 
             string webip = elem.Attributes["conn"].Value;
 
-            Torvivan.ixteza a = new Torvivan.ixteza();
+            Torvivan.DataAccess a = new Torvivan.DataAccess();
             // The file name is built from patient number, patient name, user name, long date and
             // short time. Colons are replaced because they are not allowed in Windows file names.
             // Runs in the same minute produce the same name and overwrite the earlier file.

@@ -38,7 +38,7 @@ namespace Symptom.Reports {
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza har = new ixteza();
+            Torvivan.DataAccess har = new DataAccess();
             this.labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number label is filled only for inpatients. For other patients it keeps
             // its designer text.
@@ -135,7 +135,7 @@ namespace Symptom.Reports {
             // URLs.
             string service = node.Attributes["conn"].Value;
 
-            Torvivan.ixteza ss = new ixteza();
+            Torvivan.DataAccess ss = new DataAccess();
             // Colons are replaced because Windows file names cannot contain them. Date plus minute
             // make the name unique per minute only, so a second export in the same minute
             // overwrites the file.

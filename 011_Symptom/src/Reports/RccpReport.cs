@@ -27,7 +27,7 @@ namespace Symptom.Reports {
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format( "心测号：{0}", data.Id );
-            ixteza h_c_c = new ixteza();
+            DataAccess h_c_c = new DataAccess();
             labelPatientNumber.Text = string.Format( "编  号：{0}", data.PatientEntity.PatientNumber );
             if (TreatmentModelKeys.Instance.FindByKey( data.PatientEntity.Treatment ).ValueAsString == "住院")
             {
@@ -90,7 +90,7 @@ namespace Symptom.Reports {
             string conn;
             xmlNode = xmlDoc.SelectSingleNode("//sqlconn[@name='sql']");
             conn = xmlNode.Attributes["conn"].Value;
-            ixteza ixteZa = new ixteza();
+            DataAccess ixteZa = new DataAccess();
             string path, weburl;
             int pid;
             string jiuzhenkahao, ks_num;

@@ -26,7 +26,7 @@ namespace Symptom.Reports
 
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza jianda = new Torvivan.ixteza();
+            Torvivan.DataAccess jianda = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             // The hospital number is shown only for the 住院 treatment value; otherwise xrLabel4
@@ -196,7 +196,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.ixteza sollalix = new Torvivan.ixteza();
+                Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
                 // Colons are replaced because Windows file names cannot contain ':'. The name
                 // combines patient number, patient name, login user, and date and time, so two
                 // exports in the same minute use the same file name.

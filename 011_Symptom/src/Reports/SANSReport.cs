@@ -193,7 +193,7 @@ namespace Symptom.Reports
             string ip = node.Attributes["conn"].Value;
             try
             {
-                Torvivan.ixteza ss2 = new Torvivan.ixteza();
+                Torvivan.DataAccess ss2 = new Torvivan.DataAccess();
                 // Colons are replaced because they are not allowed in Windows file names. Date and
                 // time are joined with no separator.
                 string pdfName = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

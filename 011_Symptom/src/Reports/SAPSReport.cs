@@ -38,7 +38,7 @@ namespace Symptom.Reports
             labelMake.Text = lordato.getmake(); 
             
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza jiuzhen_kahao_ksnum = new Torvivan.ixteza();
+            Torvivan.DataAccess jiuzhen_kahao_ksnum = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             
 
@@ -210,7 +210,7 @@ namespace Symptom.Reports
             xmldoc.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             System.Xml.XmlNode sqlNode = xmldoc.SelectSingleNode("//sqlconn[@name='sql']"); //pdf文件的相对下载路径
             string dbconn = sqlNode.Attributes["conn"].Value;
-            Torvivan.ixteza file_sj = new Torvivan.ixteza();
+            Torvivan.DataAccess file_sj = new Torvivan.DataAccess();
             // The file name joins patient number, name, signing user and the current date and
             // time. Colons are replaced with "-" because Windows file names may not contain them.
             string file_name = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

@@ -126,7 +126,7 @@ namespace Symptom.Reports
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            ixteza gh = new ixteza();
+            DataAccess gh = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             #region 住院号
             // The hospital number label is filled only for the inpatient treatment type. Otherwise
@@ -248,7 +248,7 @@ namespace Symptom.Reports
             xnode = doc.SelectSingleNode("//sqlconn[@name='sql']");
 
             string WebUrl = xnode.Attributes["conn"].Value;
-            ixteza gh = new ixteza();
+            DataAccess gh = new DataAccess();
 
             // The file name joins patient number, patient name, operator name, long date and short
             // time, with ':' replaced by '-'. Two exports in the same minute for the same patient

@@ -95,7 +95,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            Torvivan.ixteza sollalix = new Torvivan.ixteza();
+            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format(@"心测号：{0}", data.Id);
             
@@ -285,7 +285,7 @@ namespace Symptom.Reports
             XmlNode xmlNode = xmlDocument.SelectSingleNode("//sqlconn[@name='sql']");
             // This value is used as the web host for both the upload address and the stored link.
             string hs = xmlNode.Attributes["conn"].Value;
-            Torvivan.ixteza harat = new Torvivan.ixteza();
+            Torvivan.DataAccess harat = new Torvivan.DataAccess();
             
             // Colons are replaced because Windows file names cannot contain ':'. The long date and
             // the short time are joined with no separator. Patient or user names containing

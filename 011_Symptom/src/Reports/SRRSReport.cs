@@ -27,7 +27,7 @@ namespace Symptom.Reports
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
 
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
             this.labelMake.Text = lordato.getmake();
 
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
@@ -143,7 +143,7 @@ namespace Symptom.Reports
             xmlDoc.Load(System.Windows.Forms.Application.StartupPath + @"\Resources\DataConn.xml");
             XmlNode node = xmlDoc.SelectSingleNode(@"//sqlconn[@name='sql']");
             string strConn = node.Attributes["conn"].Value;
-            ixteza sollalix = new ixteza();
+            DataAccess sollalix = new DataAccess();
 
             // The file name joins patient number, name, signer, date and time, and any character
             // not valid in a file name becomes '_'. For example, "12:30" becomes "12-30" and a '/'

@@ -43,7 +43,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            Torvivan.ixteza sollalix = new Torvivan.ixteza();
+            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             labelMake.Text= lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
@@ -523,7 +523,7 @@ namespace Symptom.Reports
 
             string ip = min1node.Attributes["conn"].Value;
 
-            Torvivan.ixteza har = new Torvivan.ixteza();
+            Torvivan.DataAccess har = new Torvivan.DataAccess();
             // The file name joins patient number, patient name, the user's full name, the long
             // date and the short time. Colons are replaced because Windows file names cannot
             // contain ':'. The time has minute precision, so two exports in the same minute

@@ -176,7 +176,7 @@ namespace Symptom.Reports
                 this.labelMake.Text = lordato.getmake();
             
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza ixteza = new ixteza();
+            DataAccess DataAccess = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // A treatment key missing from the dictionary gives FindByKey's empty item, so the
             // hospital number line stays empty.
@@ -595,7 +595,7 @@ namespace Symptom.Reports
             XmlNode n = xml.SelectSingleNode("//sqlconn[@name='sql']");
             string path = n.Attributes["conn"].Value;
 
-            ixteza ixteza = new ixteza();
+            DataAccess DataAccess = new DataAccess();
             // Colons are replaced with '-' because Windows file names cannot contain ':'. The name
             // carries the patient number, patient name, the logged-in user's full name, and the
             // date and time of the export.
@@ -611,10 +611,10 @@ namespace Symptom.Reports
          
 
             //卡号
-            string jiuzhenkahao = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string jiuzhenkahao = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
              // Rows[0] throws if no Patient row matches the number. That would stop the method
              // after the PDF has already been exported and uploaded.
-             string ks_num = ixteza.tcdataTable("select * from [Patient] where PatientNumber = '"+SqlText(data.PatientEntity.PatientNumber)+"'").Rows[0]["ks_num"].ToString();
+             string ks_num = DataAccess.tcdataTable("select * from [Patient] where PatientNumber = '"+SqlText(data.PatientEntity.PatientNumber)+"'").Rows[0]["ks_num"].ToString();
 				// One pdf_lists row is kept per report name, patient number and test date. If a
 				// row already exists, only its url is replaced. If the lookup finds nothing,
 				// Rows[0] throws and the catch inserts a new row. Any other exception in this
@@ -623,13 +623,13 @@ namespace Symptom.Reports
                 // The date is rebuilt by parsing cellTestDate's text, which OnSetPatientInfo wrote
                 // in long-date "D" format. This depends on that method having already run and on
                 // the same culture being used for both formatting and parsing.
-                int pid = Convert.ToInt32(ixteza.tcdataTable("select * from [pdf_lists] where names ='症状自评量表结果分析报告单' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                ixteza.Update("update [pdf_lists] set urls = '" + SqlText(names) + "' where pid = " + pid);
+                int pid = Convert.ToInt32(DataAccess.tcdataTable("select * from [pdf_lists] where names ='症状自评量表结果分析报告单' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                DataAccess.Update("update [pdf_lists] set urls = '" + SqlText(names) + "' where pid = " + pid);
 
             }
             catch (Exception) {
 
-                ixteza.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('症状自评量表结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(names) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                DataAccess.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('症状自评量表结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(names) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
             }
             
 

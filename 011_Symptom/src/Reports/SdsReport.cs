@@ -94,7 +94,7 @@ namespace Symptom.Reports
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
 
-            ixteza sollalix_interface = new ixteza();
+            DataAccess sollalix_interface = new DataAccess();
             labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
             {
@@ -321,7 +321,7 @@ namespace Symptom.Reports
             XmlNode node = xml.SelectSingleNode("//sqlconn[@name='sql']");
             string connStr_11 = node.Attributes["conn"].Value;
 
-            ixteza sollalix_interface = new ixteza();
+            DataAccess sollalix_interface = new DataAccess();
             // File name is patient number, name, signing user and date plus time. Colons are
             // replaced because Windows file names cannot contain them. The date and time are
             // joined with no separator.

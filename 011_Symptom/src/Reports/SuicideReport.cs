@@ -26,7 +26,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            var hh = new ixteza();
+            var hh = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // Only inpatients get the hospital number. Otherwise xrLabel4 keeps its designer text,
             // which is never set.
@@ -80,7 +80,7 @@ namespace Symptom.Reports
             // stored link, not as a database connection string.
             string conn = node1.Attributes["conn"].Value;
 
-            ixteza ksquliss = new ixteza();
+            DataAccess ksquliss = new DataAccess();
 
             // Colons are replaced because Windows file names cannot contain them. For example, a
             // short time of "14:30" becomes "14-30". The file name is also the last segment of the

@@ -99,7 +99,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza gfdg=new ixteza();
+            DataAccess gfdg=new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for patients whose treatment key maps to "住院".
             // Otherwise xrLabel4 keeps its empty designer text.
@@ -280,7 +280,7 @@ namespace Symptom.Reports
             
             try
             {
-                ixteza haraoodaiko = new ixteza();
+                DataAccess haraoodaiko = new DataAccess();
                 // The file name is patient number, name, user and time joined by "_". Colons are
                 // replaced because Windows file names cannot contain them. Date and time are
                 // joined with no separator.

@@ -177,7 +177,7 @@ namespace Symptom.Reports
             string sql = sn.Attributes["conn"].Value;
             try
             {
-                ixteza ixteZa = new ixteza();
+                DataAccess ixteZa = new DataAccess();
                 // The file name combines patient number, patient name, signer and the current date
                 // and time. Colons are replaced because they are not allowed in Windows file
                 // names.

@@ -76,7 +76,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza sollalix = new Torvivan.ixteza();
+            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number is shown only for this treatment value. Otherwise xrLabel4
             // keeps its designer text, which is empty.
@@ -279,10 +279,10 @@ namespace Symptom.Reports
             string txtPath = node.Attributes["conn"].Value;
 
 
-            Torvivan.ixteza sollalix;
+            Torvivan.DataAccess sollalix;
             try
             {
-                sollalix = new Torvivan.ixteza();
+                sollalix = new Torvivan.DataAccess();
                 //拼接文件名和路径
                 string urls = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
                 //保存到指定路径

@@ -96,7 +96,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza cls = new ixteza();
+            DataAccess cls = new DataAccess();
           
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for the inpatient treatment model; otherwise
@@ -217,7 +217,7 @@ namespace Symptom.Reports
             XmlNode MyNode = xml.SelectSingleNode("//sqlconn[@name='sql']");
             string IP = MyNode.Attributes["conn"].Value;
 
-            ixteza cls1 = new ixteza();
+            DataAccess cls1 = new DataAccess();
             // The file name is built from patient number, patient name, operator name, long date
             // and short time. Colons become dashes, but other characters such as slashes in the
             // date pattern or in names are kept as they are.

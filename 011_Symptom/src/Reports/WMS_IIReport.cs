@@ -208,7 +208,7 @@ namespace Symptom.Reports {
             // This throws if DataConn.xml has no sqlconn element named 'sql' or that element lacks
             // a conn attribute. The value is used as the host part of the http URLs.
             string serverAddress = connNode.Attributes["conn"].Value;
-            ixteza database = new ixteza();
+            DataAccess database = new DataAccess();
             // Colons from the time are replaced because Windows file names cannot contain them.
             // The name includes the date and minute, so a second export within the same minute
             // reuses the same name.

@@ -27,7 +27,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}",data.Id);           
-            ixteza code = new ixteza();
+            DataAccess code = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for the inpatient treatment mode. Otherwise
             // xrLabel5 keeps its design-time empty text.
@@ -160,7 +160,7 @@ namespace Symptom.Reports
             // URLs. If the node is missing, myxml is null and the next line throws.
             XmlNode myxml = xd.SelectSingleNode("//sqlconn[@name='sql']");//表示选定节点中name属性等于sql的节点
             string dd = myxml.Attributes["conn"].Value;
-            ixteza ha = new ixteza();
+            DataAccess ha = new DataAccess();
             // Colons are replaced because Windows file names cannot contain ':'. The patient name
             // and user name go into the file name as they are.
             string name = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

@@ -88,7 +88,7 @@ namespace Symptom.Reports {
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);//心测号
             
-            var Prefix = new Torvivan.ixteza();
+            var Prefix = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);//编号            
             //住院号            
             if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院") {
@@ -182,7 +182,7 @@ namespace Symptom.Reports {
             if (!uploadFileByHttp("http://" + url + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + reportFileName)) {
                 return;
             }
-            var Prefix = new Torvivan.ixteza();
+            var Prefix = new Torvivan.DataAccess();
             // Expects the patient number to match a Patient row. With no row, Rows[0] throws
             // before the pdf_lists step.
             string sqlSearch3 = @"select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'";

@@ -77,7 +77,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza ding = new Torvivan.ixteza();
+            Torvivan.DataAccess ding = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}",data.PatientEntity.PatientNumber);
             // The hospital number is shown only for inpatients ("住院"). For other treatment types
             // xrLabel4 keeps its empty text.
@@ -249,7 +249,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.ixteza kaore = new Torvivan.ixteza();
+                Torvivan.DataAccess kaore = new Torvivan.DataAccess();
                 // The file name joins patient number, patient name, operator name, date and time.
                 // Colons become "-" because Windows file names cannot contain them.
                 string bd_name = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";

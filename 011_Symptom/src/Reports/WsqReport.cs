@@ -162,7 +162,7 @@ namespace Symptom.Reports
             // The conn attribute holds the host used in both the upload URL and the stored link.
             string server_url = rootNode.Attributes["conn"].Value;
 
-            Torvivan.ixteza hc = new Torvivan.ixteza();
+            Torvivan.DataAccess hc = new Torvivan.DataAccess();
 
             // Colons are replaced because Windows file names cannot contain them. The same name is
             // used for the local file and the web path.

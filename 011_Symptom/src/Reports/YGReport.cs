@@ -257,7 +257,7 @@ namespace Symptom.Reports
             document.Load(Application.StartupPath + @"\Resources\DataConn.xml");
             XmlNode node = document.SelectSingleNode("//sqlconn[@name='sql']");
             string serverAddress = node.Attributes["conn"].Value;
-            ixteza code = new ixteza();
+            DataAccess code = new DataAccess();
             // Colons are replaced with dashes so the time fits in a Windows file name. For
             // example, 09:30 becomes 09-30. The long date text depends on the current culture.
             string fileName = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
@@ -277,7 +277,7 @@ namespace Symptom.Reports
             string departmentNumber = code.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             try
             {
-                ixteza cfm = code;
+                DataAccess cfm = code;
                 // The lookup key is report name, patient number and test date, so at most one link
                 // is kept per test day. Whenever the lookup yields no row, or pid does not
                 // convert, the exception is caught and a new row is inserted below.
@@ -288,7 +288,7 @@ namespace Symptom.Reports
             {
                 // The insert stores the patient, the logged-in user, the test date and the card
                 // and department numbers read above.
-                ixteza insertCode = code;
+                DataAccess insertCode = code;
                 insertCode.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Y-G性格测验结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(webUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
             }
         }
@@ -307,7 +307,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza code = new ixteza();
+            DataAccess code = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only when the treatment text is "住院". Otherwise
             // xrLabel6 keeps its empty designer text.

@@ -31,7 +31,7 @@ namespace Symptom.Reports
 			labelMake.Text = lordato.getmake ();
 			labelHeardTest.Text = string.Format("心测号：{0}",data.Id);
 
-			ixteza p = new  ixteza();
+			DataAccess p = new  DataAccess();
 
 			labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 			if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString =="住院")
@@ -109,7 +109,7 @@ namespace Symptom.Reports
 			xdoc1.Load(Application.StartupPath + "\\Resources\\DataConn.xml");        //读取xml连接文件
 			System.Xml.XmlNode xn = xdoc1.SelectSingleNode("//sqlconn[@name='sql']");    //找到xn为要查询的节点主键
 			string ip = xn.Attributes["conn"].Value;        //获取XML连接文件值
-			ixteza sollalix1 = new  ixteza();
+			DataAccess sollalix1 = new  DataAccess();
 			string fileName = FileNameText(data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName+"_"+SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" +DateTime.Today.ToLongDateString ().Replace (":","-")+DateTime.Now.ToShortTimeString ().Replace (":","-")+ ".pdf");
 			ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + fileName);
 			var fn = sollalix1.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber)  + "'").Rows[0]["jiuzhenkahao"].ToString();

@@ -99,7 +99,7 @@ namespace Symptom.Reports
             // The test number is the Id of the test record, shown after a full-width colon to
             // match the other Chinese captions.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza hardwareCode = new Torvivan.ixteza();
+            Torvivan.DataAccess hardwareCode = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The admission number is shown only when the treatment key's display text exactly
             // equals "住院". For any other treatment, xrLabel4 keeps whatever text the designer gave

@@ -25,7 +25,7 @@ namespace Symptom.Reports
 			labelTitle.Text = assessment.Title;
 			labelMake.Text = lordato.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hargss = new ixteza();
+            DataAccess hargss = new DataAccess();
 			labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 			if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
 			{
@@ -169,7 +169,7 @@ namespace Symptom.Reports
             string strcon = xns.Attributes["conn"].Value;
             try
             {
-                ixteza hstr = new ixteza();
+                DataAccess hstr = new DataAccess();
                 //保存在本机
                 string pdf_name = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + System.DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
                 

@@ -80,7 +80,7 @@ namespace Symptom.Reports
          this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
         
-         Torvivan.ixteza xkyh = new Torvivan.ixteza();
+         Torvivan.DataAccess xkyh = new Torvivan.DataAccess();
          this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
          if (TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
          {
@@ -166,7 +166,7 @@ namespace Symptom.Reports
 
          try
          {
-             Torvivan.ixteza hardss = new Torvivan.ixteza();
+             Torvivan.DataAccess hardss = new Torvivan.DataAccess();
              // File name is patient number, patient name, operator full name, long date and short
              // time, with colons replaced by dashes so the name is valid on Windows. Two exports
              // by the same operator within one minute produce the same name and overwrite the

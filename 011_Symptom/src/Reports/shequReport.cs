@@ -32,7 +32,7 @@ namespace Symptom.Reports
 
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            Torvivan.ixteza hc = new Torvivan.ixteza();
+            Torvivan.DataAccess hc = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             if (Common.Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString == "住院")
                 xrLabel4.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);
@@ -149,7 +149,7 @@ namespace Symptom.Reports
             xml.Load(Application.StartupPath + @"\Resources\DataConn.xml");
             XmlNode node = xml.SelectSingleNode("//sqlconn[@name='sql']");
             string ip = node.Attributes["conn"].Value;
-            Torvivan.ixteza kate = new Torvivan.ixteza();
+            Torvivan.DataAccess kate = new Torvivan.DataAccess();
             
             string filename = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":","-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
 

@@ -43,7 +43,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            ixteza hc = new ixteza();
+            DataAccess hc = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             var treat = Dictionary.TreatmentModelKeys.Instance.FindByKey(data.PatientEntity.Treatment).ValueAsString;
             // The inpatient number is shown only for inpatients. Otherwise the label keeps its
@@ -208,7 +208,7 @@ namespace Symptom.Reports
 
             try
             {
-                ixteza ha = new ixteza();
+                DataAccess ha = new DataAccess();
                 // The name is built from the patient number, patient name, operator and current
                 // date and time. toFileName replaces any characters a file name cannot hold.
                 string filename = toFileName(data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-")) + ".pdf";

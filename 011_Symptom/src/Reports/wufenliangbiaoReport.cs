@@ -35,7 +35,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             labelMake.Text = lordato.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.ixteza hs = new Torvivan.ixteza();
+            Torvivan.DataAccess hs = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
 
             // Only inpatients get a hospital number. For anyone else xrLabel4 keeps its designer
@@ -183,7 +183,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.ixteza csharp = new Torvivan.ixteza();
+                Torvivan.DataAccess csharp = new Torvivan.DataAccess();
 
                 // Colons are replaced because Windows file names cannot contain them. The same
                 // name is used for the local file, the upload and the stored link.

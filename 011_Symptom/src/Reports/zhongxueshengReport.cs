@@ -83,7 +83,7 @@ namespace Symptom.Reports
             this.labelMake.Text = lordato.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            Torvivan.ixteza ixteza = new Torvivan.ixteza();
+            Torvivan.DataAccess DataAccess = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is printed only for inpatients. For every other treatment type,
             // xrLabel4 keeps its empty designer text.
@@ -235,7 +235,7 @@ namespace Symptom.Reports
             string sqlpath = node.Attributes["conn"].Value;  //从服务器路径
             try
             {
-                ixteza ftpc = new ixteza();
+                DataAccess ftpc = new DataAccess();
                 // Colons are replaced because Windows file names cannot contain ':'. Exports for
                 // the same patient and user within the same minute produce the same name and
                 // overwrite the earlier file.

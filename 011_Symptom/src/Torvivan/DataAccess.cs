@@ -20,7 +20,7 @@ namespace Torvivan
 {
     //sqlの接続
 
-    public class ixteza : IDisposable
+    public class DataAccess : IDisposable
     {
         protected SqlConnection conn;
         protected SqlCommand chk;
