@@ -22,7 +22,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetUserInfoById(String PatientNumber)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [Patient] where PatientNumber = @PatientNumber";
             try
             {
@@ -40,7 +40,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetUserInfoByNames(String PatientName)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [Patient] where PatientName = @PatientName";
             try
             {
@@ -58,7 +58,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetYiShengInfoByNames(String FullName)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [UserInfo] where FullName = @FullName";
             try
             {
@@ -76,7 +76,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetYiShengInfoById(String UserId)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [UserInfo] where UserId = @UserId";
             try
             {
@@ -94,7 +94,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetPdfListByUserId(String user_id)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [pdf_lists] where user_id = @user_id";
             try
             {
@@ -112,7 +112,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetPdfListByUserNames(String user_names)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [pdf_lists] where user_names = @user_names";
             try
             {
@@ -130,7 +130,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetPdfListByYiShengId(String ys_id)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [pdf_lists] where ys_id = @ys_id";
             try
             {
@@ -149,7 +149,7 @@ namespace webserverxlcl
         [WebMethod]
         public DataSet GetPdfListByYiShengNames(String ys_names)
         {
-            sollalix_como hc = new sollalix_como();
+            DataAccess hc = new DataAccess();
             String ssql = "select * from [pdf_lists] where ys_names = @ys_names";
             try
             {

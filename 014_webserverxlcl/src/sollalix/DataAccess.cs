@@ -12,7 +12,7 @@ using System.Text;
 
 namespace sollalix
 {
-    public class sollalix_como : IDisposable
+    public class DataAccess : IDisposable
     {
         //各页中都放创建数据库连接
 
