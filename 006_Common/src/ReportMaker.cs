@@ -3,7 +3,7 @@ using System.Xml;
 
 namespace Common
 {
-    class lordato
+    class ReportMaker
     {
         public static string getmake()
         {

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid;
 
 namespace Symptom
 {
-    class lordato
+    class ReportMaker
     {
 
 

@@ -100,7 +100,7 @@ private XRLabel labelPatientNumber;
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake().ToString();
+            labelMake.Text = ReportMaker.getmake().ToString();
             labelHeardTest.Text ="心测号："+ string.Format("{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is filled only when the treatment key maps to "住院".

@@ -20,7 +20,7 @@ namespace Symptom.Reports
             #region 为每个控件赋相应的值
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             Torvivan.DataAccess gg = new Torvivan.DataAccess();

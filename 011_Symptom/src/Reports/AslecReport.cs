@@ -76,7 +76,7 @@ namespace Symptom.Reports
         {
             h_Agency.Text = assessment.Agency;
             h_Title.Text = assessment.Title;
-            h_Make.Text = "──" + lordato.getmake();
+            h_Make.Text = "──" + ReportMaker.getmake();
             h_HeardTest.Text = string.Format("心测号：{0}", data.Id);
             DataAccess ha = new DataAccess();
             h_PatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

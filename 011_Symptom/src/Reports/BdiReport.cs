@@ -41,7 +41,7 @@ namespace Symptom.Reports
             //测验名称
             labelTitle.Text = assessment.Title;
             //厂商
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             //测验号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 

@@ -97,8 +97,8 @@ namespace Symptom.Reports
 
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            // The text in labelMake comes from lordato.getmake() and replaces the designer default.
-            labelMake.Text = lordato.getmake();
+            // The text in labelMake comes from ReportMaker.getmake() and replaces the designer default.
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             DataAccess hala = new DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

@@ -128,7 +128,7 @@ namespace Symptom.Reports {
         protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             Torvivan.DataAccess has = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

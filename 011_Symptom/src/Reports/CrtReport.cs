@@ -24,7 +24,7 @@ namespace Symptom.Reports
 		}
 
 		/// <summary>
-		/// Fills the header: agency, title, the line from lordato.getmake(), the record and patient
+		/// Fills the header: agency, title, the line from ReportMaker.getmake(), the record and patient
 		/// numbers, and the hospital number for inpatients.
 		/// </summary>
 		protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment)
@@ -34,7 +34,7 @@ namespace Symptom.Reports
 
 			labelTitle.Text = assessment.Title;		// 标题
 
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
 
             // The psych-test number is the record's Id.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);    // 心测号

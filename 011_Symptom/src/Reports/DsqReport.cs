@@ -79,7 +79,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
 
             // data.Id is shown as the test number. The patient number goes on the next label.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);

@@ -68,7 +68,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;//机构名称
             labelTitle.Text = assessment.Title;//报告名称
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);//心测号
             Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

@@ -90,7 +90,7 @@ namespace Symptom.Reports {
         protected override void OnSetReportHeader(Data.DataModel.TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号1：{0}", data.Id);
             Torvivan.DataAccess hora = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

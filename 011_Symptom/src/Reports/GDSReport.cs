@@ -78,7 +78,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             // The test record id is shown as the report's test number.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             Torvivan.DataAccess DataAccess = new Torvivan.DataAccess();

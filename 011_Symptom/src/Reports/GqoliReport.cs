@@ -89,7 +89,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
 
             DataAccess sollalix = new DataAccess();
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             //心测号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             //编  号

@@ -111,7 +111,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;
             // DataAccess supplies the maker text shown under the title.
             DataAccess sollalix = new DataAccess();
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number line is shown only when the treatment key resolves to "住院".

@@ -50,7 +50,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
             DataAccess xx = new DataAccess();

@@ -44,7 +44,7 @@ namespace Symptom.Reports
 
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = "──" + lordato.getmake() ;
+            labelMake.Text = "──" + ReportMaker.getmake() ;
             //添加心测代码
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 

@@ -25,7 +25,7 @@ namespace Symptom.Reports
         {
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
 
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
 

@@ -96,8 +96,8 @@ namespace Symptom.Reports
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
 
-            // labelMake is filled from lordato.getmake() and so replaces the designer text.
-            this.labelMake.Text = lordato.getmake();
+            // labelMake is filled from ReportMaker.getmake() and so replaces the designer text.
+            this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             DataAccess sollalix = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

@@ -30,7 +30,7 @@ namespace Symptom.Reports
         {
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
             Torvivan.DataAccess ha = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);

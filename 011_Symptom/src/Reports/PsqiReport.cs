@@ -97,7 +97,7 @@ namespace Symptom.Reports {
             labelAgency.Text = assessment.Agency;   //单位
             labelTitle.Text = assessment.Title;     //测验标题
 
-            labelMake.Text = lordato.getmake();                //单位名称 
+            labelMake.Text = ReportMaker.getmake();                //单位名称 
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
            
             DataAccess DataAccess = new Torvivan.DataAccess();

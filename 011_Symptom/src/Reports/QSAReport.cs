@@ -36,7 +36,7 @@ namespace Symptom.Reports
             //title
             this.labelTitle.Text = assessment.Title;
             //make
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
             //test
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 

@@ -40,7 +40,7 @@ namespace Symptom.Reports {
         protected virtual void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment) {
             AddLabel(Header, assessment.Agency, 15.75F, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
             AddLabel(Header, assessment.Title, 18F, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            AddLabel(Header, lordato.getmake(), 12F, DevExpress.XtraPrinting.TextAlignment.MiddleRight);
+            AddLabel(Header, ReportMaker.getmake(), 12F, DevExpress.XtraPrinting.TextAlignment.MiddleRight);
             AddLabel(Header, string.Format("心测号：{0}", data.Id), 11F, DevExpress.XtraPrinting.TextAlignment.MiddleRight);
             AddLabel(Header, string.Format("编  号：{0}", data.PatientEntity.PatientNumber), 11F, DevExpress.XtraPrinting.TextAlignment.MiddleRight);
         }

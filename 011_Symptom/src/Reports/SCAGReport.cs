@@ -123,7 +123,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
             DataAccess gh = new DataAccess();

@@ -28,7 +28,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
 
             DataAccess sollalix = new DataAccess();
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
 
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

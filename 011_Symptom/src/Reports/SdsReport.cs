@@ -91,7 +91,7 @@ namespace Symptom.Reports
         protected override void OnSetReportHeader(Data.DataModel.TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = String.Format("心测号：{0}", data.Id);
 
             DataAccess sollalix_interface = new DataAccess();

@@ -29,7 +29,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("门诊号：{0}", data.PatientEntity.PatientNumber);
             labelHospitalNumber.Text = string.Format("住院号：{0}", data.PatientEntity.HospitalNumber);

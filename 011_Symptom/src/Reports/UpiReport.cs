@@ -94,7 +94,7 @@ namespace Symptom.Reports
         {
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            this.labelMake.Text = lordato.getmake();
+            this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             DataAccess cls = new DataAccess();
           

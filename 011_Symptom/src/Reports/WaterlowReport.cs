@@ -85,7 +85,7 @@ namespace Symptom.Reports {
         protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);//心测号
             
             var Prefix = new Torvivan.DataAccess();

@@ -95,7 +95,7 @@ namespace Symptom.Reports
             // every report printed with the same settings shares this header.
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            labelMake.Text = lordato.getmake();
+            labelMake.Text = ReportMaker.getmake();
             // The test number is the Id of the test record, shown after a full-width colon to
             // match the other Chinese captions.
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
