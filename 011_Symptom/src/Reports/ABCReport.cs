@@ -297,7 +297,7 @@ private XRLabel labelPatientNumber;
             }
             catch (Exception ex)
             {
-                cobras.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('孤独症行为评定量表(ABC)','"+SqlText(data.PatientEntity.PatientNumber)+"','"+SqlText(data.PatientEntity.PatientName)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','"+SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString())+"','"+SqlText(urls)+"','"+SqlText(jiujia)+"','"+SqlText(gaorm)+"')");
+                cobras.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('孤独症行为评定量表(ABC)','"+SqlText(data.PatientEntity.PatientNumber)+"','"+SqlText(data.PatientEntity.PatientName)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','"+SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString())+"','"+SqlText(urls)+"','"+SqlText(jiujia)+"','"+SqlText(gaorm)+"')");
             }
 
         }

@@ -500,7 +500,7 @@ namespace Symptom.Reports
                 {
                     // Reached on any failure of the lookup or the update, not only when no row
                     // exists.
-                    code.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('自动思维问卷30','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(fileUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
+                    code.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('自动思维问卷30','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(fileUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
                 }
             }
             catch (Exception ex)

@@ -139,7 +139,7 @@ namespace Symptom.Reports
                     }
                     catch (Exception)
                     {
-                        gh.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('疼痛量表(Abbey)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(FStrs) + "','" + SqlText(Otheudrec) + "','" + SqlText(KeshiId) + "')");
+                        gh.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('疼痛量表(Abbey)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(FStrs) + "','" + SqlText(Otheudrec) + "','" + SqlText(KeshiId) + "')");
                     }
                     return;
                 }

@@ -136,7 +136,7 @@ namespace Symptom.Reports
             {
                 // The times value comes from parsing cellTestDate, so OnSetPatientInfo must have
                 // filled that cell before this method runs.
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('日常生活能力量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(myUrl) + "','" + SqlText(ks_num) + "','" + SqlText(bqh) + "')");
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('日常生活能力量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(myUrl) + "','" + SqlText(ks_num) + "','" + SqlText(bqh) + "')");
             }
         }
 

@@ -139,7 +139,7 @@ namespace Symptom.Reports
             catch (Exception)
             {
                 //没有数据增加数据
-                gh.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('成人适应行为评定量表结果报告单','"+SqlText(data.PatientEntity.PatientNumber)+"','"+SqlText(data.PatientEntity.PatientName)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','" + SqlText(timeshara) + "','" + SqlText(sqlCmdPath) + "','"+SqlText(jiuzhenkahao)+"','"+SqlText(deptnum)+"')");
+                gh.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('成人适应行为评定量表结果报告单','"+SqlText(data.PatientEntity.PatientNumber)+"','"+SqlText(data.PatientEntity.PatientName)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','" + SqlText(timeshara) + "','" + SqlText(sqlCmdPath) + "','"+SqlText(jiuzhenkahao)+"','"+SqlText(deptnum)+"')");
             }
             #endregion
         }

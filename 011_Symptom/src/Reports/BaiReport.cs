@@ -294,7 +294,7 @@ namespace Symptom.Reports
             {
                 // Reached on any exception in the try block, including a failed update, not only
                 // when the lookup finds no row.
-                ssf.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('贝克焦虑问卷结果报告单','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(this.cellTestDate.Text).ToShortDateString() + "','" + SqlQuote(pdf_url_123) + "','" + SqlQuote(jiuzhenkhao) + "','" + SqlQuote(ks_num) + "')");
+                ssf.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('贝克焦虑问卷结果报告单','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(this.cellTestDate.Text).ToShortDateString() + "','" + SqlQuote(pdf_url_123) + "','" + SqlQuote(jiuzhenkhao) + "','" + SqlQuote(ks_num) + "')");
             }
 
             #endregion

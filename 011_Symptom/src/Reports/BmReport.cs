@@ -449,7 +449,7 @@ namespace Symptom.Reports
             }
             catch (Exception e)
             {
-                hala.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('婴儿～初中学生社会生活能力量表结果报告单','"
+                hala.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('婴儿～初中学生社会生活能力量表结果报告单','"
                                                        + ToSqlText(data.PatientEntity.PatientNumber) + "','" + ToSqlText(data.PatientEntity.PatientName) + "','"
                                                        + ToSqlText(LoginUserInfo.LoginUser.UserId) + "','" + ToSqlText(LoginUserInfo.LoginUser.FullName) + "','"
                                                        + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + ToSqlText(pactiial) + "','" + ToSqlText(changhaokouhao) + "','" + ToSqlText(kesheid) + "')");

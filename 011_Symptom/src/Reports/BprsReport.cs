@@ -246,7 +246,7 @@ int id = Convert.ToInt32(hc.tcdataTable("select * from [pdf_lists] where names =
 			  }
    catch (Exception)
     {
-		hc.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('简明精神病评定量表结果分析报告单','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(PdfUrl) + "','" + SqlQuote(jiuzhen) + "','" + SqlQuote(ks_num) + "')");
+		hc.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('简明精神病评定量表结果分析报告单','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(PdfUrl) + "','" + SqlQuote(jiuzhen) + "','" + SqlQuote(ks_num) + "')");
 			   }
 			#endregion
 		}

@@ -217,7 +217,7 @@ namespace Symptom.Reports
                 cfb.Update("update [pdf_lists] set urls = '" + EscapeSql(fileurl) + "' where pid = " + ids);
             }
             catch (Exception ddd){
-                cfb.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('拉范森躁狂量表','"+EscapeSql(data.PatientEntity.PatientNumber)+"','"+EscapeSql(data.PatientEntity.PatientName)+"','"+EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','"+ System.DateTime.Parse(cellTestDate.Text).ToShortDateString()+"','"+EscapeSql(fileurl)+"','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
+                cfb.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('拉范森躁狂量表','"+EscapeSql(data.PatientEntity.PatientNumber)+"','"+EscapeSql(data.PatientEntity.PatientName)+"','"+EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','"+ System.DateTime.Parse(cellTestDate.Text).ToShortDateString()+"','"+EscapeSql(fileurl)+"','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
             }   
         }
 

@@ -346,7 +346,7 @@ namespace Symptom.Reports {
             catch (Exception) {
                 // The test date is parsed back from the text written by OnSetPatientInfo, so the
                 // same culture must be current at both points.
-                hasd.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('卡特尔十六项个性因素问卷结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(urlstrs) + "','" + EscapeSql(patientcards) + "','" + EscapeSql(patientcardket) + "')");
+                hasd.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('卡特尔十六项个性因素问卷结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(urlstrs) + "','" + EscapeSql(patientcards) + "','" + EscapeSql(patientcardket) + "')");
             }
         }
 

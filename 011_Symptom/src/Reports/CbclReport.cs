@@ -207,13 +207,13 @@ namespace Symptom.Reports
             catch (Exception sw)
             {
 
-                hc.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('儿童行为量表结果分析报告','"
+                hc.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('儿童行为量表结果分析报告','"
                         + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)
                         + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(printDate.Text).ToShortDateString()
                         + "','" + SqlText(todata) + "','" + SqlText(jzzh) + "','" + SqlText(ks) + "')");
                 return;
             }
-            hc.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('儿童行为量表结果分析报告','"
+            hc.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('儿童行为量表结果分析报告','"
                 + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)
                 + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString()
                 + "','" + SqlText(todata) + "','" + SqlText(jzzh) + "','" + SqlText(ks) + "')");

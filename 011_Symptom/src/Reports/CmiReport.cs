@@ -242,7 +242,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                sollalix.insertdate(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values(" +
+                sollalix.insertdata(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values(" +
                               "'康奈尔健康问卷结果分析报告单','" + QuoteSql(data.PatientEntity.PatientNumber) + "','" + QuoteSql(data.PatientEntity.PatientName) + "','" +
                               QuoteSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + QuoteSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) +
                               "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + QuoteSql(url) + "','" + QuoteSql(zyh) + "','" + QuoteSql(ks) + "'" + ")");

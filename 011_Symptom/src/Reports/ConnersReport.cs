@@ -213,7 +213,7 @@ namespace Symptom.Reports
             {
                 // Reached on any exception in the lookup or the update, not only on a missing row,
                 // so a failing update also leads to an insert.
-                hk.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Conners儿童行为问卷结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url) + "','" + EscapeSql(hospitalnumber) + "','"+EscapeSql(depart_num)+"')");
+                hk.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Conners儿童行为问卷结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url) + "','" + EscapeSql(hospitalnumber) + "','"+EscapeSql(depart_num)+"')");
 
             }
 		}

@@ -299,7 +299,7 @@ namespace Symptom.Reports
                 }
                 catch (Exception e) //插入新数据
                 {
-                    har.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('爱丁堡产后抑郁量表(Edinburgh postnatal depression scale)','" + SqlEscape(data.PatientEntity.PatientNumber) + "','" + SqlEscape(data.PatientEntity.PatientName) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlEscape(urls) + "','" + SqlEscape(jiuzhenkahao) + "','" + SqlEscape(noc) + "')");
+                    har.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('爱丁堡产后抑郁量表(Edinburgh postnatal depression scale)','" + SqlEscape(data.PatientEntity.PatientNumber) + "','" + SqlEscape(data.PatientEntity.PatientName) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlEscape(urls) + "','" + SqlEscape(jiuzhenkahao) + "','" + SqlEscape(noc) + "')");
                 }
             }
             catch (Exception e)

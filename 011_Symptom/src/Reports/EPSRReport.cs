@@ -199,7 +199,7 @@ namespace Symptom.Reports
                 {
                     // Every text value goes through EscapeSql. The date is built from a parsed
                     // DateTime, so it needs no escaping.
-                    sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('面部表情疼痛量表(EPSR)','"
+                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('面部表情疼痛量表(EPSR)','"
                         + EscapeSql(data.PatientEntity.PatientNumber) + "','"
                         + EscapeSql(data.PatientEntity.PatientName) + "','"
                         + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','"

@@ -1869,13 +1869,13 @@ namespace Symptom.Reports
                 // DateTime.Parse throws again here, and that exception leaves the method with no
                 // row written. Otherwise the new row stores the test date in short format, which
                 // is the format the lookup above compares against.
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
                 return;
             }
             // Not reached, because both the update path and the catch above return first.
             // It would add one more row with the same values, except that times holds DateTime.Now in
             // the current culture's long date format rather than the test date in short format.
-            sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+            sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
         }
 
         /// <summary>

@@ -1602,7 +1602,7 @@ namespace Symptom.Reports {
                 // the same current-culture short-date form that the lookup compares against. Text
                 // values go through EscapeSqlText so that a quote inside a name stays inside its
                 // literal.
-                DataAccess.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-幼年结果报告单','" + EscapeSqlText(data.PatientEntity.PatientNumber) + "','" + EscapeSqlText(data.PatientEntity.PatientName) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSqlText(updatas) + "','" + EscapeSqlText(jiuzhenkahao) + "','" + EscapeSqlText(ks_num) + "')");
+                DataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-幼年结果报告单','" + EscapeSqlText(data.PatientEntity.PatientNumber) + "','" + EscapeSqlText(data.PatientEntity.PatientName) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSqlText(updatas) + "','" + EscapeSqlText(jiuzhenkahao) + "','" + EscapeSqlText(ks_num) + "')");
             }
         }
     }

@@ -273,7 +273,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五态性格测验','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(training) + "','" + SqlText(jhao) + "','" + SqlText(ksnum) + "')");
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五态性格测验','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(training) + "','" + SqlText(jhao) + "','" + SqlText(ksnum) + "')");
             }
             #endregion
 

@@ -307,7 +307,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                ixteZa.insertdate(string.Concat(new string[]
+                ixteZa.insertdata(string.Concat(new string[]
                 {
                     "insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('生活质量综合评价问卷（GQOLI-74）结果报告单','",
                     patientNumber,

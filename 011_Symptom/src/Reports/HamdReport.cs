@@ -239,7 +239,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                cb.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿焦虑量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "','" + SqlText(filFullName) + "','" + SqlText(zymch_xd) + "','" + SqlText(ksnum_xd) + "')");
+                cb.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿焦虑量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "','" + SqlText(filFullName) + "','" + SqlText(zymch_xd) + "','" + SqlText(ksnum_xd) + "')");
                 return;
             }
         }

@@ -145,7 +145,7 @@ namespace Symptom.Reports
             }
             catch (Exception )
             {
-                h.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('国际尿失禁咨询委员会尿失禁问卷表简表（ICI-Q-SF）','" + SqlEscape(data.PatientEntity.PatientNumber) + "','" + SqlEscape(data.PatientEntity.PatientName) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlEscape(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlEscape(wenjianlujin) + "','" + SqlEscape(jiuzhenkahao) + "','" + SqlEscape(ks_num) + "')");
+                h.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('国际尿失禁咨询委员会尿失禁问卷表简表（ICI-Q-SF）','" + SqlEscape(data.PatientEntity.PatientNumber) + "','" + SqlEscape(data.PatientEntity.PatientName) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlEscape(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlEscape(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlEscape(wenjianlujin) + "','" + SqlEscape(jiuzhenkahao) + "','" + SqlEscape(ks_num) + "')");
             }
         }
 

@@ -1318,7 +1318,7 @@ namespace Symptom.Reports
                 {
                     // This insert is the fallback for the missing-row case. The doctor's id and
                     // name come from the logged-in user.
-                    sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('团体智力量表分析报告单'," +
+                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('团体智力量表分析报告单'," +
                    "'" + SqlText(data.PatientEntity.PatientNumber) + "'," +
                     "'" + SqlText(data.PatientEntity.PatientName) + "'," +
                    "'" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "'," +

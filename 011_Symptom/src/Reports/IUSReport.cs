@@ -112,7 +112,7 @@ namespace Symptom.Reports
                 }
                 catch (Exception ex)
                 {
-                    c.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('不能容忍不确定性量表(IUS)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','"+SqlText(ks)+"')");
+                    c.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('不能容忍不确定性量表(IUS)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','"+SqlText(ks)+"')");
                 }
                 
             }

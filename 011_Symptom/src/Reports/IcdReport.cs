@@ -197,7 +197,7 @@ namespace Symptom.Reports
 
                 // Reached whenever the lookup or update above throws. Each column value passes
                 // through SqlText before it is placed in the statement.
-                ha.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('幼儿人格发展趋向问卷结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(real_url_path) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                ha.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('幼儿人格发展趋向问卷结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(real_url_path) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
                 
             }
         }

@@ -166,7 +166,7 @@ namespace Symptom.Reports
             catch (Exception)
             {
                 // This runs for any exception from the lookup or update, not only a missing row.
-                hr.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('"+"生活事件量表结果分析报告单"+"','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(url2) + "','"+SqlText(jiuzhenkahao)+"','"+SqlText(ksnum)+"')");
+                hr.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('"+"生活事件量表结果分析报告单"+"','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(url2) + "','"+SqlText(jiuzhenkahao)+"','"+SqlText(ksnum)+"')");
               
             } 
               

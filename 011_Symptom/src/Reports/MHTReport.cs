@@ -188,7 +188,7 @@ namespace Symptom.Reports
             }
             catch (Exception ex)
             {
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('心理健康诊断测验(MHT)','" +
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('心理健康诊断测验(MHT)','" +
                                 SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" +
                                 SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" +
                                 SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" +

@@ -219,7 +219,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阴性症状量表(MUSH)','"
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阴性症状量表(MUSH)','"
                                         + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','"
                                         + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(web) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
             }

@@ -153,7 +153,7 @@ namespace Symptom.Reports
             }
             catch (Exception ex)
             {
-                ixtezas.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('主动营养筛查量表(NSI)'" + ",'" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(url) + "','"+SqlText(categorys) +"','"+SqlText(ks_num)+"')");
+                ixtezas.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('主动营养筛查量表(NSI)'" + ",'" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(url) + "','"+SqlText(categorys) +"','"+SqlText(ks_num)+"')");
             }
         }
 

@@ -245,7 +245,7 @@ namespace Symptom.Reports
             }
             catch (Exception)
             {
-                ss.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('九型人格问卷结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(url1) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                ss.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('九型人格问卷结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(url1) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
             }
         }
 

@@ -1027,7 +1027,7 @@ namespace Symptom.Reports
                 // user, the test date, the link and the two values read from the patient row. It
                 // parses cellTestDate again, so a date that failed to parse above throws here as
                 // well.
-                iji.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阳性与阴性症状量表结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(tui2) + "','" + SqlText(jnu) + "','" + SqlText(usernamenength) + "')");
+                iji.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阳性与阴性症状量表结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(tui2) + "','" + SqlText(jnu) + "','" + SqlText(usernamenength) + "')");
             }
 
 

@@ -196,7 +196,7 @@ namespace Symptom.Reports {
                 sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(web_filename) + "' where pid = " + id);   //先尝试更新，抛出异常则表示还没有这条记录，需要添加
 
             } catch (Exception) {
-                sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('匹兹堡睡眠质量指数结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(web_filename) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
+                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('匹兹堡睡眠质量指数结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(web_filename) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
             }
             #endregion
 

@@ -268,7 +268,7 @@ namespace Symptom.Reports {
                 }
                 catch (Exception)
                 {
-                    dx.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('" + "耶鲁－布朗强迫症严重程度量表"
+                    dx.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('" + "耶鲁－布朗强迫症严重程度量表"
                         + "','" + EscapeSql(data.PatientEntity.PatientNumber)
                          + "','" + EscapeSql(data.PatientEntity.PatientName)
                           + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)

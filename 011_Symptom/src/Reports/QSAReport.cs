@@ -218,7 +218,7 @@ namespace Symptom.Reports
                 {
                     // Any failure of the lookup or the update above leads here, not only a missing
                     // row.
-                    sollalix.insertdate
+                    sollalix.insertdata
                     ("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('自杀态度问卷(QSA)','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(fileurl) + "','" + EscapeSql(jiuzhenkahaonum) + "','" + EscapeSql(keshinum) + "')");
                 }
             }

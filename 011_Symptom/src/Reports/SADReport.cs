@@ -233,7 +233,7 @@ namespace Symptom.Reports
                 catch (Exception ex)
                 {
 
-                    sollalix.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('社交回避及苦恼量表（SAD）','" + SqlQuote(data.PatientEntity.PatientNumber) + "','"
+                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('社交回避及苦恼量表（SAD）','" + SqlQuote(data.PatientEntity.PatientNumber) + "','"
                 + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlQuote(surl) + "','" + SqlQuote(jiudianum) + "','" + SqlQuote(ksname) + "')");
 
 

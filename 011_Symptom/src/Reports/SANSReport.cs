@@ -220,7 +220,7 @@ namespace Symptom.Reports
                 }
                 catch (Exception err)
                 {
-                    ss2.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('"+"阴性症状量表(SANS)"+"','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" +EscapeSql(LoginUserInfo.LoginUser.UserId)+ "','" +EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
+                    ss2.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('"+"阴性症状量表(SANS)"+"','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" +EscapeSql(LoginUserInfo.LoginUser.UserId)+ "','" +EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
                 }
 
             }

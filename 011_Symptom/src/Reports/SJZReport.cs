@@ -315,7 +315,7 @@ namespace Symptom.Reports
                 }
                 catch (Exception ex)
                 {
-                    harat.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('神经症筛选量表','" + SqlText(data.PatientEntity.PatientNumber)  + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(urlste) + "','" + SqlText(jzkh)+ "','" + SqlText(ksnum) + "')");
+                    harat.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('神经症筛选量表','" + SqlText(data.PatientEntity.PatientNumber)  + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(urlste) + "','" + SqlText(jzkh)+ "','" + SqlText(ksnum) + "')");
                 }
             
         }

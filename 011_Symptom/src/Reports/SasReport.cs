@@ -556,7 +556,7 @@ namespace Symptom.Reports
             }
             catch (Exception e)
             {
-                har.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) " +
+                har.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) " +
            "values('焦虑自评量表结果分析报告单','" + EscapeSqlValue(data.PatientEntity.PatientNumber) + "','" + EscapeSqlValue(data.PatientEntity.PatientName) + "','" + EscapeSqlValue(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSqlValue(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSqlValue(url) + "','"+EscapeSqlValue(jiuzhenka)+"','"+EscapeSqlValue(ksnum)+"')");
             }
         }

@@ -317,7 +317,7 @@ namespace Symptom.Reports
                 {
                     // The new record stores the patient, the logged-in user as doctor, the test
                     // date, the link and the two patient fields read above.
-                    haraoodaiko.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('" + EscapeSql(DisplayName) + "','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url1) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
+                    haraoodaiko.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('" + EscapeSql(DisplayName) + "','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(url1) + "','"+EscapeSql(jiuzhenkahao)+"','"+EscapeSql(ks_num)+"')");
                     
                 }
             }

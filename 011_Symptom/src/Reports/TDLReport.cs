@@ -208,7 +208,7 @@ namespace Symptom.Reports
                 }
                 catch (Exception err)
                 {
-                    ixteZa.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('TDL生命质量测定表','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(urls) + "','" + SqlQuote(jiuzhenkahao) + "','" + SqlQuote(ks_num) + "')");
+                    ixteZa.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('TDL生命质量测定表','" + SqlQuote(data.PatientEntity.PatientNumber) + "','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(urls) + "','" + SqlQuote(jiuzhenkahao) + "','" + SqlQuote(ks_num) + "')");
                 }
 
             }

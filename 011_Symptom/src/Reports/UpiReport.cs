@@ -256,7 +256,7 @@ namespace Symptom.Reports
             {
                 // Reached on any exception from the lookup or update, not only when no row exists,
                 // so a failed update can also add a second row for the same report and date.
-                cls1.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('大学生人格问卷结果分析报告单','" + EscapeSql(data.PatientEntity.PatientNumber)
+                cls1.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('大学生人格问卷结果分析报告单','" + EscapeSql(data.PatientEntity.PatientNumber)
            + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" +
            EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(urls) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
 

@@ -252,7 +252,7 @@ namespace Symptom.Reports {
             {
                 // A new row stores the patient and the logged-in user along with the visit card
                 // and department numbers read above.
-                database.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('修订韦氏记忆量表-乙套结果分析报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(pdfUrl) + "','" + EscapeSql(visitCardNumber) + "','" + EscapeSql(departmentNumber) + "')");
+                database.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('修订韦氏记忆量表-乙套结果分析报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(pdfUrl) + "','" + EscapeSql(visitCardNumber) + "','" + EscapeSql(departmentNumber) + "')");
             }
         }
 

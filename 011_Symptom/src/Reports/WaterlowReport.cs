@@ -200,7 +200,7 @@ namespace Symptom.Reports {
             catch (Exception) {
                 // Reached whenever the lookup or update throws. It also records the card number
                 // and department read from the Patient row and the logged-in user as examiner.
-                Prefix.insertdate(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Waterlow压疮危险因素评估表（2005年）','" + SqlQuote(data.PatientEntity.PatientNumber) + @"','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(Convert.ToDateTime(cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(lujing) + "','" + SqlQuote(jiuzhenkahao) + "','" + SqlQuote(ks_num) + "')");
+                Prefix.insertdata(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Waterlow压疮危险因素评估表（2005年）','" + SqlQuote(data.PatientEntity.PatientNumber) + @"','" + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlQuote(Convert.ToDateTime(cellTestDate.Text).ToShortDateString()) + "','" + SqlQuote(lujing) + "','" + SqlQuote(jiuzhenkahao) + "','" + SqlQuote(ks_num) + "')");
             }
         }
 

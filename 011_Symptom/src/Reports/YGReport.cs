@@ -289,7 +289,7 @@ namespace Symptom.Reports
                 // The insert stores the patient, the logged-in user, the test date and the card
                 // and department numbers read above.
                 DataAccess insertCode = code;
-                insertCode.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Y-G性格测验结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(webUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
+                insertCode.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('Y-G性格测验结果分析报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(webUrl) + "','" + SqlText(cardNumber) + "','" + SqlText(departmentNumber) + "')");
             }
         }
 

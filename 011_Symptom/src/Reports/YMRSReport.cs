@@ -126,7 +126,7 @@ namespace Symptom.Reports
 			}
 			catch (Exception ex)
 			{
-				sollalix1.insertdate("insert into [" + "pdf_lists"+"](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('杨氏躁狂评定量表','" +
+				sollalix1.insertdata("insert into [" + "pdf_lists"+"](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('杨氏躁狂评定量表','" +
 															                        SqlText(data.PatientEntity.PatientNumber)+ "','"+SqlText(data.PatientEntity.PatientName)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)+"','"+SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName)+"','"+DateTime.Parse(cellTestDate.Text).ToShortDateString()+"','"+SqlText(urls)+"','"+SqlText(fn)+"','"+SqlText(ksnums)+"')");
 			}
 		}

@@ -197,7 +197,7 @@ namespace Symptom.Reports
                 }
                 catch (System.Exception ex)
                 {
-                    hstr.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('内控性有势力的他人及机遇量表','"
+                    hstr.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('内控性有势力的他人及机遇量表','"
                 + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId)
                 + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + System.DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(aqrpdf) + "','" + SqlText(jzkh) + "','" + SqlText(ks_num) + "')");
                 }

@@ -243,7 +243,7 @@ namespace Symptom.Reports
                 {
                     // The test date stored here must match the format used in the lookup above, or
                     // later prints will insert duplicates instead of updating.
-                    ha.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('中学生网络成瘾诊断量表','" + escapeSql(data.PatientEntity.PatientNumber) + "','" + escapeSql(data.PatientEntity.PatientName) + "','" + escapeSql(Member.LoginUserInfo.LoginUser.UserId) + "','" + escapeSql(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + escapeSql(url) + "','" + escapeSql(jiuzhenkahao) + "','" + escapeSql(ks_num) + "')");
+                    ha.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('中学生网络成瘾诊断量表','" + escapeSql(data.PatientEntity.PatientNumber) + "','" + escapeSql(data.PatientEntity.PatientName) + "','" + escapeSql(Member.LoginUserInfo.LoginUser.UserId) + "','" + escapeSql(Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + escapeSql(url) + "','" + escapeSql(jiuzhenkahao) + "','" + escapeSql(ks_num) + "')");
                 }
                 #endregion
 

@@ -214,7 +214,7 @@ namespace Symptom.Reports
                 catch (Exception ex)
                 {
 
-                    csharp.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五分量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(curls) + "','" + SqlText(jzkh) + "','" + SqlText(pts) + "')");
+                    csharp.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五分量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(curls) + "','" + SqlText(jzkh) + "','" + SqlText(pts) + "')");
 
 
                 }

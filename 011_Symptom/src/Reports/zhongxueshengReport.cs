@@ -267,7 +267,7 @@ namespace Symptom.Reports
 
                     // This insert uses the same name, patient number and short test date as the
                     // lookup above, so the next export finds this row and updates it.
-                    ftpc.insertdate("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('中学生学习方法测试表','"
+                    ftpc.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('中学生学习方法测试表','"
                                                              + SqlQuote(data.PatientEntity.PatientNumber) + "','"
                                                             + SqlQuote(data.PatientEntity.PatientName) + "','"
                                                             + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','"

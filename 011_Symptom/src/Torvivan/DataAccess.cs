@@ -140,7 +140,7 @@ namespace Torvivan
         /// </summary>
         /// <param name="cmd">cmd</param>
         /// <returns>cmd</returns>
-        public SqlDataReader selectdate(string cmd)
+        public SqlDataReader selectdata(string cmd)
         {
             connopen();
             // SqlCommand chk  を　生成
@@ -148,9 +148,9 @@ namespace Torvivan
 
             // CloseConnection closes conn when the reader is closed, so the caller must close or
             // dispose the reader to release it.
-            SqlDataReader selectdate = chk.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+            SqlDataReader selectdata = chk.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
 
-            return selectdate;
+            return selectdata;
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Torvivan
         /// SQLServerのデータベースのセルを挿入する。
         /// </summary>
         /// <param name="cmd">SQLコマンド</param>
-        public void insertdate(string cmd)
+        public void insertdata(string cmd)
         {
             connopen();
             try
@@ -207,7 +207,7 @@ namespace Torvivan
         /// データベースからデータを削除する。
         /// </summary>
         /// <param name="cmd">SQLコマンド</param>
-        public void deletedate(string cmd)
+        public void deletedata(string cmd)
         {
 
             connopen();

@@ -107,10 +107,10 @@ namespace sollalix
             }
         }
 
-        public SqlDataReader selectdate(string selectdate)
+        public SqlDataReader selectdata(string selectdata)
         {
             connopen();
-            chk = new SqlCommand(selectdate, conn);
+            chk = new SqlCommand(selectdata, conn);
             SqlDataReader sqlda = chk.ExecuteReader(CommandBehavior.CloseConnection);
             return sqlda;
         }
@@ -135,7 +135,7 @@ namespace sollalix
             }
 
         }
-        public void insertdate(string Insertdata)
+        public void insertdata(string Insertdata)
         {
             this.connopen();
             try
@@ -157,7 +157,7 @@ namespace sollalix
 
         }
 
-        public void deletedate(string deletedata)
+        public void deletedata(string deletedata)
         {
             this.connopen();
             try
