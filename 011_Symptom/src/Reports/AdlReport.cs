@@ -108,7 +108,7 @@ namespace Symptom.Reports
             xmls.Load(Application.StartupPath + "\\Resources\\DataConn.xml");
             XmlNode nodes = xmls.SelectSingleNode("//sqlconn[@name='sql']");
             string myConnection = nodes.Attributes["conn"].Value;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             // The name combines patient number, patient name, user, date and time to the minute,
             // so two exports within the same minute produce the same file name. Colons are
             // replaced first, and FileNameText turns any other invalid characters into '_'.
@@ -122,21 +122,21 @@ namespace Symptom.Reports
             }
             // Both lookups need an existing Patient row for this number, otherwise Rows[0] throws
             // before the PDF link is recorded.
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string bqh = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string bqh = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             try
             {
                 // A row is matched by scale name, patient number and test date, so re-exporting on
                 // the same test date only replaces the stored link. If no row exists, Rows[0]
                 // throws and the catch inserts a new one.
-                int idss = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='日常生活能力量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + SqlText(myUrl) + "' where pid = " + idss);
+                int idss = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='日常生活能力量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + SqlText(myUrl) + "' where pid = " + idss);
             }
             catch (Exception)
             {
                 // The times value comes from parsing cellTestDate, so OnSetPatientInfo must have
                 // filled that cell before this method runs.
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('日常生活能力量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(myUrl) + "','" + SqlText(ks_num) + "','" + SqlText(bqh) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('日常生活能力量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + SqlText(myUrl) + "','" + SqlText(ks_num) + "','" + SqlText(bqh) + "')");
             }
         }
 

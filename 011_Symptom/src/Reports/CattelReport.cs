@@ -185,7 +185,7 @@ namespace Symptom.Reports {
         protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment) {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-			Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+			Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
             labelMake.Text = ReportMaker.getmake();
 			labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);

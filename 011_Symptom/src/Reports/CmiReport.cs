@@ -211,7 +211,7 @@ namespace Symptom.Reports
             doc.Load(Application.StartupPath + @"\Resources\DataConn.xml");  //Load方法将指定的URL的XML数据加载到XmlDocument中
             XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");    //查找name为sql的sqlconn节点
             string t = xn.Attributes["conn"].Value;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             // The file name joins patient number, name, operator and the current date and time to
             // the minute, with colons replaced because Windows paths forbid them. A second export
             // in the same minute reuses the name and overwrites the file.
@@ -227,8 +227,8 @@ namespace Symptom.Reports
             }
             // Rows[0] throws if no Patient row has this number, which aborts the method before any
             // pdf_lists write.
-            string zyh = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + QuoteSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ks = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + QuoteSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string zyh = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + QuoteSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ks = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + QuoteSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             // At most one pdf_lists row is kept per report name, patient and test date. If a row
             // exists, only its link is replaced. If none exists, Rows[0] throws and the catch
             // inserts a new row. Any other failure in the lookup or update also ends in an insert.
@@ -237,12 +237,12 @@ namespace Symptom.Reports
                 // The test date is read back from the cell, formatted with "D", and parsed in the
                 // current culture. The lookup and the insert must use the same short-date form to
                 // match.
-                int pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='康奈尔健康问卷结果分析报告单' and user_id ='" + QuoteSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                sollalix.Update(@"update [pdf_lists] set urls = '" + QuoteSql(url) + @"' where pid = " + pid + "");
+                int pid = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='康奈尔健康问卷结果分析报告单' and user_id ='" + QuoteSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update(@"update [pdf_lists] set urls = '" + QuoteSql(url) + @"' where pid = " + pid + "");
             }
             catch (Exception)
             {
-                sollalix.insertdata(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values(" +
+                dataAccess.insertdata(@"insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values(" +
                               "'康奈尔健康问卷结果分析报告单','" + QuoteSql(data.PatientEntity.PatientNumber) + "','" + QuoteSql(data.PatientEntity.PatientName) + "','" +
                               QuoteSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + QuoteSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) +
                               "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + QuoteSql(url) + "','" + QuoteSql(zyh) + "','" + QuoteSql(ks) + "'" + ")");

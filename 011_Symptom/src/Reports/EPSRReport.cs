@@ -70,7 +70,7 @@ namespace Symptom.Reports
             labelTitle.Text = assessment.Title;//报告名称
             labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);//心测号
-            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+            Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital number is shown only for patients whose treatment type reads "住院". For
             // anyone else, xrLabel4 keeps its designer text, which is empty.
@@ -162,7 +162,7 @@ namespace Symptom.Reports
                 System.Xml.XmlNode xn = xmlDoc.SelectSingleNode("//sqlconn[@name='sql']");
              
                 string u = xn.Attributes["conn"].Value;
-                Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+                Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
                 // The file name joins patient number, patient name, signer, date and time. Colons
                 // are replaced because Windows file names cannot contain them, so 14:05 becomes
                 // 14-05.
@@ -182,24 +182,24 @@ namespace Symptom.Reports
                 }
              // Rows[0] throws when no Patient row matches, and this happens before the try, so the
              // whole export step stops there.
-             string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-                string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+             string jiuzhenkahao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 try
                 {
                      // Looks for an existing link row for this scale, patient and test date. If
                      // none exists, Rows[0] throws and the catch below inserts a new row instead,
                      // so each patient and date keeps a single row whose link is refreshed on
                      // every print.
-                     int pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names = '面部表情疼痛量表(EPSR)"
+                     int pid = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names = '面部表情疼痛量表(EPSR)"
                         + "' and user_id = '" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times = '" + DateTime.Parse(cellTestDate.Text).ToShortDateString()
                         + "'").Rows[0]["pid"].ToString());
-                    sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(url) + "' where pid = " + pid + "");
+                    dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(url) + "' where pid = " + pid + "");
             }
                 catch (Exception)
                 {
                     // Every text value goes through EscapeSql. The date is built from a parsed
                     // DateTime, so it needs no escaping.
-                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('面部表情疼痛量表(EPSR)','"
+                    dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('面部表情疼痛量表(EPSR)','"
                         + EscapeSql(data.PatientEntity.PatientNumber) + "','"
                         + EscapeSql(data.PatientEntity.PatientName) + "','"
                         + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','"

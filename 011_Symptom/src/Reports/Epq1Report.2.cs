@@ -1816,7 +1816,7 @@ namespace Symptom.Reports
             // address and the stored link. It must be a bare host name or address, optionally with
             // a port.
             string serip = node.Attributes["conn"].Value;
-            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+            Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
             // The file name joins the patient number, the patient name and the logged-in user's
             // full name with underscores. After the last underscore come the current culture's
             // long date and short time, written one after the other with no separator and every
@@ -1841,10 +1841,10 @@ namespace Symptom.Reports
             // here, after the PDF has already been written and uploaded, and no pdf_lists row is
             // written. The patient number goes through SqlText so that a single quote in it stays
             // inside the string literal.
-            string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string jiuzhenkahao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             // Runs the same query a second time to read ks_num, so the two values come from
             // separate reads.
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             int pid;
             // Updates or inserts the pdf_lists row for this patient and test date. Any exception
             // inside the try sends control to the catch. That covers no matching row (Rows[0] on
@@ -1858,8 +1858,8 @@ namespace Symptom.Reports
                 // culture. The insert in the catch writes it the same way, so both places must
                 // keep the same format and the same names literal for a later run to find the row.
                 // If several rows match, only the first returned row's pid is updated.
-                pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='艾森克人格问卷-成人结果报告单' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + SqlText(datacl) + "' where pid = " + pid + "");
+                pid = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='艾森克人格问卷-成人结果报告单' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + SqlText(datacl) + "' where pid = " + pid + "");
                 // Leaving here skips the inserts below.
                 return;
             }
@@ -1869,13 +1869,13 @@ namespace Symptom.Reports
                 // DateTime.Parse throws again here, and that exception leaves the method with no
                 // row written. Otherwise the new row stores the test date in short format, which
                 // is the format the lookup above compares against.
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
                 return;
             }
             // Not reached, because both the update path and the catch above return first.
             // It would add one more row with the same values, except that times holds DateTime.Now in
             // the current culture's long date format rather than the test date in short format.
-            sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
+            dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('艾森克人格问卷-成人结果报告单','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Now.ToLongDateString() + "','" + SqlText(datacl) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ks_num) + "')");
         }
 
         /// <summary>

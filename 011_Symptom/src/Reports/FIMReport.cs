@@ -82,7 +82,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -202,7 +202,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode root = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string page = root.Attributes["conn"].Value;
            
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             // Colons are replaced because Windows file names cannot contain them. The name joins
             // patient number, patient name, examiner, date and time. For example, a report at
             // 14:05 ends in "14-05.pdf".
@@ -221,9 +221,9 @@ namespace Symptom.Reports
 
             // This throws if the patient number has no row in [Patient], before anything is
             // recorded. The PDF has already been exported and uploaded by then.
-            string jiuzhen_code = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string jiuzhen_code = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
             //科室编号
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
             //插入数据库
             //保存报告路径数据
@@ -232,14 +232,14 @@ namespace Symptom.Reports
                 // This is an upsert keyed on report name, patient number and test date. When no
                 // row matches, Rows[0] throws and the catch inserts a new row. Any other failure
                 // in this block, such as the update itself throwing, also lands in the insert.
-                int  pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='功能独立性测量评定表(FIM)' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '"+SqlText(reurl)+"' where pid = " + pid);
+                int  pid = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='功能独立性测量评定表(FIM)' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '"+SqlText(reurl)+"' where pid = " + pid);
             }
             catch (Exception)
             {
                 // The insert stores the date as a short date string, the same form the lookup
                 // above compares against. Both must stay in step or every print adds a new row.
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('功能独立性测量评定表(FIM)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(reurl) + "','" + SqlText(jiuzhen_code) + "','" + SqlText(ks_num) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('功能独立性测量评定表(FIM)','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlText(reurl) + "','" + SqlText(jiuzhen_code) + "','" + SqlText(ks_num) + "')");
             }
         }
 

@@ -247,7 +247,7 @@ namespace Symptom.Reports
             node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             // The "conn" attribute is used as the host part of the upload and download URLs.
             string filepath = node.Attributes["conn"].Value;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             // Colons in the date and time become "-", for example "14:05" becomes "14-05". The
             // time follows the date with no separator. FileNameText then replaces any remaining
             // invalid file-name characters.
@@ -260,20 +260,20 @@ namespace Symptom.Reports
                 return;
             }
             //获取病历卡号,科室
-            string jhao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ksnum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string jhao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ksnum = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             try
             {
                 // Looks up an earlier pdf_lists row for this test, patient and test date. When
                 // none exists, Rows[0] throws and the catch inserts a new row instead. The date is
                 // parsed back from cellTestDate, so OnSetPatientInfo must have filled it in the
                 // current culture before this runs.
-                int b = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='五态性格测验' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + SqlText(training) + "' where pid = " + b);
+                int b = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='五态性格测验' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + SqlText(training) + "' where pid = " + b);
             }
             catch (Exception)
             {
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五态性格测验','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(training) + "','" + SqlText(jhao) + "','" + SqlText(ksnum) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('五态性格测验','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(LoginUserInfo.LoginUser.UserId) + "','" + SqlText(LoginUserInfo.LoginUser.FullName) + "','" + SqlText(System.DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + SqlText(training) + "','" + SqlText(jhao) + "','" + SqlText(ksnum) + "')");
             }
             #endregion
 

@@ -88,7 +88,7 @@ namespace Symptom.Reports
             //标题
             labelTitle.Text = assessment.Title;
 
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             labelMake.Text = ReportMaker.getmake();
             //心测号
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);

@@ -110,7 +110,7 @@ namespace Symptom.Reports
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
             // DataAccess supplies the maker text shown under the title.
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
             labelPatientNumber.Text = String.Format("编  号：{0}", data.PatientEntity.PatientNumber);
@@ -1281,7 +1281,7 @@ namespace Symptom.Reports
 
             try
             {
-                DataAccess sollalix = new DataAccess();
+                DataAccess dataAccess = new DataAccess();
 
                 // The file name is made of the patient number, the patient name, the signer, the
                 // date and the time. Colons are replaced with "-" because Windows file names
@@ -1293,8 +1293,8 @@ namespace Symptom.Reports
                 this.ExportToPdf(Application.StartupPath + "\\Resources\\webdata\\" + namepdf);
                 // Rows[0] throws if no Patient row has this number. The outer catch then reports
                 // the error, and no upload or record takes place.
-                String jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-                String ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+                String jiuzhenkahao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                String ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = " + "'" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 // The URL is recorded only when the upload returns true.
                 if (!uploadFileByHttp("http://" + conn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + namepdf))
                 {
@@ -1310,15 +1310,15 @@ namespace Symptom.Reports
                     // When no row matches, Rows[0] throws, and the catch below inserts a new row
                     // instead. The date is re-read from cellTestDate, so it depends on that cell's
                     // culture format.
-                    int id = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='团体智力量表分析报告单' and user_id ="  + "'" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
-                     sollalix.Update("update [pdf_lists] set urls = " + "'" + SqlText(url) + "' where pid = " + id);
+                    int id = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='团体智力量表分析报告单' and user_id ="  + "'" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + SqlText(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
+                     dataAccess.Update("update [pdf_lists] set urls = " + "'" + SqlText(url) + "' where pid = " + id);
                       
                 }
                 catch (Exception ex)
                 {
                     // This insert is the fallback for the missing-row case. The doctor's id and
                     // name come from the logged-in user.
-                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('团体智力量表分析报告单'," +
+                    dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('团体智力量表分析报告单'," +
                    "'" + SqlText(data.PatientEntity.PatientNumber) + "'," +
                     "'" + SqlText(data.PatientEntity.PatientName) + "'," +
                    "'" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "'," +

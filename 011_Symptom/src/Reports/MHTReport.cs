@@ -29,7 +29,7 @@ namespace Symptom.Reports
         {
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
@@ -155,7 +155,7 @@ namespace Symptom.Reports
             System.Xml.XmlNode xn = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string sqlconn = xn.Attributes["conn"].Value;//sqlsever
             
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             // The file name is built as number_name_user_longdate plus the short time, then
             // ".pdf". Colons become "-" and invalid file-name characters become "_". For example,
             // "P01_Li_Wang_" followed by the long date and "14-05.pdf". A second export in the
@@ -175,20 +175,20 @@ namespace Symptom.Reports
             }
             
             // This throws if the Patient table has no row for this patient number.
-            string zcsj = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string zcsj = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             // This keeps one pdf_lists row per test name, patient number and test date. An
             // existing row only gets its URL replaced. When no row is found, Rows[0] throws and
             // the catch inserts a new row instead.
             try
             {
-                int id = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='心理健康诊断测验(MHT)' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" +
+                int id = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='心理健康诊断测验(MHT)' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" +
                         DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + SqlText(url) + "' where pid = " + id);
+                dataAccess.Update("update [pdf_lists] set urls = '" + SqlText(url) + "' where pid = " + id);
             }
             catch (Exception ex)
             {
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('心理健康诊断测验(MHT)','" +
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('心理健康诊断测验(MHT)','" +
                                 SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" +
                                 SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" +
                                 SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" +

@@ -177,7 +177,7 @@ namespace Symptom.Reports
             // NullReferenceException.
             XmlNode node = doc.SelectSingleNode("//sqlconn[@name='sql']");
             string conn = node.Attributes["conn"].Value;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
 
             string file_name;           //导出生成的文件名
             string web;               //文件所在web路径
@@ -203,7 +203,7 @@ namespace Symptom.Reports
 
             DataTable dt = new DataTable();
             // Rows[0] below throws when no Patient row matches this patient number.
-            dt = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'");
+            dt = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'");
             jiuzhenkahao = dt.Rows[0]["jiuzhenkahao"].ToString();
             ks_num = dt.Rows[0]["ks_num"].ToString();
             // This is one pdf_lists row per patient per test date. Any exception here, including
@@ -214,12 +214,12 @@ namespace Symptom.Reports
                 // The test date is read back from the "D" text written in OnSetPatientInfo, so
                 // formatting and parsing must use the same culture. The row key is test name,
                 // patient number and short date.
-                pdf_id = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='阴性症状量表(MUSH)' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(web) + "' where pid = " + pdf_id);
+                pdf_id = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='阴性症状量表(MUSH)' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(web) + "' where pid = " + pdf_id);
             }
             catch (Exception)
             {
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阴性症状量表(MUSH)','"
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('阴性症状量表(MUSH)','"
                                         + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','"
                                         + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(web) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
             }

@@ -99,7 +99,7 @@ namespace Symptom.Reports
             // labelMake is filled from ReportMaker.getmake() and so replaces the designer text.
             this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The hospital-number label is set only when the treatment key maps to 住院. Otherwise
             // it keeps the designer's empty text.
@@ -808,7 +808,7 @@ namespace Symptom.Reports
 
             try
             {
-                DataAccess sollalix = new DataAccess();
+                DataAccess dataAccess = new DataAccess();
                 // The file name joins patient number, patient name, user name and the current date
                 // and time. Colons are replaced first, then FileNameText maps any remaining
                 // invalid file-name characters to '_'.
@@ -818,8 +818,8 @@ namespace Symptom.Reports
                 base.ExportToPdf(System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + pdfname);
                 // Rows[0] throws when no Patient row matches, and that error jumps to the outer
                 // catch. In that case nothing is uploaded or recorded.
-                string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString(); ;
-                string ksnum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString(); ;
+                string jiuzhenkahao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString(); ;
+                string ksnum = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlText(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString(); ;
                 // When the upload fails, nothing is recorded.
                 if (!uploadFileByHttp("http://" + ip + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + pdfname))
                 {
@@ -833,17 +833,17 @@ namespace Symptom.Reports
                     // Looks up an existing record for this questionnaire, patient and test day.
                     // The day comes from reparsing cellTestDate, which was written with the "D"
                     // format, so the parse depends on the same culture being used for both.
-                    int pids = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='便秘患者生存质量量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                    int pids = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='便秘患者生存质量量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                     // When a record for the same patient, questionnaire and day already exists,
                     // only its link is replaced, so a reprint on the same day keeps a single row.
-                    sollalix.Update("update [pdf_lists] set urls = '" + SqlText(urls) + "' where pid = " + pids + "");
+                    dataAccess.Update("update [pdf_lists] set urls = '" + SqlText(urls) + "' where pid = " + pids + "");
                 }
                 catch (System.Exception xx)
                 {
                     // Reached when the lookup finds no row (Rows[0] throws) or any step above it
                     // fails. In that case a new row is inserted with patient, user, day, link,
                     // jiuzhenkahao and ks_num.
-                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('便秘患者生存质量量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ksnum) + "')");
+                    dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('便秘患者生存质量量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + SqlText(urls) + "','" + SqlText(jiuzhenkahao) + "','" + SqlText(ksnum) + "')");
                 }
             }
             catch (System.Exception x)

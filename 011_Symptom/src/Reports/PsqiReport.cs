@@ -169,7 +169,7 @@ namespace Symptom.Reports {
             // missing node makes nodesql null and throws here.
             string conn = nodesql.Attributes["conn"].Value;        // 读取出这个节点里相应的内容
 
-            DataAccess sollalix = new DataAccess();//建新控制类对象
+            DataAccess dataAccess = new DataAccess();//建新控制类对象
             // Colons are replaced because they are not allowed in Windows file names. The time
             // part keeps repeated exports on the same day apart only down to the minute.
             string filename = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + System.DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
@@ -177,8 +177,8 @@ namespace Symptom.Reports {
 
             // Rows[0] throws if the patient number has no Patient row. This sits outside the try,
             // so the upload has already run but no link is recorded.
-            string jiuzhenkahao = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string jiuzhenkahao = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
             
             String web_filename = "http://" + conn + "/webdata/" + filename;
             
@@ -192,11 +192,11 @@ namespace Symptom.Reports {
                 // date. The catch then inserts a new row instead, so one link row is kept per
                 // patient per test day. Any failure of the lookup or the update also falls through
                 // to the insert.
-                int id = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='匹兹堡睡眠质量指数结果报告单' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(web_filename) + "' where pid = " + id);   //先尝试更新，抛出异常则表示还没有这条记录，需要添加
+                int id = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='匹兹堡睡眠质量指数结果报告单' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(web_filename) + "' where pid = " + id);   //先尝试更新，抛出异常则表示还没有这条记录，需要添加
 
             } catch (Exception) {
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('匹兹堡睡眠质量指数结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(web_filename) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('匹兹堡睡眠质量指数结果报告单','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(web_filename) + "','" + EscapeSql(jiuzhenkahao) + "','" + EscapeSql(ks_num) + "')");
             }
             #endregion
 

@@ -40,7 +40,7 @@ namespace Symptom.Reports
             //test
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
 
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
 
 
             //patientNo
@@ -179,7 +179,7 @@ namespace Symptom.Reports
 
             try
             {
-                DataAccess sollalix = new DataAccess();
+                DataAccess dataAccess = new DataAccess();
 
                 // Colons are replaced because they cannot appear in Windows file names. The time
                 // is only accurate to the minute, so two exports for the same patient and user
@@ -193,8 +193,8 @@ namespace Symptom.Reports
 
                 // This requires a matching Patient row. If none exists, Rows[0] throws, the outer
                 // catch shows the message, and no database record is written.
-                string jiuzhenkahaonum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-                string keshinum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+                string jiuzhenkahaonum = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                string keshinum = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
                 // The link below is recorded only when the upload succeeded.
                 if (!uploadFileByHttp("http://" + sqlConn + "/updatas.aspx", Application.StartupPath + "\\Resources\\webdata\\" + dateee))//上传文件
@@ -210,15 +210,15 @@ namespace Symptom.Reports
                     // one is found, only its URL is replaced. If none is found, Rows[0] throws and
                     // the catch inserts a new row instead. The date is parsed back from the cell
                     // text, which was written with the "D" format of the current culture.
-                    int i = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='自杀态度问卷(QSA)' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                    sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(fileurl) + "' where pid = " + i);
+                    int i = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='自杀态度问卷(QSA)' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                    dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(fileurl) + "' where pid = " + i);
 
                 }
                 catch (Exception exxx)
                 {
                     // Any failure of the lookup or the update above leads here, not only a missing
                     // row.
-                    sollalix.insertdata
+                    dataAccess.insertdata
                     ("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('自杀态度问卷(QSA)','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(fileurl) + "','" + EscapeSql(jiuzhenkahaonum) + "','" + EscapeSql(keshinum) + "')");
                 }
             }

@@ -196,7 +196,7 @@ namespace Symptom.Reports
 
             try
             {
-                Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+                Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
                 // Colons are replaced because Windows file names cannot contain ':'. The name
                 // combines patient number, patient name, login user, and date and time, so two
                 // exports in the same minute use the same file name.
@@ -207,8 +207,8 @@ namespace Symptom.Reports
                 // If no Patient row matches, Rows[0] throws. The outer catch then shows the
                 // message after the PDF has already been written locally but before it is
                 // uploaded.
-                string jiudianum = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-                string ksname = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+                string jiudianum = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                string ksname = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + SqlQuote(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
                 // The link below is recorded only when the upload succeeded.
                 if (!uploadFileByHttp("http://" + coo + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + wname))
@@ -226,14 +226,14 @@ namespace Symptom.Reports
                     // other failure here also falls through to the insert. The date is parsed back
                     // from cellTestDate, so OnSetPatientInfo must have run first, and parsing uses
                     // the same culture that formatted it.
-                    int i = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='社交回避及苦恼量表（SAD）' and user_id ='" + SqlQuote(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
-                    sollalix.Update("update [pdf_lists] set urls = '" + SqlQuote(surl) + "' where pid = " + i + "");
+                    int i = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='社交回避及苦恼量表（SAD）' and user_id ='" + SqlQuote(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                    dataAccess.Update("update [pdf_lists] set urls = '" + SqlQuote(surl) + "' where pid = " + i + "");
 
                 }
                 catch (Exception ex)
                 {
 
-                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('社交回避及苦恼量表（SAD）','" + SqlQuote(data.PatientEntity.PatientNumber) + "','"
+                    dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('社交回避及苦恼量表（SAD）','" + SqlQuote(data.PatientEntity.PatientNumber) + "','"
                 + SqlQuote(data.PatientEntity.PatientName) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlQuote(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "','" + SqlQuote(surl) + "','" + SqlQuote(jiudianum) + "','" + SqlQuote(ksname) + "')");
 
 

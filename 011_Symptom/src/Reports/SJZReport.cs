@@ -95,7 +95,7 @@ namespace Symptom.Reports
         {
             labelAgency.Text = assessment.Agency;
             labelTitle.Text = assessment.Title;
-            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+            Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
             labelMake.Text = ReportMaker.getmake();
             labelHeardTest.Text = string.Format(@"心测号：{0}", data.Id);
             

@@ -27,7 +27,7 @@ namespace Symptom.Reports
             this.labelAgency.Text = assessment.Agency;
             this.labelTitle.Text = assessment.Title;
 
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
             this.labelMake.Text = ReportMaker.getmake();
 
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
@@ -143,7 +143,7 @@ namespace Symptom.Reports
             xmlDoc.Load(System.Windows.Forms.Application.StartupPath + @"\Resources\DataConn.xml");
             XmlNode node = xmlDoc.SelectSingleNode(@"//sqlconn[@name='sql']");
             string strConn = node.Attributes["conn"].Value;
-            DataAccess sollalix = new DataAccess();
+            DataAccess dataAccess = new DataAccess();
 
             // The file name joins patient number, name, signer, date and time, and any character
             // not valid in a file name becomes '_'. For example, "12:30" becomes "12-30" and a '/'
@@ -153,8 +153,8 @@ namespace Symptom.Reports
             // reports a missing file instead of sending it.
             this.ExportToPdf(System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + nameurl);
             // The patient must already have a row in [Patient]; Rows[0] throws when none matches.
-            string jiuzhen = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-            string ks_num = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+            string jiuzhen = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+            string ks_num = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
 
             string url = @"http://" + strConn + "/webdata/" + nameurl;
             if (!this.uploadFileByHttp(@"http://" + strConn + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + @"\Resources\webdata\" + nameurl))
@@ -166,12 +166,12 @@ namespace Symptom.Reports
                 // A row is matched by scale name, patient number and test date. The date is parsed
                 // back from the "D" text in cellTestDate, so parsing and formatting must use the
                 // same culture.
-                var pid = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='精神病筛选量表' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + EscapeSql(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
-                sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(url) + "' where pid = " + pid + "");
+                var pid = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='精神病筛选量表' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + EscapeSql(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "'").Rows[0]["pid"].ToString());
+                dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(url) + "' where pid = " + pid + "");
             }
             catch(Exception)
             {
-                sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('精神病筛选量表','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(url) + "','" + EscapeSql(jiuzhen) + "','" + EscapeSql(ks_num) + "')");
+                dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('精神病筛选量表','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + EscapeSql(DateTime.Parse(this.cellTestDate.Text).ToShortDateString()) + "','" + EscapeSql(url) + "','" + EscapeSql(jiuzhen) + "','" + EscapeSql(ks_num) + "')");
 
             }
         }

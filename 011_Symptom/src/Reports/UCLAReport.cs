@@ -76,7 +76,7 @@ namespace Symptom.Reports
             this.labelTitle.Text = assessment.Title;
             this.labelMake.Text = ReportMaker.getmake();
             this.labelHeardTest.Text = string.Format("心测号：{0}", data.Id);
-            Torvivan.DataAccess sollalix = new Torvivan.DataAccess();
+            Torvivan.DataAccess dataAccess = new Torvivan.DataAccess();
             this.labelPatientNumber.Text = string.Format("编  号：{0}", data.PatientEntity.PatientNumber);
             // The inpatient number is shown only for this treatment value. Otherwise xrLabel4
             // keeps its designer text, which is empty.
@@ -279,17 +279,17 @@ namespace Symptom.Reports
             string txtPath = node.Attributes["conn"].Value;
 
 
-            Torvivan.DataAccess sollalix;
+            Torvivan.DataAccess dataAccess;
             try
             {
-                sollalix = new Torvivan.DataAccess();
+                dataAccess = new Torvivan.DataAccess();
                 //拼接文件名和路径
                 string urls = data.PatientEntity.PatientNumber + "_" + data.PatientEntity.PatientName + "_" + SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName + "_" + DateTime.Today.ToLongDateString().Replace(":", "-") + DateTime.Now.ToShortTimeString().Replace(":", "-") + ".pdf";
                 //保存到指定路径
                 this.ExportToPdf(System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + urls);
                 //查询病历号
-                string bingliCode = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
-                string d_namecode = sollalix.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
+                string bingliCode = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["jiuzhenkahao"].ToString();
+                string d_namecode = dataAccess.tcdataTable("select * from [Patient] where PatientNumber = '" + EscapeSql(data.PatientEntity.PatientNumber) + "'").Rows[0]["ks_num"].ToString();
                 //上报到指定服务器
                 if (!uploadFileByHttp("http://" + txtPath + "/updatas.aspx", System.Windows.Forms.Application.StartupPath + "\\Resources\\webdata\\" + urls))
                 {
@@ -303,14 +303,14 @@ namespace Symptom.Reports
                     // parsed back from the text that OnSetPatientInfo put in cellTestDate, so that
                     // method must run first and the parse depends on the current culture. Any
                     // failure here, including no matching row, falls through to the insert below.
-                    curr_times = Convert.ToInt32(sollalix.tcdataTable("select * from [pdf_lists] where names ='UCLA孤独感测试' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                    curr_times = Convert.ToInt32(dataAccess.tcdataTable("select * from [pdf_lists] where names ='UCLA孤独感测试' and user_id ='" + EscapeSql(data.PatientEntity.PatientNumber) + "' and times='" + DateTime.Parse(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                     //保存pdf 路径
-                    sollalix.Update("update [pdf_lists] set urls = '" + EscapeSql(urls2) + "' where pid = " + curr_times + "");
+                    dataAccess.Update("update [pdf_lists] set urls = '" + EscapeSql(urls2) + "' where pid = " + curr_times + "");
                 }
                 catch (Exception ex)
                 {
                     // A new record is added when no matching row was found to update.
-                    sollalix.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('UCLA孤独感测试','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(urls2) + "','" + EscapeSql(bingliCode) + "','" + EscapeSql(d_namecode) + "')");
+                    dataAccess.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('UCLA孤独感测试','" + EscapeSql(data.PatientEntity.PatientNumber) + "','" + EscapeSql(data.PatientEntity.PatientName) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + EscapeSql(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + DateTime.Parse(this.cellTestDate.Text).ToShortDateString() + "','" + EscapeSql(urls2) + "','" + EscapeSql(bingliCode) + "','" + EscapeSql(d_namecode) + "')");
                 }
             }
             catch (Exception ex)
