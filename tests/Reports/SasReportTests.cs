@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -59,18 +58,6 @@ namespace Tests.Reports
             server.WaitForExit(10000);
             Directory.Delete(site, true);
             base.Dispose();
-        }
-
-        /// <summary>Runs SQL on the program's database file.</summary>
-        private static System.Data.DataTable Query(string sql)
-        {
-            using (var conn = new SQLiteConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString))
-            using (var adapter = new SQLiteDataAdapter(sql, conn))
-            {
-                var table = new System.Data.DataTable();
-                adapter.Fill(table);
-                return table;
-            }
         }
 
         /// <summary>A patient takes SAS, every item answered with the choice scored 3; returns the sitting.</summary>

@@ -1,4 +1,3 @@
-using System.Data.SQLite;
 using System.Reflection;
 using DevExpress.XtraReports.UI;
 using Xunit;
@@ -22,12 +21,7 @@ namespace Tests.Scales
 
             var total = (XRRichText)report.GetType().GetField("labelTotalScore", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
             Assert.Contains("总分：<u> 5 </u>", total.Html);
-            using (var conn = new SQLiteConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString))
-            using (var count = new SQLiteCommand("select count(*) from pdf_lists", conn))
-            {
-                conn.Open();
-                Assert.Equal(0L, count.ExecuteScalar());
-            }
+            Assert.Empty(Query("select * from pdf_lists").Rows);
         }
     }
 }

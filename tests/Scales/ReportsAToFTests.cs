@@ -1,4 +1,3 @@
-using System.Data.SQLite;
 using System.Linq;
 using Xunit;
 
@@ -13,18 +12,6 @@ namespace Tests.Scales
 
         public ReportsAToFTests() : base(Number)
         {
-        }
-
-        /// <summary>Runs SQL on the program's database file.</summary>
-        private static System.Data.DataTable Query(string sql)
-        {
-            using (var conn = new SQLiteConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString))
-            using (var adapter = new SQLiteDataAdapter(sql, conn))
-            {
-                var table = new System.Data.DataTable();
-                adapter.Fill(table);
-                return table;
-            }
         }
 
         [Fact]

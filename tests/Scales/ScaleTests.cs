@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -135,6 +136,18 @@ namespace Tests.Scales
             Func<string, int> chosen = id => assessment.Result.Single(p => p.QuestionChoseEntity.QuestionEntity.InternalId == id).QuestionChoseEntity.SerialCode;
             return ids.Where(id => id.Contains("=")).Count(id => chosen(id.Split('=')[0]) == chosen(id.Split('=')[1]))
                 + assessment.Result.Where(p => ids.Any(id => !id.Contains("=") && p.QuestionChoseEntity.QuestionEntity.InternalId.StartsWith(id))).Sum(p => p.QuestionChoseEntity.Score);
+        }
+
+        /// <summary>Runs SQL on the program's database file.</summary>
+        protected static System.Data.DataTable Query(string sql)
+        {
+            using (var conn = new SQLiteConnection(new System.Data.EntityClient.EntityConnectionStringBuilder(Configuration.ConnectionConfiguration.DefaultConnectionString).ProviderConnectionString))
+            using (var adapter = new SQLiteDataAdapter(sql, conn))
+            {
+                var table = new System.Data.DataTable();
+                adapter.Fill(table);
+                return table;
+            }
         }
 
         /// <summary>Fills the report as TestBase.PreviewReport does before it shows it.</summary>
