@@ -103,5 +103,14 @@ namespace Tests.Web
             Client().UploadFile(baseUrl + "updatas.aspx", "POST", pdf);
             Assert.Equal(content, Client().DownloadData(baseUrl + "webdata/" + Path.GetFileName(pdf)));
         }
+
+        [Fact]
+        public void UploadedFileOfAnotherType_IsNotStored()
+        {
+            string notes = Path.Combine(dir, "notes.txt");
+            File.WriteAllText(notes, "not a report");
+            Client().UploadFile(baseUrl + "updatas.aspx", "POST", notes);
+            Assert.False(File.Exists(Path.Combine(site, "webdata", "notes.txt")));
+        }
     }
 }

@@ -15,6 +15,8 @@ namespace webserverxlcl
             {
                 string name = files[i];
                 HttpPostedFile file = Request.Files[name];    //逐个取值检查
+                if (!Path.GetExtension(file.FileName).Equals(".pdf", StringComparison.OrdinalIgnoreCase))
+                    continue;    //只收报告的PDF文件
                 file.SaveAs(Server.MapPath("~/webdata/") + Path.GetFileName(file.FileName));
             }
 
