@@ -89,10 +89,21 @@ namespace Tests.Scales
             Assert.Equal(0, assessment.TotalScore.GetTotalScore());
         }
 
+        [Fact]
+        public void PsqiLatencyFactorAddsTheItemsTheEditorGivesIt()
+        {
+            // item 02 at a number under 16 (band 0), each choice its second (score 1): with 05 and 06 added, 0 + 1 + 1
+            var assessment = TakeAndReport("PSQI", q => q.Chooses.Count > 1 ? 1 : 0);
+            var latency = assessment.Scores.Single(p => p.Name == "Score2");
+            latency.IncludeIds = new[] { "02", "05", "06" };
+            Assert.Equal(2, latency.GetScore());
+        }
+
         [Theory]
         [InlineData("PSWQ", "labelTotalScore", "总分：<u> 36 </u>")] // items 1, 2, 3, 10, 15 reversed (6 - 1) and 11 x 1
         [InlineData("SDS", "labelTotalScore", "标准分：<u>25</u>")] // standard score: 20 x 1 x 1.25
         [InlineData("MUSH", "labelResult", "T分：72")] // T: 24 x 2 + 24
+        [InlineData("SCAG", "xrRichText1", "正常。")] // total 20 x 1: the scale's level 正常 (20~79)
         public void ReportScoresItsFirstChoices(string code, string label, string text)
         {
             TakeAndReport(code, q => 0);

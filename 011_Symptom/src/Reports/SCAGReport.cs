@@ -190,26 +190,9 @@ namespace Symptom.Reports
             //计算总分
             double controlscore = assessment.TotalScore.GetTotalScore();
 
-            // myLevel is computed but not used below. The verdict text comes from the fixed
-            // thresholds that follow.
+            // The verdict is the description of the scale's own level for this total.
             Common.AssessmentInfo.LevelInfo myLevel = assessment.GetAssessmentLevel(controlscore);
-            string f = string.Empty;
-            // int.Parse of the double's string form succeeds only for whole totals. A value like
-            // 23.5 prints as "23.5" and throws FormatException. The three bands are: 24 and up, 15
-            // to 23, and under 15.
-            if (int.Parse(controlscore.ToString()) >= 24)
-            {
-                f = "没有平衡功能障碍";
-            }
-            if (int.Parse(controlscore.ToString()) >= 15 && int.Parse(controlscore.ToString()) < 24)
-            {
-
-                f = "有平衡功能障碍";
-            }
-            if (int.Parse(controlscore.ToString()) < 15)
-            {
-                f = "有平衡功能障碍，有跌倒的危险。";
-            }
+            string f = myLevel.Description;
 
             // The total is formatted with the default double ToString, so a fractional total shows
             // its decimals here.

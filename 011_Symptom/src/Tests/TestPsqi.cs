@@ -145,13 +145,11 @@ namespace Symptom.Tests
                         tr = Assessment.Result.First(p => p.QuestionChoseEntity.QuestionEntity.InternalId.Equals(item));
                         if (Name.Equals("Score1", StringComparison.OrdinalIgnoreCase))
                         {
-                            _score = 0;
                             _score += tr.QuestionChoseEntity.Score;
                         }
 
                         else if (Name.Equals("Score2", StringComparison.OrdinalIgnoreCase))
                         {
-                            _score = 0;
                             // Item 02 is scored from the number in its Tag rather than from the
                             // chosen option. For example, 20 gives 1, 45 gives 2, 90 gives 3, and
                             // anything under 16 gives 0. A boundary value such as 30 takes the
@@ -181,7 +179,6 @@ namespace Symptom.Tests
 
                         else if (Name.Equals("Score3", StringComparison.OrdinalIgnoreCase))
                         {
-                            _score = 0;
                             if (item.Equals("04"))
                             {
                                 double v = 0.0;

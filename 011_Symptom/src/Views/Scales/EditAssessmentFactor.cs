@@ -324,7 +324,7 @@ namespace Symptom.Views.Scales
 			this.gridColumn1.Caption = "选择";
 			this.gridColumn1.FieldName = "Checked";
 			this.gridColumn1.Name = "gridColumn1";
-			this.gridColumn1.UnboundType = UnboundColumnType.Boolean;
+			this.gridColumn1.UnboundType = UnboundColumnType.Bound;
 			this.gridColumn1.Visible = true;
 			this.gridColumn1.VisibleIndex = 0;
 			this.gridColumn1.Width = 0x23;
