@@ -554,6 +554,7 @@ namespace Terminal.View
             using (UdpClient sender = new UdpClient())
             {
                 IPAddress broad = new IPAddress(pc.BroadcastData);
+                sender.EnableBroadcast = true;
                 // A Wake-on-LAN magic packet is 102 bytes: six 0xFF bytes, then the target MAC
                 // repeated 16 times (6 + 16 × 6 = 102). The loop writes offsets 6 through 101, so
                 // MacData must yield at least six bytes or it throws IndexOutOfRangeException. The

@@ -104,6 +104,17 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void HamdReportIsRecordedAndTitledUnderItsOwnName()
+        {
+            TakeAndReport("HAMD", q => 0);
+
+            var row = Assert.Single(Query("select * from pdf_lists").Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("汉密尔顿抑郁量表", row["names"]);
+            string pdf = Path.Combine(resources, "webdata", ((string)row["urls"]).Substring(("http://" + host + "/webdata/").Length));
+            Assert.Contains("/Title <FEFF" + string.Concat("汉密尔顿抑郁量表".Select(c => ((int)c).ToString("X4"))) + ">", File.ReadAllText(pdf));
+        }
+
+        [Fact]
         public void ReportBaseRecordsNoLinkWhenTheUploadFails()
         {
             ITest test = TestHelper.GetTestObject("SAS", true);

@@ -99,6 +99,14 @@ namespace Tests.Scales
             Assert.Equal(2, latency.GetScore());
         }
 
+        [Fact]
+        public void PanssSeventhFactorAtTwelveReadsAverage()
+        {
+            // items 04, 05 and 06 at their fourth choice (score 4): factor 07 is 12, level 49, band 平均 (45-55)
+            TakeAndReport("PANSS", q => new[] { "04", "05", "06" }.Contains(q.InternalId) ? 3 : 0);
+            Assert.Equal("平均", ((XRLabel)report.GetType().GetField("textBox15", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report)).Text);
+        }
+
         [Theory]
         [InlineData("PSWQ", "labelTotalScore", "总分：<u> 36 </u>")] // items 1, 2, 3, 10, 15 reversed (6 - 1) and 11 x 1
         [InlineData("SDS", "labelTotalScore", "标准分：<u>25</u>")] // standard score: 20 x 1 x 1.25

@@ -126,6 +126,15 @@ namespace Tests.Scales
             Assert.Equal(new[] { 5, 9 }, results.Select((p, i) => p.PerseverativeError ? i : -1).Where(i => i >= 0));
         }
 
+        [Fact]
+        public void WaterlowDescribesTheItemsScoringThreeOrMore()
+        {
+            // question k answered with its choice k % 4 (score k % 4): items 04, 08, ... score 3
+            int n = 0;
+            TakeAndReport("Waterlow", q => n++ % 4);
+            Assert.Equal("04、4题，08、8题", ((XRLabel)report.GetType().GetField("labelResultDescription", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report)).Text);
+        }
+
         [Theory]
         [InlineData("UCLA", 9 * 3 + 11 * 2)] // 9 items reversed (5 - score)
         [InlineData("TCQ", 3 * 3 + 27 * 2)] // 3 items reversed (5 - score)

@@ -50,5 +50,23 @@ namespace Tests.SymptomPlugin
                 Assert.Equal(12F, dialog.SelectFont.Size);
             }
         }
+
+        [Fact]
+        public void TheFontDialogPreviewsAFontOfASizeNotListed()
+        {
+            // a failure while painting reaches the program's error handler
+            System.Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => thrown = e.Exception;
+            Application.ThreadException += handler;
+            using (var dialog = new FontDialogEx { SelectFont = new Font("宋体", 10F) })
+            {
+                dialog.Show();
+                Field<DevExpress.XtraEditors.LabelControl>(dialog, "sampleLabel").Refresh();
+                Field<DevExpress.XtraEditors.ListBoxControl>(dialog, "sizeList").SelectedIndex = 4;
+                Assert.Equal(12F, dialog.SelectFont.Size);
+            }
+            Application.ThreadException -= handler;
+            Assert.Null(thrown);
+        }
     }
 }

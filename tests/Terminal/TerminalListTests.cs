@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,9 +46,9 @@ namespace Tests.TerminalView
             base.Dispose();
         }
 
-        private static void AddTerminal(string name, string category, string status, string mac = "00:1a:2b:3c:4d:5e")
+        private static void AddTerminal(string name, string category, string status, string mac = "00:1a:2b:3c:4d:5e", string ip = "127.0.0.7")
         {
-            new TerminalEntity { TerminalName = name, Category = category, Status = status, IpAddress = "127.0.0.7", Mac = mac }.Update();
+            new TerminalEntity { TerminalName = name, Category = category, Status = status, IpAddress = ip, Mac = mac }.Update();
         }
 
         private static T Field<T>(object owner, string name)
@@ -182,10 +183,14 @@ namespace Tests.TerminalView
         [Fact]
         public void PowerOnSendsTheMagicPacketToTheTickedTerminalOnly()
         {
-            AddTerminal("T11", "01", "01", "00:1a:2b:3c:4d:11");
+            // T11 on this machine's own /24 network, so the packet goes to its broadcast address
+            string ip = NetworkInterface.GetAllNetworkInterfaces().SelectMany(p => p.GetIPProperties().UnicastAddresses)
+                .Where(p => p.Address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(p.Address) && p.IPv4Mask.ToString() == "255.255.255.0")
+                .Select(p => p.Address.ToString()).FirstOrDefault() ?? "127.0.0.7";
+            AddTerminal("T11", "01", "01", "00:1a:2b:3c:4d:11", ip);
             AddTerminal("T12", "01", "02", "00:1a:2b:3c:4d:12");
             AddTerminal("T13", "01", "05", "00:1a:2b:3c:4d:13");
-            using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.255"), 9090)))
+            using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Any, 9090)))
             using (var list = new TerminalList())
             {
                 receiver.Client.ReceiveTimeout = 5000;

@@ -66,7 +66,7 @@ namespace Symptom.Reports
         public HamdReport()
         {
             InitializeComponent();
-            DisplayName = "汉密尔顿焦虑量表";
+            DisplayName = "汉密尔顿抑郁量表";
         }
 
         protected override void OnSetReportHeader(TestOfPatient data, AssessmentInfo assessment)
@@ -191,11 +191,11 @@ namespace Symptom.Reports
             opts.ImageQuality = PdfJpegImageQuality.Low;
             // Specify information about the document.
             opts.NeverEmbeddedFonts = "Tahoma;Courier New";
-            opts.DocumentOptions.Application = "Test Application";
-            opts.DocumentOptions.Author = "DX Documentation Team";
-            opts.DocumentOptions.Keywords = "XtraReports, XtraPrinting";
-            opts.DocumentOptions.Subject = "Test Subject";
-            opts.DocumentOptions.Title = "Test Title";
+            opts.DocumentOptions.Application = "";
+            opts.DocumentOptions.Author = "";
+            opts.DocumentOptions.Keywords = "";
+            opts.DocumentOptions.Subject = "";
+            opts.DocumentOptions.Title = this.DisplayName;
             // Specify a range of pages to export.
             opts.PageRange = "";
 
@@ -234,12 +234,12 @@ namespace Symptom.Reports
                 // This is an update-or-insert by exception. When no pdf_lists row matches, Rows[0]
                 // throws and the catch inserts a new row instead. Any other failure here, such as
                 // cellTestDate not parsing as a date, also ends up in the insert path.
-                int pd_pid = Convert.ToInt32(cb.tcdataTable("select * from [pdf_lists] where names ='汉密尔顿焦虑量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
+                int pd_pid = Convert.ToInt32(cb.tcdataTable("select * from [pdf_lists] where names ='汉密尔顿抑郁量表' and user_id ='" + SqlText(data.PatientEntity.PatientNumber) + "' and times='" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "'").Rows[0]["pid"].ToString());
                 cb.Update("update [pdf_lists] set urls = '" + SqlText(filFullName) + "' where pid = " + pd_pid);
             }
             catch (Exception)
             {
-                cb.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿焦虑量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "','" + SqlText(filFullName) + "','" + SqlText(zymch_xd) + "','" + SqlText(ksnum_xd) + "')");
+                cb.insertdata("insert into [pdf_lists](names, user_id,user_names, ys_id,ys_names, times,urls,jiuzhenkahao,ks_num) values('汉密尔顿抑郁量表','" + SqlText(data.PatientEntity.PatientNumber) + "','" + SqlText(data.PatientEntity.PatientName) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.UserId) + "','" + SqlText(SystemKernel.Authorization.Member.LoginUserInfo.LoginUser.FullName) + "','" + Convert.ToDateTime(cellTestDate.Text).ToShortDateString() + "','" + SqlText(filFullName) + "','" + SqlText(zymch_xd) + "','" + SqlText(ksnum_xd) + "')");
                 return;
             }
         }

@@ -480,7 +480,7 @@ namespace Symptom.Reports
                 case 15: Einzelbetrachtungzhengti3 = 56; break;
                 case 14: Einzelbetrachtungzhengti3 = 54; break;
                 case 13: Einzelbetrachtungzhengti3 = 52; break;
-                case 12: Einzelbetrachtungzhengti3 = 59; break;
+                case 12: Einzelbetrachtungzhengti3 = 49; break;
                 case 11: Einzelbetrachtungzhengti3 = 47; break;
                 case 10: Einzelbetrachtungzhengti3 = 45; break;
                 case 9: Einzelbetrachtungzhengti3 = 43; break;

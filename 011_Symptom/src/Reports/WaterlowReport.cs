@@ -130,6 +130,11 @@ namespace Symptom.Reports {
                 .Where(p => p.QuestionChoseEntity.Score >= 3)
                 .Select(p => p.QuestionChoseEntity.QuestionEntity)
                 .ToArray();
+            foreach (var question in positives)
+            {
+                int index = question.QuestionName.IndexOf("\\t");
+                sb.AppendFormat("{0}、{1}，", question.InternalId, question.QuestionName.Substring(index + 2));
+            }
             // Drops the last character of the builder, which is the trailing separator. An empty
             // builder gives an empty description.
             labelResultDescription.Text = sb.Length > 0 ?

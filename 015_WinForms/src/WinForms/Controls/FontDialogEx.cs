@@ -104,11 +104,13 @@ namespace WinForms.Controls
 
         #region Control.Paint事件 实现字体预览
         /// <summary>
-        /// Draws the preview by hand. It returns without drawing when the family lacks the chosen
-        /// style, since constructing such a Font would throw.
+        /// Draws the preview by hand. It returns without drawing when no size is selected or the
+        /// family lacks the chosen style, since constructing such a Font would throw.
         /// </summary>
         private void simpleLabel_Paint(object sender, PaintEventArgs e)
         {
+            if (this.sizeList.SelectedIndex < 0)
+                return;
             try
             {
                 FontStyle fs = GetFontStyle();
